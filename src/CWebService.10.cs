@@ -10,16 +10,8 @@ namespace LanvoVio
 	/// _bOnLineService. Both take _bLocalHost, _iItemId and a token built fresh for each call from
 	/// the credentials and the called method's name.
 	/// </summary>
-	public class CWebService
+	public partial class CWebService
 	{
-		LanvoVio.solribex.Service _Service;
-		LanvoVio.localhost.Service _LocalHostService;
-		private bool _bOnLineService;
-		private bool _bLocalHost;
-		private short _iItemId;
-		private string _sUsrName;
-		private string _sPwd;
-		private EZCommon.AppMode _eAppMode;
 
 		public bool InsInvoice_AddLinesToExistingInvoice(CDBLinkInvoice LikeDBLink_Invoice)
 		{

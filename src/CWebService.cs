@@ -5,7 +5,7 @@ using EZCommon;
 
 namespace LanvoVio
 {
-    public class CWebService
+    public partial class CWebService
     {
 
         private LanvoVio.solribex.Service _Service;

@@ -14,28 +14,6 @@ namespace LanvoVio.localhost {
         /// One completion delegate per operation. Each one is created on the first asynchronous
         /// call and reused by every later call to that operation.
         /// </summary>
-        private System.Threading.SendOrPostCallback UnSetExtraBonPrintedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_Reservation_GroupBy211OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_Reservation_DelExtras210OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_Reservation_DelLines210OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_ReservationLinesExt215OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpdRoomingList2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ReCalcOrderPriceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_ResLinesLines212OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpd_AddsLinesLinesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdResHeader222OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdResHeaderOperationCompleted;
-        
         /// <remarks/>
         public void UnSetExtraBonPrintedAsync(bool bLocalHost, short iItemId, string sToken, short iResItemId, int iAddsLineId, object userState) {
             // The delegate is built lazily, so only operations that are actually called

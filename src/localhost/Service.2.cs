@@ -6,24 +6,7 @@ namespace LanvoVio.localhost {
     using System;
     using System.Xml.Serialization;
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://www.service.example/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback InsUpdWorkersSchedulerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdAdds_iCouponInvoiceIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdResLinesLines_iCouponInvoiceIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetRoomReceptionStatus2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdMidaliaCommissionForForeignItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpdPackageHeader3OperationCompleted;
         
         /// <remarks/>
         public event ReplByLocal_Orders5CompletedEventHandler ReplByLocal_Orders5Completed;

@@ -6,39 +6,8 @@ namespace LanvoVio.localhost {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://www.service.midalia.co.il/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback InsUpdActvTreatTypes3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpdServiceWorkers4OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpdItemOverBookingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsUpdtblStatus2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsUpdMarketingHeader2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsUpdMarketingLines2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsUpdtblJoins2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback JoinInvoiceToReservation2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsUpdCleaningsLinesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SchedAutoRoomCleaningsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SchedManualCleaningOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DelCleanOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetServiceWorker2OperationCompleted;
-
         private void OnReplByLocal_Activity3OperationCompleted(object arg) {
             if ((this.ReplByLocal_Activity3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -1,23 +1,5 @@
 namespace LanvoVio.solribex {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://www.service.example/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private System.Threading.SendOrPostCallback InsUpdServiceWorkers4OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdServiceWorkers5OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdServiceWorkers_6OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdItemOverBookingOperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdtblStatus2OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdtblStatusOperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdMarketingHeader2OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdMarketingLines2OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdtblJoins2OperationCompleted;
-        private System.Threading.SendOrPostCallback JoinInvoiceToReservation2OperationCompleted;
-        private System.Threading.SendOrPostCallback InsUpdCleaningsLinesOperationCompleted;
-        private System.Threading.SendOrPostCallback SchedAutoRoomCleaningsOperationCompleted;
-        private System.Threading.SendOrPostCallback SchedManualCleaningOperationCompleted;
-
         public void InsUpdServiceWorkers4Async(bool bLocalHost, short iItemId, string sToken, short iResItemId, short iWorkerId, string sName, string sEMailAdd, string sTel1, int iWorkerType, int iTreats, bool bActive, string sColor, string sUniqeBarcode, object userState) {
             if ((this.InsUpdServiceWorkers4OperationCompleted == null)) {
                 this.InsUpdServiceWorkers4OperationCompleted = new System.Threading.SendOrPostCallback(this.OnInsUpdServiceWorkers4OperationCompleted);
