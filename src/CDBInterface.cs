@@ -3105,7 +3105,7 @@ namespace LanvoVio
       }
       #endregion
 
-      public override DataSet dsRptOrders(short iItemId, short iItemBranchId, RptOrders_ByWhat_e eByWhat, eOrderLineType_t eOrderLineType, DateTime dtStart, DateTime dtEnd, short iOrderStatus, int iClientId, int iOrderId, List<int> lstOrderIds)
+      public override DataSet dsRptOrders(short iItemId, short iItemBranchId, EZCommon.RptOrders_ByWhat_e eByWhat, eOrderLineType_t eOrderLineType, DateTime dtStart, DateTime dtEnd, short iOrderStatus, int iClientId, int iOrderId, List<int> lstOrderIds)
       {
          return _mdb.dsRptOrders(iItemId, iItemBranchId, eByWhat, eOrderLineType, dtStart, dtEnd, iOrderStatus, iClientId, iOrderId, lstOrderIds);
       }

@@ -68,7 +68,7 @@ namespace LanvoVio
 		}
 
 		public string xmlOrdersRpt(Boolean bHeadOffice, Int16 iItemId, Int16 iItemBranchId, string sRpt, string sRptName, Int32 iOrderStatus, DateTime dtStart, DateTime dtEnd
-	, RptOrders_ByWhat_e eByWhat
+	, EZCommon.RptOrders_ByWhat_e eByWhat
 	, eOrderLineType_t eOrderLineType
 		)
 		{
@@ -113,10 +113,10 @@ namespace LanvoVio
 				, string sOrderIdsList
 		)
 		{
-			RptOrders_ByWhat_e eByWhat = RptOrders_ByWhat_e.ByDtStart;
+			EZCommon.RptOrders_ByWhat_e eByWhat = EZCommon.RptOrders_ByWhat_e.ByDtStart;
 			// Only ByDtStart or ByDtCreated can come from the flag. ByDtEnd, ByDtRange and
-			// BySpecificDate need the overload taking RptOrders_ByWhat_e.
-			if (bByDtCreated == true) eByWhat = RptOrders_ByWhat_e.ByDtCreated;
+			// BySpecificDate need the overload taking EZCommon.RptOrders_ByWhat_e.
+			if (bByDtCreated == true) eByWhat = EZCommon.RptOrders_ByWhat_e.ByDtCreated;
 			return _xmlOrdersRpt(bHeadOffice, iItemId, iItemBranchId, sRpt, sRptName, iOrderStatus, dtStart, dtEnd, iClientId, iRoomId, iOrderId, eByWhat, eOrderLineType, sOrderIdsList);
 		}
 
@@ -125,7 +125,7 @@ namespace LanvoVio
 , Int32 iClientId
 	, Int16 iRoomId
 	, Int32 iOrderId
-		, RptOrders_ByWhat_e eByWhat
+		, EZCommon.RptOrders_ByWhat_e eByWhat
 		, eOrderLineType_t eOrderLineType
 				, string sOrderIdsList
 		)
@@ -325,7 +325,7 @@ namespace LanvoVio
 		public DataSet dsRptOrders(
 									Int16 iItemId
 			, Int16 iItemBranchId
-									, RptOrders_ByWhat_e eByWhat
+									, EZCommon.RptOrders_ByWhat_e eByWhat
 			, eOrderLineType_t eOrderLineType
 									, DateTime dtStart
 									, DateTime dtEnd
@@ -352,31 +352,31 @@ namespace LanvoVio
 				bKeepConnOpen = true;
 				sSql = SQLQuery("RptOrders");
 				sSql = sSql.Split(Convert.ToChar("~"))[0];
-				if (eByWhat == RptOrders_ByWhat_e.ByDtEnd)
+				if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtEnd)
 				{
 					sSql = sSql.Replace("/*ByDtEnd", "");
 					sSql = sSql.Replace("ByDtEnd*/", "");
 
 				}
-				else if (eByWhat == RptOrders_ByWhat_e.ByDtRange)
+				else if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtRange)
 				{
 					sSql = sSql.Replace("/*ByDtRange", "");
 					sSql = sSql.Replace("ByDtRange*/", "");
 
 				}
-				else if (eByWhat == RptOrders_ByWhat_e.BySpecificDate)
+				else if (eByWhat == EZCommon.RptOrders_ByWhat_e.BySpecificDate)
 				{
 					sSql = sSql.Replace("/*BySpecificDate", "");
 					sSql = sSql.Replace("BySpecificDate*/", "");
 
 				}
-				else if (eByWhat == RptOrders_ByWhat_e.ByDtCreated && iOrderStatus == 0)
+				else if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtCreated && iOrderStatus == 0)
 				{
 					sSql = sSql.Replace("/*ByDtCanceled", "");
 					sSql = sSql.Replace("ByDtCanceled*/", "");
 					sSql = sSql.Replace("ORDER BY O.dtStart", "ORDER BY O.dtUpdate");
 				}
-				else if (eByWhat == RptOrders_ByWhat_e.ByDtCreated)
+				else if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtCreated)
 				{
 					sSql = sSql.Replace("/*ByDtCreated", "");
 					sSql = sSql.Replace("ByDtCreated*/", "");
@@ -447,11 +447,11 @@ namespace LanvoVio
 
 				// ByDtEnd sorts by check-out; every other mode keeps the dtStart order unless
 				// changed above.
-				if (eByWhat == RptOrders_ByWhat_e.ByDtCreated)
+				if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtCreated)
 				{
 					sSql = sSql.Replace("ORDER BY O.dtStart", "ORDER BY O.dtCreated");
 				}
-				else if (eByWhat == RptOrders_ByWhat_e.ByDtEnd)
+				else if (eByWhat == EZCommon.RptOrders_ByWhat_e.ByDtEnd)
 				{
 					sSql = sSql.Replace("ORDER BY O.dtStart", "ORDER BY dtCheckOut");
 				}

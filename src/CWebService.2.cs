@@ -1,6 +1,7 @@
 using System;
 using EZCommon;
 using LanvoVio.solribex;
+using eOrderLineType_t = EZCommon.eOrderLineType_t;
 using System.Data;
 
 namespace LanvoVio

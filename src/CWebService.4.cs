@@ -1,6 +1,7 @@
 namespace LanvoVio
 {
     using System;
+    using EZCommon;
 
     public partial class CWebService
     {

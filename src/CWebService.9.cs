@@ -7,6 +7,7 @@ using System.Data;
 using System.Data.Common;
 using EZBrain;
 using EZMisc;
+using EZCommon;
 using System.Net;
 using System.Web.Services.Protocols;
 using System.Security.Cryptography;

@@ -418,9 +418,9 @@ namespace LanvoVio.localhost {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.service.example/")]
     public enum eOrderLineType_t {
         
-        Unknown,
+        Reservation = 0,
         
-        Reservation,
+        Unknown = -1,
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]

@@ -418,9 +418,9 @@ namespace LanvoVio.solribex {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.service.example/")]
     public enum eOrderLineType_t {
         
-        Unknown,
+        Reservation = 0,
         
-        Reservation,
+        Unknown = -1,
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
@@ -959,6 +959,17 @@ namespace LanvoVio.solribex {
             }
             set {
                 this.sCouponCodeField = value;
+            }
+        }
+        
+        private string sBenefitIdField;
+        
+        public string sBenefitId {
+            get {
+                return this.sBenefitIdField;
+            }
+            set {
+                this.sBenefitIdField = value;
             }
         }
     }

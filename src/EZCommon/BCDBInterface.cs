@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace EZCommon
+{
+    /// <summary>
+    /// Data interface the client talks to. Its abstract members (BCDBInterface.Abstract.cs) are
+    /// implemented by LanvoVio.CDBInterface; the members here are built on top of them.
+    /// </summary>
+    public abstract partial class BCDBInterface
+    {
+        protected BCCache _Cache;
+
+        public BCCache Cache
+        {
+            get { return _Cache; }
+        }
+
+        #region Translate / Msg
+
+        public string Translate(string sKey, short iLang)
+        {
+            return _Translate(sKey, iLang);
+        }
+
+        public string Msg(int iMsgId, short iLang)
+        {
+            return _Msg(iMsgId, iLang);
+        }
+
+        #endregion
+
+        #region Params
+
+        /// <summary>The item's parameter value, or null when the item has no such parameter.</summary>
+        public string GetParam(short iItemId, string sParamName)
+        {
+            DataSet ds = dsParams(iItemId, sParamName);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0].IsNull("sValue"))
+                return null;
+            return ds.Tables[0].Rows[0]["sValue"].ToString();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// All currencies (iCurrency = 0) or one currency. The base interface knows no item, so it
+        /// reads the currencies kept under item 0, as GetParam(string) reads item 0's parameters.
+        /// </summary>
+        public DataSet dsCurrency(short iCurrency)
+        {
+            return dsCurrency(0, iCurrency);
+        }
+
+        /// <summary>The room names of all the item's rooms.</summary>
+        public DataSet dstblSIRoomsNames(short iItemId)
+        {
+            return dstblSIRoomsNames(iItemId, 0);
+        }
+
+        /// <summary>The join lines of one left id (tblJoins rows), as objects.</summary>
+        public List<CtblJoinLine> TblJoins(short iItemId, eJoinType_t eJoinType, int iLeftId)
+        {
+            List<CtblJoinLine> lst = new List<CtblJoinLine>();
+            DataSet ds = dsTblJoin_ByLeftId(iItemId, eJoinType, iLeftId);
+            if (ds == null || ds.Tables.Count == 0)
+                return lst;
+            DataTable tbl = ds.Tables[0];
+            foreach (DataRow dr in tbl.Rows)
+            {
+                CtblJoinLine Line = new CtblJoinLine(this);
+                Line.iItemId = iItemId;
+                Line.eJoinType = eJoinType;
+                Line.iLeftId = Convert.ToInt32(dr["iLeftId"]);
+                Line.iRightId = Convert.ToInt32(dr["iRightId"]);
+                if (tbl.Columns.Contains("sText") && !dr.IsNull("sText"))
+                    Line.sText = dr["sText"].ToString();
+                if (tbl.Columns.Contains("bActive") && !dr.IsNull("bActive"))
+                    Line.bActive = Convert.ToBoolean(dr["bActive"]);
+                lst.Add(Line);
+            }
+            return lst;
+        }
+
+        /// <summary>
+        /// One coupon type (CouponTypes row) as an object; an empty CCouponType when the coupon
+        /// type does not exist.
+        /// </summary>
+        public CCouponType CouponType(short iItemId, short iCouponId)
+        {
+            CCouponType ct = new CCouponType();
+            DataSet ds = dsCouponTypes(iItemId, iCouponId);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                return ct;
+            DataRow dr = ds.Tables[0].Rows[0];
+            ct.bActive = Convert.ToBoolean(dr["bActive"]);
+            ct.bMyCoupons = Convert.ToBoolean(dr["bMyCoupon"]);
+            ct.cCouponValue = Convert.ToDecimal(dr["cCouponValue"]);
+            ct.iCouponCompanyId = Convert.ToInt32(dr["iCouponCompanyId"]);
+            ct.iCouponId = Convert.ToInt32(dr["iCouponId"]);
+            ct.iItemId = Convert.ToInt16(dr["iItemId"]);
+            ct.sDesc = Convert.ToString(dr["sDesc"]);
+            ct.iFlag = Convert.ToInt32(dr["iFlag"]);
+            ct.iCouponType = Convert.ToInt16(dr["iCouponType"]);
+            // The validity dates and codes are taken when the query returns them.
+            DataColumnCollection cols = dr.Table.Columns;
+            if (cols.Contains("dtStart") && !dr.IsNull("dtStart")) ct.dtStart = Convert.ToDateTime(dr["dtStart"]);
+            if (cols.Contains("dtEnd") && !dr.IsNull("dtEnd")) ct.dtEnd = Convert.ToDateTime(dr["dtEnd"]);
+            if (cols.Contains("sCouponCode")) ct.sCouponCode = Convert.ToString(dr["sCouponCode"]);
+            if (cols.Contains("sBenefitId")) ct.sBenefitId = Convert.ToString(dr["sBenefitId"]);
+            return ct;
+        }
+    }
+}
