@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using EZCommon;
+using Xunit;
+
+namespace LanvoVio.Tests
+{
+	/// <summary>
+	/// J0: the local database through CMdb's own methods, on a database made from the shipped schema.
+	/// </summary>
+	public class CMdbTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void NewDatabaseVerifiesAndIsFirstRun()
+		{
+			Assert.True(L.Mdb.Verify());
+			Assert.True(L.Mdb.IsFirstRun());
+			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId) values (1, 'Hotel', 1)");
+			Assert.True(L.Mdb.IsFirstRun());
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName) values (1, 1, 'Double')");
+			Assert.False(L.Mdb.IsFirstRun());
+			Assert.True(L.Mdb.RunMaint());
+			L.Mdb.Shrink();
+			Assert.True(L.Mdb.Repair());
+			Assert.True(L.Mdb.Upgrade4());
+		}
+
+		[Fact]
+		public void WritesAndReadsBackWithTheDeclaredTypes()
+		{
+			Assert.True(L.Mdb.ExecuteSQL("insert into Params (iItemId, sParam, sValue, dtValue) values (1, 'sA', 'x', '2024-05-01')"));
+			Assert.True(L.Mdb.ExecuteSQL("insert into Params (iItemId, sParam, sValue) values (2, 'sB', 'y')"));
+			DataTable t = L.Mdb.ds("select * from Params order by iItemId").Tables[0];
+			Assert.Equal(2, t.Rows.Count);
+			Assert.Equal(typeof(short), t.Columns["iItemId"].DataType);
+			Assert.Equal(new DateTime(2024, 5, 1), t.Rows[0]["dtValue"]);
+			// Text compares case-insensitively, as in SQL CE.
+			Assert.Equal("y", L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'SB'"));
+			Assert.Null(L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'none'"));
+		}
+
+		[Fact]
+		public void MoneyArithmeticIsNotIntegerDivision()
+		{
+			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, cAmount, cExchangeRate) values (1, 1, 100, 3)");
+			Assert.Equal(100m / 3m, Convert.ToDecimal(L.Mdb.ExecuteScaler("select cAmount / cExchangeRate from InvoiceHeader")), 4);
+		}
+
+		[Fact]
+		public void ExecInsUpdInsertsThenUpdatesAndSkipsAnUnchangedVersion()
+		{
+			Func<string, int, CInsUpd> Row = (sValue, iVer) => new CInsUpd
+			{
+				sExists = "select count(*), " + iVer + " as iLineVer from Params where iItemId = 1 and sParam = 'sV'",
+				sIns = "insert into Params (iItemId, sParam, sValue) values (1, 'sV', '" + sValue + "')",
+				sUpd = "update Params set sValue = '" + sValue + "' where iItemId = 1 and sParam = 'sV'",
+				iLineVer = iVer
+			};
+			Assert.True(L.Mdb.ExecInsUpd(new List<CInsUpd> { Row("a", 0) }));
+			Assert.True(L.Mdb.ExecInsUpd(new List<CInsUpd> { Row("b", 0) }));
+			Assert.Equal("b", L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'sV'"));
+			Assert.True(L.Mdb.ExecInsUpd(new List<CInsUpd> { Row("c", 7) }));
+			Assert.Equal("b", L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'sV'"));
+			Assert.Single(L.Mdb.ds("select * from Params").Tables[0].Rows);
+		}
+
+		[Fact]
+		public void AQueryOnAMissingTableIsLoggedAndGivesNoResult()
+		{
+			Assert.Null(L.Mdb.ds("select * from NoSuchTable"));
+			Assert.False(L.Mdb.ExecuteSQL("delete from NoSuchTable"));
+			Assert.Contains("NoSuchTable", L.Log());
+		}
+
+		[Fact]
+		public void KeepConnOpenIsANestingCounter()
+		{
+			L.Mdb.bKeepConnOpen = true;
+			L.Mdb.bKeepConnOpen = true;
+			L.Mdb.bKeepConnOpen = false;
+			Assert.True(L.Mdb.bKeepConnOpen);
+			L.Mdb.bKeepConnOpen = false;
+			L.Mdb.bKeepConnOpen = false;
+			Assert.False(L.Mdb.bKeepConnOpen);
+		}
+	}
+}
