@@ -50,13 +50,13 @@ namespace LanvoVio
             {
                 if (iNoticeId != 0)
                 {
-                    Query = "UPDATE tmpNotices SET iType = @iType, iTypeValue = @iTypeValue, dtDate = '@dtDate', sText = '@sText', bJumping = @bJumping, sTime = '@sTime' WHERE iNoticeId = @iNoticeId AND iItemId = iItemId";
+                    Query = "UPDATE tmpNotices SET iType = @iType, iTypeValue = @iTypeValue, dtDate = '@dtDate', sText = '@sText', bJumping = @bJumping, sTime = '@sTime' WHERE iNoticeId = @iNoticeId AND iItemId = @iItemId";
                 }
                 else
                 {
                     // New temporary ids count down from the lowest one in use, so they stay
                     // negative: lowest -3 gives -4, and an empty or unreadable result gives -1.
-                    Query = "SELECT MIN(iNoticeId) FROM tmpNotices WHERE iItemId = iItemId";
+                    Query = "SELECT MIN(iNoticeId) FROM tmpNotices WHERE iItemId = @iItemId";
                     Query = Query.Replace("@iItemId", _Token.iItemId.ToString());
 
                     try
@@ -98,13 +98,13 @@ namespace LanvoVio
             {
                 if (iNoticeId > 0)
                 {
-                    Query = "UPDATE Notices SET iType = @iType, iTypeValue = @iTypeValue, dtDate = '@dtDate', sText = '@sText', bJumping = @bJumping, sTime = '@sTime' WHERE iNoticeId = @iNoticeId AND iItemId = iItemId";
+                    Query = "UPDATE Notices SET iType = @iType, iTypeValue = @iTypeValue, dtDate = '@dtDate', sText = '@sText', bJumping = @bJumping, sTime = '@sTime' WHERE iNoticeId = @iNoticeId AND iItemId = @iItemId";
                 }
                 else
                 {
                     // New local ids count up from the highest one in use: highest 7 gives 8, none
                     // gives 1.
-                    Query = "SELECT MAX(iNoticeId) FROM Notices WHERE iItemId = iItemId";
+                    Query = "SELECT MAX(iNoticeId) FROM Notices WHERE iItemId = @iItemId";
                     Query = Query.Replace("@iItemId", _Token.iItemId.ToString());
 
                     try

@@ -239,6 +239,8 @@ CREATE TABLE Clients (
     dtHolidayMail datetime,
     bFreeTextMail bit,
     dtFreeTextMail datetime,
+    dtBirth datetime,
+    dtMarriage datetime,
     PRIMARY KEY (iItemId, iClientId)
 );
 
@@ -646,7 +648,7 @@ CREATE TABLE Notices (
     sTime nvarchar(50) COLLATE NOCASE,
     sText nvarchar(4000) COLLATE NOCASE,
     bJumping bit,
-    bJumped bit,
+    bJumped bit DEFAULT 0,
     dtRepl datetime,
     PRIMARY KEY (iItemId, iNoticeId)
 );
@@ -1200,7 +1202,7 @@ CREATE TABLE tmpInvoiceTender (
 );
 
 CREATE TABLE tmpMailingList (
-    iLineId int,
+    iLineId INTEGER PRIMARY KEY,
     iItemId smallint,
     iId int,
     sFullName nvarchar(100) COLLATE NOCASE,
@@ -1209,7 +1211,7 @@ CREATE TABLE tmpMailingList (
     iEmailType int,
     iSubItemId int,
     iAgentId smallint,
-    bSend bit
+    bSend bit DEFAULT 0
 );
 
 CREATE TABLE tmpMonthStatisticsGroupByOrder (
@@ -1234,7 +1236,7 @@ CREATE TABLE tmpNotices (
     sTime nvarchar(50) COLLATE NOCASE,
     sText nvarchar(4000) COLLATE NOCASE,
     bJumping bit,
-    bJumped bit
+    bJumped bit DEFAULT 0
 );
 
 CREATE TABLE tmpOrderIds (
