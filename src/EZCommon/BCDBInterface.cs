@@ -10,7 +10,7 @@ namespace EZCommon
     /// </summary>
     public abstract partial class BCDBInterface
     {
-        protected BCCache _Cache;
+        protected BCCache _Cache = new BCCache();
 
         public BCCache Cache
         {
