@@ -25,10 +25,10 @@ namespace LanvoVio
             // Placeholders are replaced before the split, so they apply to every section.
             string[] args = sSQL.Split(Convert.ToChar("~"));
 
-            // A non-zero line id selects the single-line section and binds only that id; zero
-            // selects the section for the whole order, where "@iReservationLineId" stays
+            // A positive line id selects the single-line section and binds only that id; zero or
+            // -1 selects the section for the whole order, where "@iReservationLineId" stays
             // unreplaced.
-            if(iReservationLineId != 0)
+            if(iReservationLineId > 0)
             {
                 sSQL = args[3]; sSQL = sSQL.Replace("@iReservationLineId", iReservationLineId.ToString());
             }
