@@ -79,6 +79,7 @@ CREATE TABLE Adds (
     iDebitType smallint,
     iUserId smallint,
     bCoupon bit,
+    iLineVer int,
     PRIMARY KEY (iItemId, iLineId)
 );
 
@@ -239,6 +240,7 @@ CREATE TABLE Clients (
     dtHolidayMail datetime,
     bFreeTextMail bit,
     dtFreeTextMail datetime,
+    iLineVer int,
     PRIMARY KEY (iItemId, iClientId)
 );
 
@@ -720,6 +722,7 @@ CREATE TABLE Orders (
     iCallCntr_ClerkId smallint,
     sAgentOrderId nvarchar(100) COLLATE NOCASE,
     sCancelReason nvarchar(100) COLLATE NOCASE,
+    iLineVer int,
     PRIMARY KEY (iItemId, iOrderId, iLineType)
 );
 
@@ -818,6 +821,7 @@ CREATE TABLE Reservations (
     iCreatedBy smallint,
     dtCreated datetime,
     cMidaliaCommission money,
+    iLineVer int,
     PRIMARY KEY (iItemId, iLineId)
 );
 
