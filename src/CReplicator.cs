@@ -2383,6 +2383,10 @@ namespace LanvoVio
             bool bStatus = true;
 
             List<CInsUpd> Commands = new List<CInsUpd>();
+            // Longer names are replaced first, so that "@sName" is not replaced inside "@sName_1".
+            List<int> lstCols = new List<int>();
+            for (int i = 0; i < dTbl.Columns.Count; i++) lstCols.Add(i);
+            lstCols.Sort((a, b) => dTbl.Columns[b].Caption.Length - dTbl.Columns[a].Caption.Length);
 
             try
             {
@@ -2392,7 +2396,7 @@ namespace LanvoVio
                     sExists = arrSrtings[0];
                     sIns = arrSrtings[1];
                     sUpd = arrSrtings[2];
-                    for (int icol = 0; icol < dTbl.Columns.Count; icol++)
+                    foreach (int icol in lstCols)
                     {
                         #region try
 
