@@ -33,6 +33,9 @@ namespace Example
 				UseService(args[1]);
 				CWebService Service = new CWebService(Token);
 				db = new CDBInterface(mdb, Service);
+				// At login the client lists the token's items once the database has them (a later
+				// replication asks for the changes in bulk for the current item).
+				if (!mdb.IsFirstRun()) mdb.RefreshTokenItemsList(Token);
 				Console.WriteLine("Replication: " + CDoRepl.ReplOnDiferentThread(Token));
 				CWhoAmI WhoAmI = db.dsWhoAmI(Token.iItemId);
 				Console.WriteLine("WhoAmI: item " + WhoAmI.iItemId + ", parent " + WhoAmI.iParentItemId + ", head office " + WhoAmI.bHeadOffice);
