@@ -79,6 +79,7 @@ CREATE TABLE Adds (
     iDebitType smallint,
     iUserId smallint,
     bCoupon bit,
+    iLineVer int,
     PRIMARY KEY (iItemId, iLineId)
 );
 
@@ -241,6 +242,7 @@ CREATE TABLE Clients (
     dtFreeTextMail datetime,
     dtBirth datetime,
     dtMarriage datetime,
+    iLineVer int,
     PRIMARY KEY (iItemId, iClientId)
 );
 
@@ -722,6 +724,7 @@ CREATE TABLE Orders (
     iCallCntr_ClerkId smallint,
     sAgentOrderId nvarchar(100) COLLATE NOCASE,
     sCancelReason nvarchar(100) COLLATE NOCASE,
+    iLineVer int,
     PRIMARY KEY (iItemId, iOrderId, iLineType)
 );
 
@@ -820,6 +823,7 @@ CREATE TABLE Reservations (
     iCreatedBy smallint,
     dtCreated datetime,
     cMidaliaCommission money,
+    iLineVer int,
     PRIMARY KEY (iItemId, iLineId)
 );
 
