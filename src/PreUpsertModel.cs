@@ -83,9 +83,8 @@ namespace LanvoVio
             }
             catch
             {
-                // With a string argument this resolves to the base Translate overload, since this
-                // class declares no two-argument (string, short) overload apart from this one.
-                _StrignTranslate[What] = this.Translate(What, Lang);
+                // The base Translate overload: this class's own (string, short) overload would call itself.
+                _StrignTranslate[What] = base.Translate(What, Lang);
             }
             return _StrignTranslate[What];
         }

@@ -738,6 +738,7 @@ CREATE TABLE PackageLines (
     iQty smallint,
     cPrice money,
     bActive bit,
+    iSubItemId int,
     dtRepl datetime
 );
 
