@@ -146,6 +146,7 @@ namespace LanvoVio.Tests
 				"insert into CouponTypes (iItemId, iCouponId, sDesc, iCouponCompanyId) values (1, 9, 'Club', 44)",
 				"insert into Dictionary (sKey, iLang, sTranslation) values ('Room', 1, 'Chambre')",
 				"insert into Msgs (iLineId, iLang, sBody) values (3, 1, 'Fully booked')",
+				"insert into Params (iItemId, sParam, sValue) values (1, 'CustField_bMandatory_1', 'True')",
 			})
 				Assert.True(L.Mdb.ExecuteSQL(s), s);
 			EzModel.Data.Entity.Order Order = new EzModel.Data.Entity.Order
@@ -171,6 +172,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(44, M.CouponCompany(9));
 			Assert.Equal("Chambre", M.Translate("Room", 1));
 			Assert.Equal("Fully booked", M.Translate(3, 1));
+			Assert.True(M.MandatoryCustField_1);
 			Assert.Equal(new[] { 10, 12 }, M.Rooms.Keys);
 			Assert.Equal(new[] { 1, 2 }, M.Extras.Keys);
 		}
@@ -186,6 +188,7 @@ namespace LanvoVio.Tests
 			Assert.Equal("Lobby", M.Translate("Lobby", 1)); // no translation: the key itself
 			Assert.Equal("Msg_4", M.Translate(4, 1));     // no message
 			Assert.Equal(0, M.CouponCompany(8));          // no such coupon type
+			Assert.False(M.MandatoryCustField_0);         // no such parameter
 			Assert.Empty(M.SeatSettings);
 		}
 	}
