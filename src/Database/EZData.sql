@@ -743,6 +743,7 @@ CREATE TABLE PackageLines (
     iQty smallint,
     cPrice money,
     bActive bit,
+    iSubItemId int,
     dtRepl datetime
 );
 
