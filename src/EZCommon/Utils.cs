@@ -99,13 +99,21 @@ namespace EZCommon
         }
     }
 
-    /// <summary>Reads a template file; CMdb.SQLQuery uses it to read the query files.</summary>
+    /// <summary>
+    /// Reads a template file; CMdb.SQLQuery uses it to read the query files. The name matches
+    /// case-insensitively, as on the Windows file system the callers were written for
+    /// ("ResLines_paid" and "ResLines_Paid" are one file).
+    /// </summary>
     public class CHtmlTemplateParser
     {
         public string sTemplateFileName;
 
         public string GetParsedHtmlFile()
         {
+            if (!File.Exists(sTemplateFileName))
+                foreach (string sFile in Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(sTemplateFileName))))
+                    if (string.Equals(Path.GetFileName(sFile), Path.GetFileName(sTemplateFileName), StringComparison.OrdinalIgnoreCase))
+                        return File.ReadAllText(sFile);
             return File.ReadAllText(sTemplateFileName);
         }
     }
