@@ -315,6 +315,8 @@ namespace LanvoVio
 			sSql = sSql.Replace("@iInvoiceItemId", iInvoiceItemId.ToString());
 			sSql = sSql.Replace("@iResItemId", iItemId.ToString());
 			sSql = sSql.Replace("@iOrderId", iOrderId.ToString());
+			sSql = sSql.Replace("@iAttribution", iAttribution.ToString());
+			sSql = sSql.Replace("@iRLineId", iRefId.ToString());
 			dsR = ds(sSql);
 
 			return dsR;
