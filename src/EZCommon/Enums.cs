@@ -292,14 +292,15 @@ namespace EZCommon
         NotSet = 0
     }
 
+    /// <summary>InvoiceTender.iTenderId; 2 is the cheque (CXmls.xmlDepositLines), so the card is not 2.</summary>
     public enum eTenderTypes
     {
-        CreditCard = 2
+        CreditCard = 3
     }
 
     public enum eTenderType_t
     {
-        Visa = 2
+        Visa = 3
     }
 
     public enum eKupaCreditTypes
