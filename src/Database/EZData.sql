@@ -1008,7 +1008,7 @@ CREATE TABLE TaxSettings (
 
 CREATE TABLE tblBarcodes (
     iItemId smallint,
-    iLineId int,
+    iLineId INTEGER PRIMARY KEY, -- numbered by the database: the local insert (CItemBarcodeLineOffLine) gives none
     sBarcode nvarchar(50) COLLATE NOCASE,
     sBarcode2 nvarchar(50) COLLATE NOCASE,
     sInternalBarcode nvarchar(50) COLLATE NOCASE,
