@@ -392,6 +392,9 @@ namespace LanvoVio.Tests
 			XmlNode Cheque = x.SelectSingleNode("/NewDataSet/Tender/Table[iLineId=2]");
 			Assert.Equal("123|10|5|9988|20240601", Cheque["CheckNo"].InnerText + "|" + Cheque["Bk"].InnerText + "|" + Cheque["Branch"].InnerText + "|" + Cheque["Acc"].InnerText + "|" + Cheque["idtValue"].InnerText);
 			Assert.Equal("777", x.SelectSingleNode("/NewDataSet/Tender/Table[iLineId=3]/CheckNo").InnerText);
+			// Outside a report only recent tenders are listed: the cheque with no readable date counts as today's.
+			x.LoadXml(CXmls.xmlDepositLines(1, L.Mdb, dsLines));
+			Assert.Equal(new[] { "3" }, x.SelectNodes("//Table/iLineId").Cast<XmlNode>().Select(n => n.InnerText));
 
 			Assert.True(Deposit.DelDeposit());
 			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from InvoiceTender where iDepositId = 1"));
