@@ -258,6 +258,7 @@ CREATE TABLE Countries (
     iItemId smallint,
     iCountryId smallint,
     iLang int,
+    sName nvarchar(100) COLLATE NOCASE,
     dtRepl datetime
 );
 
@@ -997,6 +998,16 @@ CREATE TABLE SurveyHeader (
     iSurveyId smallint,
     sDesc nvarchar(100) COLLATE NOCASE,
     dtRepl datetime
+);
+
+CREATE TABLE SysMessages (
+    iMsgId int,
+    sHeadLine nvarchar(4000) COLLATE NOCASE,
+    sBody nvarchar(4000) COLLATE NOCASE,
+    bRead bit,
+    dtLastShow datetime,
+    dtCreated datetime,
+    PRIMARY KEY (iMsgId)
 );
 
 CREATE TABLE TaxSettings (

@@ -1,0 +1,4 @@
+SELECT SI.iItemId, SI.iSubItemId, ifnull(SI.iQty, 0) AS iQty, SI.sName, ifnull(SI.sName_1, '') AS sName_1, ifnull(SI.bDorm, 0) AS bDorm, ifnull(SI.bAllowOverBooking, 0) AS bAllowOverBooking, ifnull(SI.iMaxPersons, 0) AS iMaxPersons, ifnull(SI.iMaxAdults, 0) AS iMaxAdults, ifnull(SI.iMaxChilds, 0) AS iMaxChilds, ifnull(SI.iMaxInfants, 0) AS iMaxInfants, ifnull(SI.bHide, 0) AS bHide, ifnull(SI.bMngByBed, 0) AS bMngByBed, SI.iItemBranchId, SI.iSort
+FROM SubItems AS SI
+WHERE (@bHeadOffice = 1 OR SI.iItemId = @iItemId) AND (@iItemBranchId = 0 OR SI.iItemBranchId = @iItemBranchId)
+ORDER BY SI.iItemId, SI.iSort, SI.iSubItemId
