@@ -2029,9 +2029,9 @@ namespace LanvoVio
       public override void SetParamLong(short iItemId, short iLang, string sParamName, string sValue)
       {
          if (_Service != null)
-            _Service.InsUpdItemParamLong(iItemId, 0, sParamName, sValue);
+            _Service.InsUpdItemParamLong(iItemId, iLang, sParamName, sValue);
 
-         _mdb.SetParamLong(iItemId, sParamName, sValue);
+         _mdb.SetParamLong(iItemId, sParamName, sValue, iLang);
       }
 
       #endregion
