@@ -38,11 +38,11 @@ namespace LanvoVio
             {
                 String sSQLCommand = "";
 	            
-                String sSQLUpdate = "UPDATE Users set sFullName = '@sFullName', sUserName = '@sUserName', sUserPwd = '@sUserPwd', iPermission = @iPermission, bActive = @bActive, sEMailAdd = '@sEMailAdd', iBranchItemId = '@iBranchItemId' " +
+                String sSQLUpdate = "UPDATE Users set sFullName = '@sFullName', sUserName = '@sUserName', sUserPwd = '@sUserPwd', iPermission = @iPermission, bActive = @bActive, sEMailAdd = '@sEMailAdd', iBranchItemId = @iBranchItemId " +
 			                        "WHERE iItemId = @iItemId and iUserId = @iUserId";
 	
                 String sSQLInsert = "INSERT INTO Users (iUserId, iItemId, sFullName, sUserName, sUserPwd, iPermission, bActive, sEMailAdd, iBranchItemId) " + 
-		                            "VALUES(@iUserId, @iItemId, '@sFullName', '@sUserName', '@sUserPwd', @iPermission, @bActive, '@sEMailAdd', '@iBranchItemId')";
+		                            "VALUES(@iUserId, @iItemId, '@sFullName', '@sUserName', '@sUserPwd', @iPermission, @bActive, '@sEMailAdd', @iBranchItemId)";
 
                 if (iUserId == 0)
                 {
