@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using EZCommon;
+using EzModel.Data.Types;
+using Xunit;
+
+namespace LanvoVio.Tests
+{
+	/// <summary>
+	/// Issue 9, local jobs: the property and its rooms (J1, J2), room and reception status (J3),
+	/// parameters (J26), dictionary and messages (J27), users (J32), each through CDBInterface and
+	/// the classes named, on a database made from the shipped schema.
+	/// </summary>
+	public class Issue09LocalTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public void Dispose() { L.Dispose(); }
+
+		void Sql(params string[] arrSql)
+		{
+			foreach (string s in arrSql)
+				Assert.True(L.Mdb.ExecuteSQL(s), s);
+		}
+
+		void Property()
+		{
+			Sql("insert into Items (iItemId, sName, iParentItemId, iRealParentItemId, iChainStatus, iInvoiceItemId) values (1, 'Hotel', 1, 1, 0, 1)",
+				"insert into Items (iItemId, sName, iParentItemId, iRealParentItemId, iChainStatus, iInvoiceItemId) values (2, 'Annex', 1, 1, 0, 3)",
+				"insert into ItemsLang (iItemId, iLang, sName) values (1, 1, 'Hotel EN')",
+				"insert into ItemBranches (iItemId, iItemBranchId, sName) values (1, 1, 'North')",
+				"insert into ItemBranches (iItemId, iItemBranchId, sName) values (1, 2, 'South')",
+				"insert into SubItems (iItemId, iSubItemId, iItemBranchId, sName, sName_1, iQty, bDorm, iMaxPersons, iSort) values (1, 10, 1, 'Zugi', 'Double', 2, 0, 2, 1)",
+				"insert into SubItems (iItemId, iSubItemId, iItemBranchId, sName, iQty, bDorm, iMaxPersons, iSort) values (1, 11, 2, 'Suite', 1, 0, 4, 2)",
+				"insert into SubItems (iItemId, iSubItemId, iItemBranchId, sName, iQty, bDorm, iSort) values (1, 12, 1, 'Closed', 0, 0, 3)",
+				"insert into SubItems (iItemId, iSubItemId, iItemBranchId, sName, iQty, bDorm) values (2, 20, 0, 'Annex room', 1, 0)",
+				"insert into SubItemsLang (iItemId, iSubItemId, iLang, sName) values (1, 11, 1, 'Suite EN')");
+		}
+
+		// J1: who am I, the items, branches, sub-items with their names, countries.
+		[Fact]
+		public void PropertyItemsAndSubItems()
+		{
+			Property();
+			Sql("insert into Countries (iCountryId, iLang, sName) values (1, 1, 'Israel')",
+				"insert into Countries (iCountryId, iLang, sName) values (2, 1, 'France')",
+				"insert into Countries (iCountryId, iLang, sName) values (2, 0, 'Tsarfat')");
+
+			CWhoAmI W = L.Db.dsWhoAmI(2);
+			Assert.Equal(2, W.iItemId);
+			Assert.Equal(1, W.iParentItemId);
+			Assert.Equal(3, W.iInvoiceItemId);
+			Assert.Equal("Annex", L.Db.dsItem(2).Tables[0].Rows[0]["sName"]);
+			Assert.Equal(2, L.Db.dsItems(1).Tables[0].Rows.Count);
+			Assert.Equal(new[] { "North", "South" }, L.Db.dsItemBranches(1, 0).Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["sName"]).OrderBy(s => s));
+			Assert.Equal("Hotel EN", L.Db.ItemName(1, eLang_t.English));
+			Assert.Equal("Annex", L.Db.ItemName(2, eLang_t.English));
+			Assert.Equal("Hotel", L.Db.ItemName(1, eLang_t.Hebrew));
+
+			Assert.Equal(3, L.Db.dsSubItems(1, 0, 0).Tables[0].Rows.Count);
+			Assert.Equal(2, L.Db.dsSubItems(1, 1, 0).Tables[0].Rows.Count);
+			Assert.Equal("Suite", L.Db.dsSubItems(1, 0, 11).Tables[0].Rows[0]["sName"]);
+			Assert.Equal(4, L.Db.dsSubItems(0, 0, 0).Tables[0].Rows.Count);
+			Assert.Equal("Suite EN", L.Db.SubItemName(1, 11, eLang_t.English));
+			Assert.Equal("Double", L.Db.SubItemName(1, 10, eLang_t.English));
+			Assert.Equal("Zugi", L.Db.SubItemName(1, 10, eLang_t.Hebrew));
+			Assert.Equal("", L.Db.SubItemName(1, 99, eLang_t.Hebrew));
+
+			Dictionary<int, CSubItemDetails> dic = L.Mdb.dicSubItemList(false, 1, 1);
+			Assert.Equal(new[] { 10, 12 }, dic.Keys.OrderBy(i => i));
+			Assert.Equal("Double", dic[10].sName_1);
+			Assert.Equal(2, dic[10].iMaxPersons);
+			Assert.Equal(4, L.Mdb.dicSubItemList(true, 1, 0).Count);
+
+			Assert.Equal(new[] { "France", "Israel" }, L.Db.dsCountries(1, 0).Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["sName"]).OrderBy(s => s));
+			Assert.Equal("Tsarfat", L.Db.dsCountries(0, 2).Tables[0].Rows.Cast<DataRow>().Single()["sName"]);
+		}
+
+		// J1: a local Upsert_SubItem updates the sub-item's details; an item that does not exist
+		// has no row to read, so WhoAmI throws.
+		[Fact]
+		public void UpsertSubItemLocallyAndAnUnknownItem()
+		{
+			Property();
+			CSubItemDetails SI = new CSubItemDetails { iItemId = 1, iSubItemId = 11, sName_1 = "Big suite", sResFormName = "S", sColor = "red", iMaxPersons = 5, iMaxAdults = 3, iSort = 7, bAllowOverBooking = true, iItemBranchId = 2 };
+			Assert.Equal(1, L.Db.Upsert_SubItem(SI));
+			DataRow r = L.Db.dsSubItems(1, 0, 11).Tables[0].Rows[0];
+			Assert.Equal("Big suite", r["sName_1"]);
+			Assert.Equal((short)5, r["iMaxPersons"]);
+			Assert.True((bool)r["bAllowOverBooking"]);
+
+			Assert.ThrowsAny<Exception>(() => L.Db.dsWhoAmI(9));
+		}
+
+		// J1: the item cache reads the item and, on RefreshExtrasList, its extras; an item that
+		// does not exist cannot be cached.
+		[Fact]
+		public void CashRipoRefreshesTheItemExtras()
+		{
+			Property();
+			Sql("insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, iSubDeptId, sDesc, cPrice) values (1, 1, 3, 0, 'Breakfast', 50)",
+				"insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, iSubDeptId, sDesc, cPrice) values (1, 2, 4, 9, 'Spa', 200)",
+				"insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, sDesc) values (2, 1, 3, 'Other item')",
+				"insert into CleanTypes (iItemId, iCleanId, sDesc, sShortDesc) values (1, 1, 'Daily', 'D')",
+				"insert into CleanTypes (iItemId, iCleanId, sDesc, sShortDesc) values (1, 2, 'Full', 'F')");
+			CCashRipo Ripo = new CCashRipo(L.Token, L.Mdb, eLang_t.English);
+			CItemCashRepo Item = (CItemCashRepo)Ripo[1];
+			Assert.Same(Item, Ripo[1]);
+			Assert.Empty(Item.ExtrasList.dicExtras);
+			Ripo.RefreshExtrasList();
+			Assert.Equal(new short[] { 1, 2 }, Item.ExtrasList.dicExtras.Keys.OrderBy(i => i));
+			Assert.Equal(4, Item.ExtrasList.dicExtras[2].iDeptId);
+			Assert.Equal(9, Item.ExtrasList.dicExtras[2].iSubDeptId);
+			Assert.Equal("Full", Item.lstCleanings[2].sDesc);
+
+			Assert.ThrowsAny<Exception>(() => Ripo[9]);
+		}
+
+		// J2: rooms added and updated through CSIRoomOffLine, read by dsRooms, dsRoomNames,
+		// dstblSIRoomsNames and CSIRoomsList (which leaves out sub-items of no quantity).
+		[Fact]
+		public void RoomsSetUp()
+		{
+			Property();
+			CSIRoomOffLine R1 = new CSIRoomOffLine(L.Mdb) { iSubItemId = 10, sRoomName = "101", iSort = 2 };
+			CSIRoomOffLine R2 = new CSIRoomOffLine(L.Mdb) { iSubItemId = 10, sRoomName = "102", iSort = 1 };
+			CSIRoomOffLine R3 = new CSIRoomOffLine(L.Mdb) { iSubItemId = 11, sRoomName = "Suite's", iSort = 3 };
+			Assert.True(R1.InsUpd(1));
+			Assert.True(R2.InsUpd(1));
+			Assert.True(R3.InsUpd(1));
+			Assert.Equal(new short[] { 1, 2, 3 }, new[] { R1.iRoomId, R2.iRoomId, R3.iRoomId });
+			R1.sRoomName = "101A";
+			Assert.True(R1.InsUpd(1));
+			R1.iCategories = 6;
+			Assert.True(R1.UpdCategories(1));
+
+			DataTable t = L.Db.dsRooms(1, 0, 0, 0).Tables[0];
+			Assert.Equal(3, t.Rows.Count);
+			Assert.Equal(2, L.Db.dsRooms(1, 0, 10, 0).Tables[0].Rows.Count);
+			Assert.Equal(1, L.Db.dsRooms(1, 2, 0, 0).Tables[0].Rows.Count);
+			DataRow r1 = L.Db.dstblSIRoomsNames(1, 1).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal("101A", r1["sRoomName"]);
+			Assert.Equal((short)6, r1["iCategories"]);
+			Assert.Equal(new[] { "102", "101A", "Suite's" }, L.Db.dsRoomNames(1, 0).Tables[0].Rows.Cast<DataRow>().Select(r => r["sRoomName"].ToString()));
+
+			CSIRoomsList List = new CSIRoomsList(L.Mdb);
+			List.LoadFromDB(false, L.Mdb, 1);
+			CSIRooms[] arr = List.lstSIsRooms.Cast<CSIRooms>().ToArray();
+			Assert.Equal(new[] { 10, 11 }, arr.Select(s => s.iSubItemId));
+			Assert.Equal(new[] { "102", "101A" }, arr[0].lstRooms.Cast<CSIRoom>().Select(x => x.sRoomName));
+		}
+
+		// J2: room-info lines: new lines get the next ids, an empty value marks an existing line
+		// deleted, and a new line with no value is not written.
+		[Fact]
+		public void RoomInfoLines()
+		{
+			CRoomInfoLine A = new CRoomInfoLine { mdb = L.Mdb, iItemId = 1, iRoomId = 5, iLineType = 1, sValue = "Sea view" };
+			CRoomInfoLine B = new CRoomInfoLine { mdb = L.Mdb, iItemId = 1, iRoomId = 5, iLineType = 2, sValue = "Cot", bBold = true };
+			Assert.Equal(1, A.InsUpd());
+			Assert.Equal(2, B.InsUpd());
+			A.sValue = "Garden view";
+			Assert.Equal(1, A.InsUpd());
+			B.sValue = "";
+			Assert.Equal(2, B.InsUpd());
+			Assert.Equal(0, new CRoomInfoLine { mdb = L.Mdb, iItemId = 1, iRoomId = 5, sValue = "" }.InsUpd());
+
+			DataTable t = L.Mdb.ds("select * from RoomInfo order by iLineId").Tables[0];
+			Assert.Equal(2, t.Rows.Count);
+			Assert.Equal("Garden view", t.Rows[0]["sValue"]);
+			Assert.True((bool)t.Rows[1]["bDeleted"]);
+			Assert.True((bool)t.Rows[1]["bBold"]);
+		}
+
+		void Reservations()
+		{
+			string sToday = DateTime.Today.ToString("yyyy-MM-dd");
+			Sql("insert into Orders (iItemId, iOrderId, iLineType, iStatus, iResMode, iRoomStatus) values (1, 100, 0, 1, 7, 0)",
+				"insert into Orders (iItemId, iOrderId, iLineType, iStatus, iResMode, iRoomStatus) values (1, 101, 0, 1, 1, 0)",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iRoomId, iStatus, iLineStatus, iRoomStatus, dtStart, dtEnd) values (1, 1, 100, 0, 10, 1, 1, 1, 0, '" + sToday + "', '" + DateTime.Today.AddDays(2).ToString("yyyy-MM-dd") + "')",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iRoomId, iStatus, iLineStatus, iRoomStatus, dtStart, dtEnd) values (1, 2, 100, 0, 10, 2, 1, 1, 0, '" + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd") + "', '" + sToday + "')",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iRoomId, iStatus, iLineStatus, iRoomStatus, dtStart, dtEnd) values (1, 3, 101, 0, 11, 3, 1, 1, 0, '" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "', '" + DateTime.Today.AddDays(4).ToString("yyyy-MM-dd") + "')",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iRoomId, iStatus, iLineStatus, iRoomStatus, dtStart, dtEnd) values (1, 4, 101, 0, 11, 3, 1, 0, 0, '" + sToday + "', '" + sToday + "')");
+		}
+
+		// J3: a line's room status, an order's (a line id of 0, only iResMode 7), the reception
+		// status of rooms, the status names and today's reservations.
+		[Fact]
+		public void RoomAndReceptionStatus()
+		{
+			Reservations();
+			Sql("insert into RoomStatus (iItemId, iStatusId, sDesc) values (1, 2, 'Dirty')",
+				"insert into RoomStatus (iItemId, iStatusId, sDesc) values (1, 1, null)");
+			Assert.True(L.Db.UpdReservation_iRoomStatus(1, 2, eOrderLineType_t.Res, 100, 0, 3, false, 1));
+			Assert.Equal("3", L.Mdb.ExecuteScaler("select iRoomStatus from Reservations where iLineId = 2"));
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select iRoomStatus from Reservations where iLineId = 1"));
+			Assert.True(L.Db.UpdReservation_iRoomStatus(1, 0, eOrderLineType_t.Res, 100, 0, 4, false, 1));
+			Assert.True(L.Db.UpdReservation_iRoomStatus(1, 0, eOrderLineType_t.Res, 101, 0, 4, false, 1));
+			Assert.Equal("4", L.Mdb.ExecuteScaler("select iRoomStatus from Orders where iOrderId = 100"));
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select iRoomStatus from Orders where iOrderId = 101"));
+
+			DateTime dtNow = new DateTime(2024, 5, 1, 14, 30, 0);
+			Assert.True(L.Db.SetRoomReceptionStatus(1, 1, 1, eRoomReceptionStatus_t.Rooming_InHouse, dtNow));
+			Assert.True(L.Db.SetRoomReceptionStatus(1, 3, 3, eRoomReceptionStatus_t.Rec_RoomReception, dtNow));
+			Assert.True(L.Db.SetRoomReceptionStatus(1, 1, 1, eRoomReceptionStatus_t.Rooming_CheckOut, dtNow.AddHours(1)));
+			Assert.True(L.Db.SetRoomReceptionStatus(1, 3, 3, eRoomReceptionStatus_t.HK_RoomCleaned, dtNow));
+			Assert.Equal(2, L.Db.dsReceptionStatus(1, 0).Tables[0].Rows.Count);
+			DataRow r1 = L.Db.dsRoomReceptionInfo(1, 1).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(dtNow, r1["dtCheckIn"]);
+			Assert.Equal(dtNow.AddHours(1), r1["dtCheckOut"]);
+			Assert.Equal(2, Convert.ToInt32(r1["iLastAction"]) + 1);
+			DataRow r3 = L.Db.dsRoomReceptionInfo(1).Tables[0].Rows.Cast<DataRow>().Single(r => (short)r["iRoomId"] == 3);
+			Assert.Equal(dtNow, r3["dtMarkReception"]);
+			Assert.Equal(new DateTime(2001, 1, 1), r3["dtMarkClean"]);
+
+			DataTable tStatus = L.Db.dsRoomStatus(1).Tables[0];
+			Assert.Equal(new[] { "", "Dirty" }, tStatus.Rows.Cast<DataRow>().Select(r => (string)r["sDesc"]));
+			Assert.Equal(new[] { 1, 2 }, L.Db.dsReservationsToday(1, DateTime.Today).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iRoomId"])).OrderBy(i => i));
+		}
+
+		// J26: parameters by item, item 0 reading the largest value of that name; long values in
+		// chunks per language; a missing name gives null.
+		[Fact]
+		public void Parameters()
+		{
+			L.Db.SetParam(1, "sColour", "blue");
+			L.Db.SetParam(2, "sColour", "red");
+			L.Db.SetParam(1, "sColour", "it's green");
+			Assert.Equal("it's green", L.Mdb.GetParam(1, "SCOLOUR"));
+			Assert.Equal("red", L.Db.GetParam("sColour"));
+			Assert.Equal("it's green", L.Db.dsParams(1, "sColour").Tables[0].Rows.Cast<DataRow>().Single()["sValue"]);
+			L.Db.SetParam(0, "sColour", "white");
+			Assert.Equal("white", L.Db.GetParam("sColour"));
+			Assert.Null(L.Db.GetParam("sNone"));
+
+			string sLong = string.Concat(Enumerable.Range(0, 1200).Select(i => (char)('a' + i % 26)));
+			L.Db.SetParamLong(1, 1, "sTerms", sLong);
+			L.Db.SetParamLong(1, 0, "sTerms", "short");
+			Assert.Equal(sLong, L.Db.GetParamLong(1, 1, "sTerms"));
+			Assert.Equal("short", L.Db.GetParamLong(1, "sTerms"));
+			Assert.Equal("3", L.Mdb.ExecuteScaler("select count(*) from ParamsLong where iLang = 1"));
+			Assert.Null(L.Db.GetParamLong(2, 1, "sTerms"));
+		}
+
+		// J27: the dictionary, messages with their fall-backs, system messages and month names.
+		[Fact]
+		public void DictionaryAndMessages()
+		{
+			Sql("insert into Dictionary (sKey, iLang, sTranslation) values ('Meals', 1, 'Meals EN')",
+				"insert into Dictionary (sKey, iLang, sTranslation) values ('Rooms', 1, 'Rooms EN')",
+				"insert into Dictionary (sKey, iLang, sTranslation) values ('Meals', 0, 'Arukhot')",
+				"insert into Dictionary (sKey, iLang, sTranslation) values ('Month_3', 1, 'March')",
+				"insert into Msgs (iLineId, iLang, sBody) values (7, 1, 'Saved')",
+				"insert into Msgs (iLineId, iLang, sBody) values (8, 0, 'Nishmar')",
+				"insert into Msgs (iLineId, iLang, sBody) values (9, 1, 'Only English')",
+				"insert into SysMessages (iMsgId, sBody, bRead) values (1, 'New version', 0)",
+				"insert into SysMessages (iMsgId, sBody, bRead) values (2, 'Maintenance', 0)");
+			Assert.Equal(new[] { "March", "Meals EN", "Rooms EN" }, L.Db.dsTranslate(1).Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["sTranslation"]).OrderBy(s => s));
+			Assert.Equal("Meals EN", L.Db._Translate("meals", 1));
+			Assert.Equal("Arukhot", L.Db._Translate("Meals", 0));
+			Assert.Equal("Nothing", L.Db._Translate("Nothing", 1));
+			Assert.Equal("Rooms", L.Mdb.Translate("Rooms", eLang_t.Hebrew));
+			Assert.Equal("Rooms EN", L.Mdb.Translate(false, "Rooms", (eLang_t)2));
+
+			Assert.Equal("Saved", L.Db._Msg(7, 1));
+			Assert.Equal("(8) Nishmar", L.Db._Msg(8, 1));
+			Assert.Equal("(9) Only English", L.Mdb.Msg(9, (eLang_t)2));
+			Assert.Equal("Msg_10", L.Mdb.Msg(10, eLang_t.English));
+
+			Assert.Equal("Maintenance", L.Mdb.SysMsg(2));
+			Assert.Null(L.Mdb.SysMsg(3));
+			Assert.True(L.Mdb.SetSysMsgRead(2));
+			Assert.True(L.Mdb.SetSysMsg_dtLastShow(2));
+			Assert.Equal("True", L.Mdb.ExecuteScaler("select bRead from SysMessages where iMsgId = 2"));
+			Assert.Equal("False", L.Mdb.ExecuteScaler("select bRead from SysMessages where iMsgId = 1"));
+			Assert.Equal(DateTime.Today.AddDays(1), Convert.ToDateTime(L.Mdb.ExecuteScaler("select dtLastShow from SysMessages where iMsgId = 2")).Date);
+			Assert.Equal("March", L.Mdb.sMonthName(3));
+		}
+
+		// J32: users added and updated through CUsersLine, read by dsUsers and UserName; a user
+		// with no name is not written; permissions compare by level.
+		[Fact]
+		public void Users()
+		{
+			CUsersLine A = new CUsersLine { mdb = L.Mdb, sFullName = "Dana Levi", sUserName = "dana", sUserPwd = "p1", ePermission = (eUserPermission_t)2, iBranchItemId = 1 };
+			CUsersLine B = new CUsersLine { mdb = L.Mdb, sFullName = "Avi O'Neil", sUserName = "avi", sUserPwd = "p2", ePermission = (eUserPermission_t)5 };
+			Assert.Equal(1, A.InsUpd(1));
+			Assert.Equal(2, B.InsUpd(1));
+			A.sFullName = "Dana Cohen";
+			A.bActive = false;
+			Assert.Equal(1, A.InsUpd(1));
+			Assert.Equal(0, new CUsersLine { mdb = L.Mdb, sFullName = "", sUserName = "x", sUserPwd = "y" }.InsUpd(1));
+
+			DataTable t = L.Db.dsUsers(1, 0).Tables[0];
+			Assert.Equal(2, t.Rows.Count);
+			DataRow r1 = L.Db.dsUsers(1, 1).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal("Dana Cohen", r1["sFullName"]);
+			Assert.False(Convert.ToBoolean(r1["bActive"]));
+			Assert.Equal(1, Convert.ToInt32(r1["iBranchItemId"]));
+			Assert.Equal(0, Convert.ToInt32(L.Db.dsUsers(1, 2).Tables[0].Rows[0]["iBranchItemId"]));
+			Assert.Equal("Avi O'Neil", L.Mdb.UserName(1, 2));
+			Assert.Equal("Channel Manager", L.Mdb.UserName(1, (short)eUserId_t.ChannelManager));
+			Assert.Null(L.Mdb.UserName(1, 9));
+
+			Assert.True(L.Mdb.HasMinPermission("2", (eUserPermission_t)2));
+			Assert.False(L.Mdb.HasMinPermission(3, (eUserPermission_t)2));
+			Assert.True(L.Mdb.HasMinPermission("none", (eUserPermission_t)0));
+		}
+	}
+}
