@@ -52,6 +52,8 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, W.iItemId);
 			Assert.Equal(1, W.iParentItemId);
 			Assert.Equal(3, W.iInvoiceItemId);
+			Assert.True(W.bSlave);
+			Assert.True(L.Db.dsWhoAmI(1).bHeadOffice);
 			Assert.Equal("Annex", L.Db.dsItem(2).Tables[0].Rows[0]["sName"]);
 			Assert.Equal(2, L.Db.dsItems(1).Tables[0].Rows.Count);
 			Assert.Equal(new[] { "North", "South" }, L.Db.dsItemBranches(1, 0).Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["sName"]).OrderBy(s => s));
@@ -307,6 +309,141 @@ namespace LanvoVio.Tests
 			Assert.True(L.Mdb.HasMinPermission("2", (eUserPermission_t)2));
 			Assert.False(L.Mdb.HasMinPermission(3, (eUserPermission_t)2));
 			Assert.True(L.Mdb.HasMinPermission("none", (eUserPermission_t)0));
+		}
+	}
+
+	/// <summary>
+	/// Issue 9, the jobs that go through the server (against the service stand-in): sub-items,
+	/// rooms and room-info lines (J1, J2), room status (J3), parameters (J26), and login, licence,
+	/// connectivity, versions, Spy and users (J32).
+	/// </summary>
+	[Collection("Server")]
+	public class Issue09ServerTests : IDisposable
+	{
+		readonly CServer S;
+		readonly CLocalDb L = new CLocalDb();
+		readonly CWebService Service;
+		readonly CDBInterface Db;
+
+		public Issue09ServerTests(CServer a_Server)
+		{
+			S = a_Server;
+			Service = new CWebService(L.Token);
+			Db = new CDBInterface(L.Mdb, Service);
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		string[] Sent(string sMethod, int iFrom)
+		{
+			return S.Requests().Skip(iFrom).Where(s => s.StartsWith(sMethod + "\t")).ToArray();
+		}
+
+		// J1, J2: with a service the sub-item, the room (under the item it was made for) and the
+		// room-info line go to the server only; a sub-item with no id is not sent. DeleteRoom
+		// deletes locally as well in local mode only.
+		[Fact]
+		public void SubItemsAndRoomsGoToTheServer()
+		{
+			int iFrom = S.Requests().Length;
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, sName_1) values (1, 11, 'Suite', 'Suite')");
+			Assert.True(Db.Upsert_SubItem(new CSubItemDetails { iItemId = 1, iSubItemId = 11, sName_1 = "Big suite", iMaxPersons = 5 }) > 0);
+			Assert.Equal(0, Db.Upsert_SubItem(new CSubItemDetails { iItemId = 1, iSubItemId = 0, sName_1 = "No id" }));
+			string sSubItem = Sent("InsUpd_SubItems_Details221", iFrom).Single();
+			Assert.Contains("\tiSubItemId=11\t", sSubItem);
+			Assert.Contains("\tsName_1=Big suite\t", sSubItem);
+			Assert.Equal("Suite", L.Mdb.ExecuteScaler("select sName_1 from SubItems where iSubItemId = 11"));
+
+			Assert.True(new CSIRoomOnLine(Service, 1) { iSubItemId = 11, sRoomName = "201" }.InsUpd(5));
+			Assert.True(new CRoomInfoLine { Service = Service, iItemId = 1, iRoomId = 3, sValue = "Sea view" }.InsUpd() > 0);
+			Assert.Equal(0, new CRoomInfoLine { Service = Service, iItemId = 1, iRoomId = 3, sValue = "" }.InsUpd());
+			Assert.Contains("\tiResItemId=1\tiSubItemId=11\t", Sent("InsUpdtblSIRoomsNames215", iFrom).Single());
+			Assert.Contains("\tsValue=Sea view\t", Sent("InsUpdRoomInfo210", iFrom).Single());
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from tblSIRoomsNames"));
+
+			L.Mdb.ExecuteSQL("insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName) values (1, 11, 3, '103')");
+			L.Mdb.ExecuteSQL("insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName) values (1, 11, 4, '104')");
+			L.Mdb.ExecuteSQL("insert into Reservations (iItemId, iLineId, iSubItemId, iRoomId) values (1, 1, 11, 3)");
+			Assert.True(new CMngRooms(L.Token, L.Mdb) { iSubItemId = 11, iRoomId = 4 }.DeleteRoom());
+			Assert.Equal("2", L.Mdb.ExecuteScaler("select count(*) from tblSIRoomsNames"));
+			L.Token.eAppMode = AppMode.Local;
+			Assert.True(new CMngRooms(L.Token, L.Mdb) { iSubItemId = 11, iRoomId = 3 }.DeleteRoom());
+			Assert.Equal("104", L.Mdb.ExecuteScaler("select sRoomName from tblSIRoomsNames"));
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select iRoomId from Reservations where iLineId = 1"));
+			Assert.Equal(2, Sent("CalrarexClient_DelRoom210", iFrom).Length);
+		}
+
+		// J3, J26: the status updates and parameters are written to the server, then locally.
+		[Fact]
+		public void StatusAndParametersWriteThroughTheServer()
+		{
+			int iFrom = S.Requests().Length;
+			L.Mdb.ExecuteSQL("insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iRoomStatus) values (1, 1, 100, 0, 0)");
+			L.Mdb.ExecuteSQL("insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iRoomStatus) values (1, 2, 100, 0, 0)");
+			Assert.True(Db.UpdReservation_iRoomStatus(1, 2, eOrderLineType_t.Res, 100, 0, 3, true, 1));
+			Assert.Equal("3", L.Mdb.ExecuteScaler("select iRoomStatus from Reservations where iLineId = 2"));
+			Assert.Contains("\tiRoomStatus=3\t", Sent("UpdReservation_iRoomStatus212", iFrom).Single());
+			Assert.True(Db.SetRoomReceptionStatus(1, 2, 7, eRoomReceptionStatus_t.Rooming_InHouse, new DateTime(2024, 5, 1, 14, 0, 0)));
+			Assert.Contains("\tiRoomId=7\t", Sent("SetRoomReceptionStatus2", iFrom).Single());
+			Assert.Equal("2", L.Mdb.ExecuteScaler("select iReservationsLineId from RoomReceptionInfo where iRoomId = 7"));
+
+			Db.SetParam(1, "sColour", "blue");
+			Db.SetParamLong(1, 1, "sTerms", "terms");
+			Assert.Equal("blue", Db.GetParam("sColour"));
+			Assert.Equal("terms", Db.GetParamLong(1, 1, "sTerms"));
+			Assert.Contains("\tsParam=sColour\tsValue=blue", Sent("InsUpdItemParam210", iFrom).Single());
+			Assert.Contains("\tiLang=1\tsParam=sTerms\tsValue=terms", Sent("InsUpdItemParamLong210", iFrom).Single());
+		}
+
+		// J32: connectivity, time and versions, Spy (the local counts sent to the server), users
+		// written through the server; the stand-in refuses the licence, so none is reported; a
+		// server that does not answer is reported offline.
+		[Fact]
+		public void LoginLicenceConnectivityAndUsers()
+		{
+			int iFrom = S.Requests().Length;
+			Assert.True(Service.IsOnLine);
+			DateTime dt = DateTime.MinValue;
+			Assert.True(Service.Now(ref dt));
+			Assert.InRange(dt, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
+			Assert.Equal("", Service.HelloWorldServerPath());
+			bool bForce = true;
+			Assert.Equal(0, Service.GetPublishedVer(1, 500, out bForce));
+			Assert.False(bForce);
+			Service.SetVer(501);
+			Assert.Contains("\tiVer=501", Sent("SetVer", iFrom).Single());
+			Assert.Equal(0, Service.GeneralCheck(1, "Coupon", "1", "2"));
+
+			Assert.Equal("", Service.ClientDetails("code", "admin", "admin"));
+			DataSet dsLicence = Service.dsClientLicense("code", "admin", "admin");
+			Assert.True(dsLicence == null || dsLicence.Tables.Cast<DataTable>().All(t => t.Rows.Count == 0));
+
+			L.Mdb.ExecuteSQL("insert into Orders (iItemId, iOrderId, iLineType) values (1, 1, 0)");
+			L.Mdb.ExecuteSQL("insert into Orders (iItemId, iOrderId, iLineType) values (1, 2, 0)");
+			L.Mdb.ExecuteSQL("insert into Reservations (iItemId, iLineId, iOrderId) values (1, 1, 1)");
+			string sSpy = L.Mdb.Spy(1);
+			Assert.StartsWith("2;1;0;0;", sSpy);
+			Assert.True(Service.Spy(sSpy));
+			Assert.Contains("\tsValue=" + sSpy, Sent("Spy", iFrom).Single());
+
+			Assert.True(new CUsersLine { Service = Service, sFullName = "Dana", sUserName = "dana", sUserPwd = "p" }.InsUpd(1) > 0);
+			Assert.Equal(0, new CUsersLine { Service = Service, sFullName = "Dana", sUserName = "", sUserPwd = "p" }.InsUpd(1));
+			Assert.Contains("\tsUserName=dana\t", Sent("InsUpdUsers213", iFrom).Single());
+			Assert.Equal(0, Db.dsUsers(1, 0).Tables[0].Rows.Count);
+
+			System.Net.Sockets.TcpListener Free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			Free.Start();
+			int iPort = ((System.Net.IPEndPoint)Free.LocalEndpoint).Port;
+			Free.Stop();
+			Example.Program.UseService("http://127.0.0.1:" + iPort + "/Service.asmx");
+			CWebService Dead;
+			try { Dead = new CWebService(L.Token); }
+			finally { Example.Program.UseService(S.sUrl); }
+			Assert.False(Dead.IsOnLine);
+			Assert.False(Dead.Now(ref dt));
+			Assert.Equal("", Dead.ClientDetails("code", "admin", "admin"));
+			Assert.Null(Dead.dsClientLicense("code", "admin", "admin"));
+			Assert.False(Dead.Spy(sSpy));
 		}
 	}
 }
