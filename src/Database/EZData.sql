@@ -262,6 +262,7 @@ CREATE TABLE Countries (
     iItemId smallint,
     iCountryId smallint,
     iLang int,
+    sName nvarchar(100) COLLATE NOCASE,
     dtRepl datetime
 );
 
@@ -1004,6 +1005,16 @@ CREATE TABLE SurveyHeader (
     iSurveyId smallint,
     sDesc nvarchar(100) COLLATE NOCASE,
     dtRepl datetime
+);
+
+CREATE TABLE SysMessages (
+    iMsgId int,
+    sHeadLine nvarchar(4000) COLLATE NOCASE,
+    sBody nvarchar(4000) COLLATE NOCASE,
+    bRead bit,
+    dtLastShow datetime,
+    dtCreated datetime,
+    PRIMARY KEY (iMsgId)
 );
 
 CREATE TABLE TaxSettings (
