@@ -533,6 +533,7 @@ namespace LanvoVio
                 string sSQL;
                 string[] sSQLs;
                 bool ClientExists = false;
+                Client.sFullName = Client.sFullName.Replace("''", "'");
                 Client.sFullName = Client.sFullName.Replace("'", "''");
                 Client.sEmailAdd = Client.sEmailAdd.Replace("'", "");
                 Client.sEmailAdd = Client.sEmailAdd.Replace(" ", "");

@@ -239,6 +239,7 @@ CREATE TABLE Clients (
     dtHolidayMail datetime,
     bFreeTextMail bit,
     dtFreeTextMail datetime,
+    bForceOffLine bit,
     PRIMARY KEY (iItemId, iClientId)
 );
 

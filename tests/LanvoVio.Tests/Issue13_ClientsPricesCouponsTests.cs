@@ -1,0 +1,191 @@
+using System;
+using System.Data;
+using System.Linq;
+using EZCommon;
+using Xunit;
+
+namespace LanvoVio.Tests
+{
+	static class Issue13
+	{
+		public static void Item(CLocalDb L)
+		{
+			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId, iFlag) values (1, 'Hotel', 1, 0)");
+		}
+
+		public static CClient Client(CLocalDb L, string sName, string sTel, string sEmail)
+		{
+			CClient c = new CClient(L.Mdb);
+			c.iItemId = 1;
+			c.sFullName = sName; c.sTel1 = sTel; c.sTel2 = ""; c.sFax = ""; c.sEmailAdd = sEmail;
+			c.sAddress = "Main St 1"; c.sAddress2 = ""; c.sZipCode = ""; c.sRemark = "line 1\nline 2"; c.sRemark2 = "";
+			c.sID = ""; c.sCarPlateNo = "";
+			return c;
+		}
+
+		public static void Order(CLocalDb L, int iOrderId, int iStatus, int iClientId, string dtStart, string dtEnd, int iAgentId = 0, decimal cPrice = 0)
+		{
+			L.Mdb.ExecuteSQL(string.Format("insert into Orders (iItemId, iOrderId, iLineType, iStatus, iClientId, iAgentId, dtStart, cPrice) values (1, {0}, 0, {1}, {2}, {3}, '{4}', {5})",
+				iOrderId, iStatus, iClientId, iAgentId, dtStart, cPrice.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+			L.Mdb.ExecuteSQL(string.Format("insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iClientId, iStatus, iLineStatus, dtStart, dtEnd) values (1, {0}, {0}, 0, 1, {1}, {2}, 1, '{3}', '{4}')",
+				iOrderId, iClientId, iStatus, dtStart, dtEnd));
+		}
+	}
+
+	/// <summary>J16: clients saved offline, read back, looked up, merged, listed; agents report.</summary>
+	public class Issue13_ClientsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue13_ClientsTests()
+		{
+			L.Token.eAppMode = AppMode.OffLine;
+			Issue13.Item(L);
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void ClientSavedOfflineIsFilledWithItsStatistics()
+		{
+			CClient a = Issue13.Client(L, "Dana O'Hara", "050-1111111", "dana@x.com");
+			Assert.True(a.InsUpdClient(L.Token, L.Mdb, null));
+			CClient b = Issue13.Client(L, "Ron Cohen", "050-2222222", "ron@x.com");
+			Assert.True(b.InsUpdClient(L.Token, L.Mdb, null));
+			Assert.Equal(new[] { 1, 2 }, new[] { a.iClientId, b.iClientId });
+			a.sTel1 = "050-3333333";
+			Assert.True(a.InsUpdClient(L.Token, L.Mdb, null));
+			Assert.Equal(1, a.iClientId);
+
+			Issue13.Order(L, 10, 1, 1, "2024-03-01", "2024-03-02");
+			Issue13.Order(L, 11, 1, 1, "2024-05-01", "2024-05-03");
+			Issue13.Order(L, 12, 2, 1, "2024-06-01", "2024-06-01");
+			Issue13.Order(L, 13, 1, 2, "2024-07-01", "2024-07-01");
+
+			CClient c = new CClient(L.Mdb);
+			Assert.True(c.Fill(L.Db, 1, 1));
+			Assert.Equal("Dana O'Hara", c.sFullName);
+			Assert.Equal("050-3333333", c.sTel1);
+			Assert.Equal(2, c.iPrevReservations);
+			Assert.Equal(1, c.iPrevCancelations);
+			Assert.Equal(new DateTime(2024, 5, 1), c.dtLastReservation);
+			string sXml = c.sXML(L.Token, L.Mdb);
+			Assert.Contains("<sFullName>Dana O'Hara</sFullName>", sXml);
+			Assert.Contains("<Remark><sLine>line 2</sLine></Remark>", sXml);
+
+			// A client with no orders: the statistics row has no last date, so all three reset.
+			L.Mdb.ExecuteSQL("delete from Orders");
+			Assert.True(c.Fill(L.Db, 1, 2));
+			Assert.Equal(0, c.iPrevReservations);
+			Assert.Equal(new DateTime(1900, 1, 1), c.dtLastReservation);
+			Assert.False(new CClient(L.Mdb).Fill(L.Db, 1, 99));
+		}
+
+		[Fact]
+		public void ClientsAreFoundByNameTelAndEmail()
+		{
+			Issue13.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "Ron Levi", "050-2222222", "ron@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "Tal Mor", "050-3333333", "tal@x.com").InsUpdClient(L.Token, L.Mdb, null);
+
+			Assert.Equal(1, L.Mdb.FindFirstClient(1, "levi"));
+			Assert.Equal(2, L.Mdb.FindNextClient(1, "levi", 1));
+			Assert.Equal(0, L.Mdb.FindNextClient(1, "levi", 2));
+			Assert.Equal(3, L.Mdb.FindFirstClient(1, "tal@"));
+			Assert.Equal(2, L.Mdb.ClientIdByEmailAdd(1, "RON@x.com"));
+			Assert.Equal(0, L.Mdb.ClientIdByEmailAdd(1, ""));
+			Assert.Equal(3, L.Mdb.ClientIdByTel(1, "050-3333333"));
+			Assert.Equal("Ron Levi", L.Mdb.sClientName(1, 2));
+			Assert.Equal("", L.Mdb.sClientName(1, 0));
+			Assert.Equal(new[] { "Dana Levi", "Ron Levi" }, L.Mdb.dsClientList(1, "levi").Tables[0].Rows.Cast<DataRow>().Select(r => r["sFullName"].ToString()));
+			Assert.Equal("Tal Mor", L.Db.dsClientLight(1, 3).Tables[0].Rows[0]["sFullName"]);
+
+			CClientDetailsLight Light = new CClientDetailsLight();
+			Light.Fill(1, 2, L.Mdb);
+			Assert.Equal("ron@x.com", Light.sEMailAdd);
+		}
+
+		[Fact]
+		public void MergeMovesOrdersOnlyWhenTheTelsMatch()
+		{
+			Issue13.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "D. Levi", "050-1111111", "").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "Tal Mor", "050-3333333", "").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Order(L, 10, 1, 2, "2024-03-01", "2024-03-02");
+			Issue13.Order(L, 11, 1, 3, "2024-03-01", "2024-03-02");
+
+			Assert.True(L.Mdb.MergeClients(1, 2));
+			Assert.Equal("1", L.Mdb.ExecuteScaler("select iClientId from Orders where iOrderId = 10"));
+			Assert.Equal("1", L.Mdb.ExecuteScaler("select iClientId from Reservations where iOrderId = 10"));
+			Assert.Null(L.Mdb.sClientName(1, 2));
+
+			Assert.True(L.Mdb.MergeClients(1, 3));
+			Assert.Equal("3", L.Mdb.ExecuteScaler("select iClientId from Orders where iOrderId = 11"));
+			Assert.Equal("Tal Mor", L.Mdb.sClientName(1, 3));
+		}
+
+		[Fact]
+		public void InHouseListAndAgentsReportComeFromTheOrders()
+		{
+			Issue13.Client(L, "Dana Levi", "050-1", "").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "Ron Cohen", "050-2", "").InsUpdClient(L.Token, L.Mdb, null);
+			Issue13.Client(L, "Travel Ltd", "03-1", "").InsUpdClient(L.Token, L.Mdb, null);
+			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 5, 3, 1, 10)");
+			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 6, 3, 1, 12)");
+			Issue13.Order(L, 10, 1, 1, "2024-03-01", "2024-03-03", 5, 100m);
+			Issue13.Order(L, 11, 1, 2, "2024-03-02", "2024-03-09", 5, 250.5m);
+			Issue13.Order(L, 12, 0, 2, "2024-03-02", "2024-03-02", 5, 999m);
+
+			string sXml = L.Mdb.xmlClientList(new DateTime(2024, 3, 3));
+			Assert.Contains("<sFullName>Dana Levi</sFullName>", sXml);
+			Assert.Contains("<sFullName>Ron Cohen</sFullName>", sXml);
+			Assert.Equal(17, sXml.Split(new[] { "<Table>" }, StringSplitOptions.None).Length - 1);
+			Assert.DoesNotContain("Dana Levi", L.Mdb.xmlClientList(new DateTime(2024, 3, 4)));
+
+			DataTable tDetail = L.Db.dsRptAgents(1, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 0, 0).Tables[0];
+			Assert.Equal(new[] { 10, 11 }, tDetail.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iOrderId"])));
+			Assert.Equal("Travel Ltd", tDetail.Rows[0]["sAgentName"]);
+			DataRow drTotal = L.Db.dsRptAgents(1, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 0, 1).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(2, Convert.ToInt32(drTotal["iOrders"]));
+			Assert.Equal(350.5m, Convert.ToDecimal(drTotal["cAmount"]));
+			// By check-out (the day after the last night): only order 10 leaves by 2024-03-05.
+			Assert.Single(L.Db.dsRptAgents(1, new DateTime(2024, 3, 1), new DateTime(2024, 3, 5), 1, 0).Tables[0].Rows);
+
+			Assert.Equal(2, L.Db.dsAgents(1, 0).Tables[0].Rows.Count);
+			Assert.Equal(12m, Convert.ToDecimal(L.Db.dsAgents(1, 6).Tables[0].Rows[0]["cAgent"]));
+		}
+	}
+
+	/// <summary>J16: a client saved online goes to the server only when the server is not behind.</summary>
+	[Collection("Server")]
+	public class Issue13_ClientsServerTests : IDisposable
+	{
+		readonly CServer S;
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue13_ClientsServerTests(CServer a_Server)
+		{
+			S = a_Server;
+			Issue13.Item(L);
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void OnlineSaveIsSentUnlessLocalClientsAreAhead()
+		{
+			S.WriteTable(CTable.Make("iMaxClient", "iClientId", new object[] { 5 }));
+			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName) values (1, 3, 'Old')");
+			CWebService Service = new CWebService(L.Token);
+			CClient c = Issue13.Client(L, "Online Guest", "050-9", "g@x.com");
+			Assert.True(c.InsUpdClient(L.Token, L.Mdb, Service));
+			Assert.True(c.iClientId > 0);
+			Assert.Contains(S.Requests(), s => s.StartsWith("InsUpdClient\t") && s.Contains("Online Guest"));
+
+			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName) values (1, 7, 'Local only')");
+			int iSent = S.Requests().Length;
+			Assert.False(Issue13.Client(L, "Second", "050-8", "").InsUpdClient(L.Token, L.Mdb, Service));
+			Assert.Equal(iSent, S.Requests().Length);
+		}
+	}
+}
