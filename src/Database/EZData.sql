@@ -1200,6 +1200,10 @@ CREATE TABLE tmpInvoiceTender (
     cExchangeRate money
 );
 
+CREATE TABLE tmpItemCalendar (
+    dt datetime
+);
+
 CREATE TABLE tmpMailingList (
     iLineId int,
     iItemId smallint,

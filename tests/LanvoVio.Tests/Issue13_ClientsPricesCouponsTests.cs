@@ -188,4 +188,96 @@ namespace LanvoVio.Tests
 			Assert.Equal(iSent, S.Requests().Length);
 		}
 	}
+	/// <summary>J17: month calendar with vacancy and holidays, daily occupancy, overbooking, holidays.</summary>
+	public class Issue13_AvailabilityTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue13_AvailabilityTests()
+		{
+			Issue13.Item(L);
+			L.Token.AddItem(new CItem { iItemId = 1, iParentItemId = 1, sName = "Hotel" });
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, iQty, bDorm) values (1, 1, 'Double', 3, 0)");
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, iQty, bDorm) values (1, 2, 'Suite', 2, 0)");
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		void Line(int iLineId, int iSubItemId, string dtStart, string dtEnd, int iAdults = 2, int iLineStatus = 1)
+		{
+			L.Mdb.ExecuteSQL(string.Format("insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iStatus, iLineStatus, iAdults, iChilds, dtStart, dtEnd, dtRepl) values (1, {0}, {0}, 0, {1}, 1, {2}, {3}, 0, '{4}', '{5}', '{6}')",
+				iLineId, iSubItemId, iLineStatus, iAdults, dtStart, dtEnd, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
+		}
+
+		[Fact]
+		public void MonthCalendarCountsVacancyDormsAndHolidays()
+		{
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, iQty, bDorm) values (1, 3, 'Dorm', 4, 1)");
+			Line(1, 1, "2024-05-09", "2024-05-11");
+			Line(2, 2, "2024-05-10", "2024-05-10");
+			Line(3, 3, "2024-05-10", "2024-05-10", 3);
+			Line(4, 1, "2024-05-10", "2024-05-10", 2, 0);
+			new CHolidayLine { mdb = L.Mdb, sDesc = "Independence Day", dtStart = new DateTime(2024, 5, 14), dtEnd = new DateTime(2024, 5, 14) }.InsUpd(1);
+
+			DataTable t = L.Mdb.dsItemCalendar(false, 1, new DateTime(2024, 5, 20), 2, 1, 0, 0).Tables[0];
+			// From Sunday 2024-04-28 (the week of the 1st) to 2024-05-31.
+			Assert.Equal(34, t.Rows.Count);
+			Assert.Equal(new DateTime(2024, 4, 28), Convert.ToDateTime(t.Rows[0]["dt"]));
+			Func<int, DataRow> Day = d => t.Rows.Cast<DataRow>().Single(r => Convert.ToDateTime(r["dt"]) == new DateTime(2024, 5, d));
+			// 3 + 2 rooms and 1 dorm; on the 10th two rooms are taken and the dorm has 1 bed for 2 guests.
+			Assert.Equal(6, Convert.ToInt32(Day(8)["iVacancy"]));
+			Assert.Equal(5, Convert.ToInt32(Day(9)["iVacancy"]));
+			Assert.Equal(3, Convert.ToInt32(Day(10)["iVacancy"]));
+			Assert.Equal("Independence Day", Day(14)["sHoliday"]);
+			Assert.Equal(1, Convert.ToInt32(Day(14)["bHoliday"]));
+
+			DataTable tSuite = L.Mdb.dsItemCalendar(false, 1, new DateTime(2024, 5, 20), 1, 1, 0, 2).Tables[0];
+			Assert.Equal(1, Convert.ToInt32(tSuite.Rows.Cast<DataRow>().Single(r => Convert.ToDateTime(r["dt"]) == new DateTime(2024, 5, 10))["iVacancy"]));
+			Assert.Contains("<Month>7</Month>", L.Mdb.xmlItemCalendarMonths(new DateTime(2024, 8, 1)));
+		}
+
+		[Fact]
+		public void DailyOccupancyIsWrittenToTheCalendarTable()
+		{
+			Func<int, string> D = n => DateTime.Today.AddDays(n).ToString("yyyy-MM-dd");
+			Line(1, 1, D(9), D(11));
+			Line(2, 2, D(10), D(10));
+			Assert.True(L.Mdb.Upd_tblCalendar());
+			Func<int, string> Occ = n => L.Mdb.ExecuteScaler("select iOcc from tblCalendar where iItemId = 1 and dtDate = '" + D(n) + "'");
+			Assert.Equal(new[] { "1", "2", "1" }, new[] { Occ(9), Occ(10), Occ(11) });
+
+			Line(3, 2, D(11), D(11));
+			Assert.True(L.Mdb.Upd_tblCalendar_ByDate(DateTime.Today.AddDays(11)));
+			Assert.Equal("2", Occ(11));
+		}
+
+		[Fact]
+		public void OverBookingAndHolidaysAreKeptPerDay()
+		{
+			L.Mdb.ExecuteSQL("update SubItems set bAllowOverBooking = 1 where iSubItemId = 1");
+			Assert.True(L.Db.InsUpdItemOverBooking(1, new DateTime(2024, 5, 10), (short)eOverBooking_t.AutoApproval));
+			Assert.True(L.Db.InsUpdItemOverBooking(1, new DateTime(2024, 5, 11), (short)eOverBooking_t.AutoApproval));
+			Assert.Equal(2, L.Db.dsItemOverBooking(1, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)).Tables[0].Rows.Count);
+			Assert.Equal(eOverBooking_t.AutoApproval, L.Mdb.GeteOverBookingStatus(1, 1, new DateTime(2024, 5, 10), new DateTime(2024, 5, 12), true));
+			// A night with no row (the 12th) is None when overbooking is not allowed by default.
+			Assert.Equal(eOverBooking_t.None, L.Mdb.GeteOverBookingStatus(1, 1, new DateTime(2024, 5, 10), new DateTime(2024, 5, 13)));
+			Assert.True(L.Db.InsUpdItemOverBooking(1, new DateTime(2024, 5, 11), (short)eOverBooking_t.BelowMinimum));
+			Assert.Equal(2, L.Db.dsItemOverBooking(1, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)).Tables[0].Rows.Count);
+			Assert.Equal(eOverBooking_t.BelowMinimum, L.Mdb.GeteOverBookingStatus(1, 1, new DateTime(2024, 5, 10), new DateTime(2024, 5, 12), true));
+			// Auto-approval also needs the sub-item to allow overbooking.
+			Assert.Equal(eOverBooking_t.None, L.Mdb.GeteOverBookingStatus(1, 2, new DateTime(2024, 5, 10), new DateTime(2024, 5, 11), true));
+
+			CHolidayLine h = new CHolidayLine { mdb = L.Mdb, sDesc = "Spring", dtStart = new DateTime(2024, 4, 20), dtEnd = new DateTime(2024, 4, 27) };
+			Assert.Equal(1, h.InsUpd(1));
+			Assert.Equal(2, new CHolidayLine { mdb = L.Mdb, sDesc = "Festival", dtStart = new DateTime(2024, 4, 25), dtEnd = new DateTime(2024, 4, 25) }.InsUpd(1));
+			Assert.Equal(0, new CHolidayLine { mdb = L.Mdb, sDesc = "" }.InsUpd(1));
+			h.sDesc = "Spring break";
+			Assert.Equal(1, h.InsUpd(1));
+			Assert.Equal("Spring break/Festival", L.Mdb.HolidayName(false, 1, new DateTime(2024, 4, 25)));
+			Assert.Equal("", L.Mdb.HolidayName(false, 1, new DateTime(2024, 4, 28)));
+			Assert.Equal(2, L.Db.dsHolidays(1, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)).Tables[0].Rows.Count);
+			Assert.Single(L.Db.dsHolidays(1, new DateTime(2024, 4, 21)).Tables[0].Rows);
+			Assert.Equal(2, L.Mdb.dvHolidays(L.Token, 1, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)).Count);
+		}
+	}
 }
