@@ -512,6 +512,7 @@ CREATE TABLE ItemExtrasPriceList (
     iPack_Qty smallint,
     bIsJoinActivity bit,
     dtRepl datetime,
+    bTiming bit,
     PRIMARY KEY (iItemId, iExtraId)
 );
 
@@ -532,6 +533,7 @@ CREATE TABLE ItemPrice (
     iItemId smallint,
     iLineId int,
     iSubItemId int,
+    iPackageId smallint,
     dtRepl datetime
 );
 

@@ -280,4 +280,89 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Mdb.dvHolidays(L.Token, 1, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)).Count);
 		}
 	}
+	/// <summary>J18: extras price list, departments, packages, price tables.</summary>
+	public class Issue13_PriceListsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue13_PriceListsTests()
+		{
+			Issue13.Item(L);
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void ExtrasAreSavedPricedDeactivatedAndGroupedByDepartment()
+		{
+			BCExtra Breakfast = new BCExtra { iItemId = 1, sDesc = "Breakfast", cBasePrice = 50m, cBaseChildPrice = 25m, bActive = true, eExtraType = (short)eDepts_t.Meals };
+			Assert.Equal(1, L.Db.InsUpdExtra(Breakfast));
+			Assert.Equal(2, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Massage", cBasePrice = 300m, bActive = true, eExtraType = (short)eDepts_t.Spa }));
+			Assert.Equal(1, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, iExtraId = 1, sDesc = "", cBasePrice = 55.5m, bActive = true }));
+			Assert.Equal(2, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, iExtraId = 2, bActive = false }));
+			Assert.Equal(0, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Never", bActive = false }));
+
+			DataTable t = L.Db.dsItemExtrasPriceList(1).Tables[0];
+			Assert.Equal(2, t.Rows.Count);
+			DataRow drBreakfast = L.Db.dsItemExtrasPriceList(1, 1).Tables[0].Rows[0];
+			Assert.Equal("Breakfast", drBreakfast["sDesc"]);
+			Assert.Equal(55.5m, Convert.ToDecimal(drBreakfast["cPrice"]));
+			Assert.Equal(25m, Convert.ToDecimal(drBreakfast["cChildPrice"]));
+			Assert.False(Convert.ToBoolean(L.Db.dsItemExtrasPriceList(1, 2).Tables[0].Rows[0]["bActive"]));
+			Assert.Equal("Massage", L.Db.dsExtraInfo(1, 2, new DateTime(1999, 1, 1)).Tables[0].Rows.Cast<DataRow>().Single()["sDesc"]);
+			Assert.Equal(2, L.Db.dsExtraInfo(1, 0, DateTime.Now.AddHours(-1)).Tables[0].Rows.Count);
+			Assert.Empty(L.Db.dsExtraInfo(1, 0, DateTime.Now.AddHours(1)).Tables[0].Rows);
+
+			L.Mdb.ExecuteSQL("insert into ExtrasDepartments (iItemId, iDeptId, bActive, sDesc) values (1, 10, 1, 'Bar')");
+			L.Mdb.ExecuteSQL("insert into ExtrasDepartments (iItemId, iDeptId, bActive, sDesc) values (1, 11, 1, 'X')");
+			L.Mdb.ExecuteSQL("insert into ExtrasDepartments (iItemId, iDeptId, bActive, sDesc) values (1, 12, 0, 'Old bar')");
+			CDeptsList Depts = new CDeptsList(L.Mdb, 1, 1, eLang_t.English, L.Token);
+			Assert.Equal("Meals", Depts.GetDept_ByDeptId((short)eDepts_t.Meals).sDesc);
+			Assert.NotNull(Depts.GetDept_ByDeptId((short)eDepts_t.Spa));
+			Assert.Null(Depts.GetDept_ByDeptId((short)eDepts_t.Restaurant));
+			Assert.Equal("Bar", Depts.GetDept_ByDeptId(10).sDesc);
+			Assert.Null(Depts.GetDept_ByDeptId(11));
+			Assert.False(Depts.GetDept_ByDeptId(12).bActive);
+			Assert.Equal(new[] { 10, 11 }, L.Db.dsExtrasDepartments(1, 0).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iDeptId"])).OrderBy(i => i));
+		}
+
+		[Fact]
+		public void PackagesAndPriceTablesAreReadPerItem()
+		{
+			L.Mdb.ExecuteSQL("insert into PackageHeader (iItemId, iPackageId, bVirtual) values (1, 7, 0)");
+			L.Mdb.ExecuteSQL("insert into PackageHeader (iItemId, iPackageId, bVirtual) values (1, 8, 1)");
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 7, 1, 1, 2, 40, 1)");
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 7, 2, 2, 1, 60, 1)");
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 7, 3, 3, 1, 99, 0)");
+			L.Mdb.ExecuteSQL("insert into ItemPrice (iItemId, iLineId, iSubItemId, iPackageId) values (1, 1, 1, 7)");
+			L.Mdb.ExecuteSQL("insert into ItemPrice (iItemId, iLineId, iSubItemId, iPackageId) values (1, 2, 1, 7)");
+			L.Mdb.ExecuteSQL("insert into ItemPrice (iItemId, iLineId, iSubItemId, iPackageId) values (1, 3, 2, 7)");
+			L.Mdb.ExecuteSQL("insert into ItemPrice (iItemId, iLineId, iSubItemId, iPackageId) values (1, 4, 3, 8)");
+
+			Assert.Equal(2, L.Db.dsPackageHeader(1, 0).Tables[0].Rows.Count);
+			Assert.Single(L.Db.dsPackageHeader(1, 8).Tables[0].Rows);
+			Assert.Equal(new[] { 40m, 60m }, L.Db.dsPackageLines(1, 7).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["cPrice"])).OrderBy(c => c));
+			Assert.Equal(new[] { 1, 2 }, L.Mdb.dicPackageRooms(1, 7).Keys.OrderBy(i => i));
+			Assert.Equal(new[] { 3 }, L.Mdb.dicPackageRooms(1, 8).Keys);
+			Assert.Empty(L.Mdb.dicPackageRooms(1, 9));
+			Assert.Equal(4, L.Db.dsItemPrice(1, 0).Tables[0].Rows.Count);
+			Assert.Equal(2, Convert.ToInt32(L.Db.dsItemPrice(1, 3).Tables[0].Rows.Cast<DataRow>().Single()["iSubItemId"]));
+
+			L.Mdb.ExecuteSQL("insert into ResTerms (iItemId, iLineId) values (1, 1)");
+			L.Mdb.ExecuteSQL("insert into ResTerms (iItemId, iLineId) values (1, 2)");
+			Assert.Equal(2, L.Db.dsSwitch(1, "ResTerms", null).Tables[0].Rows.Count);
+			Assert.Single(L.Db.dsSwitch(1, "ResTerms", new[] { "iLineId", "2" }).Tables[0].Rows);
+			L.Mdb.ExecuteSQL("insert into TaxSettings (iItemId, iLineId, sDesc) values (1, 1, 'VAT')");
+			L.Mdb.ExecuteSQL("insert into TaxSettings (iItemId, iLineId, sDesc) values (1, 2, 'City tax')");
+			Assert.Equal("City tax", L.Db.dsTaxSettings(1, 2).Tables[0].Rows[0]["sDesc"]);
+			L.Mdb.ExecuteSQL("insert into PriceLevels (iItemId, iPriceLevel, bVirtual) values (1, 1, 0)");
+			L.Mdb.ExecuteSQL("insert into PriceLevels (iItemId, iPriceLevel, bVirtual) values (1, 2, 1)");
+			Assert.Equal(2, L.Db.dsPriceLevels(1).Tables[0].Rows.Count);
+			Assert.True(Convert.ToBoolean(L.Db.dsPriceLevels(1, 2).Tables[0].Rows[0]["bVirtual"]));
+			L.Mdb.ExecuteSQL("insert into ItemSalePrice (iItemId) values (1)");
+			L.Mdb.ExecuteSQL("insert into ItemSalePrice (iItemId) values (2)");
+			Assert.Single(L.Db.dsSales(1).Tables[0].Rows);
+			Assert.Equal(2, L.Db.dsSales(0).Tables[0].Rows.Count);
+		}
+	}
 }
