@@ -277,14 +277,13 @@ namespace LanvoVio
         }
 
         /// <summary>
-        /// Inserts a coupon type when iCouponId is 0, and otherwise updates it. The outcome is
-        /// reported through CouponType.iCouponId, which is set to 0 when the statement fails. Any
-        /// exception is swallowed.
+        /// Inserts a coupon type when iCouponId is 0, and otherwise updates it. Returns
+        /// CouponType.iCouponId, which is set to 0 when the statement fails. Any exception is
+        /// swallowed.
         /// </summary>
         public int InsUpd_CouponType(CCouponType CouponType)
         {
             string sSql;
-            short iRet = 0;
             try
             {
                 const string sInsert = "INSERT INTO CouponTypes (iItemId, iCouponId, iCouponCompanyId, sDesc, cCouponValue, bMyCoupon, bActive, iCouponType, iFlag, dtStart, dtEnd, sCouponCode, sBenefitId) VALUES(@iItemId, @iCouponId, @iCouponCompanyId, '@sDesc', @cCouponValue, @bMyCoupon, @bActive, @iCouponType, @iFlag, '@dtStart', '@dtEnd', '@sCouponCode', '@sBenefitId')";
@@ -336,7 +335,7 @@ namespace LanvoVio
             {
 
             }
-            return iRet;
+            return CouponType.iCouponId;
         }
         /// <summary>
         /// Stores all rates as one parameter joined with ';', e.g. {3.5, 4.1, 1.2, 0.9} becomes

@@ -365,4 +365,129 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Db.dsSales(0).Tables[0].Rows.Count);
 		}
 	}
+	/// <summary>J19: coupon types, coupons used on room lines and extras, invoice links, reports.</summary>
+	public class Issue13_CouponsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue13_CouponsTests()
+		{
+			Issue13.Item(L);
+			L.Token.eAppMode = AppMode.Desktop;
+			// Orders 10 and 11 use coupon 1 no. A1 on a room line; order 12 uses it on an extra.
+			Issue13.Order(L, 10, 1, 1, "2024-05-10", "2024-05-11");
+			Issue13.Order(L, 11, 1, 2, "2024-05-20", "2024-05-21");
+			L.Mdb.ExecuteSQL("update Reservations set bCoupon = 1");
+			RoomCoupon(10, 1, "A1");
+			RoomCoupon(11, 1, "A1");
+			AddsCoupon(20, 12, 1, "A1", "2024-05-15");
+			AddsCoupon(21, 13, 2, "B7", "2024-05-16");
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		void RoomCoupon(int iLineId, int iCouponId, string sNo)
+		{
+			L.Mdb.ExecuteSQL(string.Format("insert into ResLinesLines (iItemId, iLineId, iReservationLineId, iLineType, iValue, sValue) values (1, 1, {0}, 1, {1}, '{2}')", iLineId, iCouponId, sNo));
+		}
+
+		void AddsCoupon(int iLineId, int iOrderId, int iCouponId, string sNo, string dtValue)
+		{
+			L.Mdb.ExecuteSQL(string.Format("insert into Adds (iItemId, iLineId, iOrderId, iLineType, iLineStatus, iExtraId, iQty, iCouponId, sCouponNo, dtValue) values (1, {0}, {1}, 0, 1, 1, 1, {2}, '{3}', '{4}')", iLineId, iOrderId, iCouponId, sNo, dtValue));
+		}
+
+		static CCouponType Type(string sDesc, decimal cValue)
+		{
+			return new CCouponType { iItemId = 1, sDesc = sDesc, cCouponValue = cValue, bActive = true, sCouponCode = "", sBenefitId = "", dtStart = new DateTime(2024, 1, 1), dtEnd = new DateTime(2024, 12, 31) };
+		}
+
+		[Fact]
+		public void CouponTypesAreSavedAndCouponsTracedToOrdersAndInvoices()
+		{
+			Assert.Equal(1, L.Db.InsUpd_CouponType(Type("Spa voucher", 200m)));
+			Assert.Equal(2, L.Db.InsUpd_CouponType(Type("Dinner", 80m)));
+			CCouponType Spa = Type("Spa voucher 2024", 250m);
+			Spa.iCouponId = 1;
+			Assert.Equal(1, L.Db.InsUpd_CouponType(Spa));
+			Assert.Equal(2, L.Db.dsCouponTypes(1).Tables[0].Rows.Count);
+			DataRow drSpa = L.Db.dsCouponTypes(1, 1).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal("Spa voucher 2024", drSpa["sDesc"]);
+			Assert.Equal(250m, Convert.ToDecimal(drSpa["cCouponValue"]));
+			Assert.Equal("Dinner", L.Mdb.dicCouponTypes(false, 1)["1_2"].sDesc);
+
+			L.Mdb.ExecuteSQL("insert into CouponHeader (iItemId, iCouponId, iSeriesId, bDynamicSeries) values (1, 1, 3, 1)");
+			CCouponSeries Series = new CCouponSeries();
+			Series.Fill(L.Token, 1, 3, L.Mdb);
+			Assert.Equal("Spa voucher 2024 - SeriesNo. 3", Series.sDesc);
+			Assert.True(Series.bDynamicSeries);
+			Assert.Single(L.Db.dsCouponHeader(1, 1).Tables[0].Rows);
+
+			// Used by the other order, not by the order that asks.
+			Assert.Equal(11, L.Db.CouponUsed(1, 10, 1, "a1"));
+			Assert.Equal(10, L.Db.CouponUsed(1, 11, 1, "A1"));
+			Assert.Equal(0, L.Db.CouponUsed(1, 10, 1, "Z9"));
+			Assert.Equal(new[] { 12 }, L.Db.dsAddsFormCoupon(1, 1, "A1").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iOrderId"])));
+			Assert.Equal(2, L.Db.dsAddsFormCoupon(1, 0, "").Tables[0].Rows.Count);
+
+			Assert.True(L.Db.UpdResLinesLines_iCouponInvoiceId(1, 1, 11, 1, 500));
+			Assert.True(L.Db.UpdResLinesLines_iCouponInvoiceId(1, 2, 20, 0, 501));
+			var Line = new LanvoVio.CCouponInvoiceLine(L.Token, L.Mdb, null) { iItemId = 1, iCouponType = 2, iTblLineId = 21, iInvoiceInternalKey = 502 };
+			Assert.True(Line.Upd());
+			Assert.Equal("500", L.Mdb.ExecuteScaler("select iCouponInvoiceId from ResLinesLines where iReservationLineId = 11"));
+			Assert.Equal("", L.Mdb.ExecuteScaler("select iCouponInvoiceId from ResLinesLines where iReservationLineId = 10"));
+			Assert.Equal("501", L.Mdb.ExecuteScaler("select iCouponInvoiceId from Adds where iLineId = 20"));
+			Assert.Equal("502", L.Mdb.ExecuteScaler("select iCouponInvoiceId from Adds where iLineId = 21"));
+
+			L.Mdb.ExecuteSQL("insert into CouponLines (iItemId, iCouponInternalKey, iCouponId, sCouponNo, iClientId, iAddsLineId) values (1, 1, 1, 'A1', 1, 20)");
+			L.Mdb.ExecuteSQL("insert into CouponLines (iItemId, iCouponInternalKey, iCouponId, sCouponNo, iClientId, iAddsLineId) values (1, 2, 2, 'B7', 2, 21)");
+			L.Mdb.ExecuteSQL("insert into CouponLinesLines (iItemId, iCouponInternalKey) values (1, 2)");
+			Assert.Equal(2, Convert.ToInt32(L.Db.dsCouponLines(1, "b7").Tables[0].Rows[0]["iCouponInternalKey"]));
+			Assert.Empty(L.Db.dsCouponLines(1, 1, "B7").Tables[0].Rows);
+			Assert.Single(L.Db.dsCouponLines(1, 1).Tables[0].Rows);
+			Assert.Single(L.Db.dsCouponLinesLines(1, 2).Tables[0].Rows);
+			Assert.Equal("A1", L.Db.dsCouponLines_By_AddsLineId(1, 20).Tables[0].Rows[0]["sCouponNo"]);
+
+			CCouponInvoiceList List = new CCouponInvoiceList(L.Token, L.Mdb, null);
+			List.FromString(Line.ToString() + "~" + Line.ToString());
+			Assert.Equal(2, List.lst.Count);
+			Assert.Equal(Line.ToString() + "~" + Line.ToString(), List.ToString());
+		}
+
+		[Fact]
+		public void CouponReportsSplitRoomsExtrasAndCashRegister()
+		{
+			L.Db.InsUpd_CouponType(Type("Spa voucher", 200m));
+			L.Db.InsUpd_CouponType(Type("Dinner", 80m));
+			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, iInvoiceId, dtCreated, iCashRegistrNo) values (1, 500, 1, '2024-06-02 10:00:00', 0)");
+			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, iInvoiceId, dtCreated, iCashRegistrNo) values (1, 501, 2, '2024-06-03 10:00:00', 0)");
+			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, iInvoiceId, dtCreated, iCashRegistrNo) values (1, 502, 3, '2024-06-04 10:00:00', 2)");
+			L.Db.UpdResLinesLines_iCouponInvoiceId(1, 1, 11, 1, 500);
+			L.Db.UpdResLinesLines_iCouponInvoiceId(1, 2, 20, 0, 501);
+			L.Db.UpdResLinesLines_iCouponInvoiceId(1, 2, 21, 0, 502);
+			DateTime d1 = new DateTime(2024, 5, 1), d2 = new DateTime(2024, 6, 30);
+
+			// By invoice date (the default): only invoiced coupons.
+			DataRow drRoom = L.Db.dsRptCoupons_Rooms(1, 1, d1, d2).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(11, Convert.ToInt32(drRoom["iOrderId"]));
+			Assert.Equal(200m, Convert.ToDecimal(drRoom["cCouponValue"]));
+			Assert.Equal(new[] { 20 }, L.Db.dsRptCoupons_Adds(1, 1, d1, d2).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iLineId"])));
+			DataRow drCash = L.Db.dsRptCoupons_CashRegistr(1, 1, d1, d2).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal("B7", drCash["sCouponNo"]);
+			Assert.Equal(80m, Convert.ToDecimal(drCash["cCouponValue"]));
+			Assert.Empty(L.Db.dsRptCoupons_Rooms(1, 1, d1, new DateTime(2024, 6, 1)).Tables[0].Rows);
+
+			// By reservation date: every room coupon in the range, invoiced or not.
+			L.Db.SetParam(1, "RptCoupons_bValByRes", true.ToString());
+			Assert.Equal(new[] { 10, 11 }, L.Db.dsRptCoupons_Rooms(1, 1, d1, d2).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iOrderId"])));
+			Assert.Equal(new[] { 10 }, L.Db.dsRptCoupons_Rooms(1, 1, d1, new DateTime(2024, 5, 15)).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iOrderId"])));
+
+			L.Mdb.ExecuteSQL("insert into InvoiceLines (iItemId, iInvoiceInternalKey, iLineId, iRefId, iBaseDocType) values (1, 500, 1, 10, 100)");
+			L.Mdb.ExecuteSQL("insert into InvoiceLines (iItemId, iInvoiceInternalKey, iLineId, iRefId, iBaseDocType) values (1, 501, 1, 10, 100)");
+			L.Mdb.ExecuteSQL("insert into InvoiceLines (iItemId, iInvoiceInternalKey, iLineId, iRefId, iBaseDocType) values (1, 502, 1, 11, 200)");
+			DataRow drLast = L.Db.dsInvoiceLines_By_iBaseDocType_dtCreated(1, 100, new DateTime(2024, 6, 1)).Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(10, Convert.ToInt32(drLast["iRefId"]));
+			Assert.Equal(501, Convert.ToInt32(drLast["iInvoiceInternalKey"]));
+			Assert.Empty(L.Db.dsInvoiceLines_By_iBaseDocType_dtCreated(1, 100, new DateTime(2024, 6, 4)).Tables[0].Rows);
+		}
+	}
 }
