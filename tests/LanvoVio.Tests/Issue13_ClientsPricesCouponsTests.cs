@@ -156,14 +156,14 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J16: a client saved online goes to the server only when the server is not behind.</summary>
+	/// <summary>J16-J19 with a service: the writes go to the server (the stand-in logs them).</summary>
 	[Collection("Server")]
-	public class Issue13_ClientsServerTests : IDisposable
+	public class Issue13_ServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_ClientsServerTests(CServer a_Server)
+		public Issue13_ServerTests(CServer a_Server)
 		{
 			S = a_Server;
 			Issue13.Item(L);
@@ -186,6 +186,40 @@ namespace LanvoVio.Tests
 			int iSent = S.Requests().Length;
 			Assert.False(Issue13.Client(L, "Second", "050-8", "").InsUpdClient(L.Token, L.Mdb, Service));
 			Assert.Equal(iSent, S.Requests().Length);
+		}
+
+		[Fact]
+		public void OverBookingHolidaysExtrasAndCouponsGoToTheServer()
+		{
+			CWebService Service = new CWebService(L.Token);
+			CDBInterface Db = new CDBInterface(L.Mdb, Service);
+			Func<string, string> Sent = sMethod => S.Requests().Last(s => s.StartsWith(sMethod + "\t"));
+
+			Assert.True(Db.InsUpdItemOverBooking(1, new DateTime(2024, 5, 10), 1));
+			Assert.Contains("iStatus=1", Sent("InsUpdItemOverBooking"));
+			Assert.True(new CHolidayLine { Service = Service, sDesc = "Harvest", dtStart = new DateTime(2024, 10, 1), dtEnd = new DateTime(2024, 10, 2) }.InsUpd(1) > 0);
+			Assert.Contains("Harvest", Sent("InsUpdHoliday210"));
+			Assert.Equal(0, new CHolidayLine { Service = Service, sDesc = "" }.InsUpd(1));
+			Assert.True(Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Late check-out", cBasePrice = 90m, bActive = true }) > 0);
+			Assert.Contains(S.Requests(), s => s.Contains("Late check-out"));
+
+			CCouponType Coupon = new CCouponType { iItemId = 1, sDesc = "Club card", bActive = true, eFrmType = eFormCouponTypes_t.BCoupon, sCouponCode = "", sBenefitId = "" };
+			Assert.True(Db.InsUpd_CouponType(Coupon) > 0);
+			Assert.Contains("Club card", Sent("InsUpdCouponTypes305"));
+			Assert.True(Db.InsUpd_CouponType(new CCouponType { iItemId = 1, sDesc = "Gift voucher", bActive = true }) > 0);
+			Assert.Contains("Gift voucher", Sent("InsUpdVoucherTypes"));
+			Assert.True(Db.UpdResLinesLines_iCouponInvoiceId(1, 1, 11, 1, 500));
+			Assert.Contains("iInvoiceInternalKey=500", Sent("UpdResLinesLines_iCouponInvoiceId"));
+			L.Token.eAppMode = AppMode.OnLine;
+			Assert.True(new LanvoVio.CCouponInvoiceLine(L.Token, L.Mdb, Service) { iItemId = 1, iCouponType = 2, iTblLineId = 21, iInvoiceInternalKey = 502 }.Upd());
+			Assert.Contains("iInvoiceInternalKey=502", Sent("UpdAdds_iCouponInvoiceId"));
+			// Nothing of this was written locally: the rows come back by replication.
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from ItemOverBooking"));
+			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from CouponTypes"));
+
+			// The internet price is asked of the server only when a service is given.
+			Assert.NotNull(Db.GetSIInternetPrice_2(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 0, 1).acDayPrice);
+			Assert.Null(L.Db.GetSIInternetPrice_2(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 0, 1).acDayPrice);
 		}
 	}
 	/// <summary>J17: month calendar with vacancy and holidays, daily occupancy, overbooking, holidays.</summary>
