@@ -216,7 +216,7 @@ namespace LanvoVio
             oClient.AppendChild(node);
 
             node = doc.CreateElement("bBlackList");
-            txt = doc.CreateTextNode(bVIP ? "1" : "0");
+            txt = doc.CreateTextNode(bBlackList ? "1" : "0");
             node.AppendChild(txt);
             oClient.AppendChild(node);
 

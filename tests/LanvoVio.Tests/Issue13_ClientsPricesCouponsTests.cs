@@ -72,6 +72,8 @@ namespace LanvoVio.Tests
 			string sXml = c.sXML(L.Token, L.Mdb);
 			Assert.Contains("<sFullName>Dana O'Hara</sFullName>", sXml);
 			Assert.Contains("<Remark><sLine>line 2</sLine></Remark>", sXml);
+			c.bVIP = true;
+			Assert.Contains("<bVIP>1</bVIP><bBlackList>0</bBlackList>", c.sXML(L.Token, L.Mdb));
 
 			// A client with no orders: the statistics row has no last date, so all three reset.
 			L.Mdb.ExecuteSQL("delete from Orders");
@@ -152,6 +154,13 @@ namespace LanvoVio.Tests
 			Assert.Single(L.Db.dsRptAgents(1, new DateTime(2024, 3, 1), new DateTime(2024, 3, 5), 1, 0).Tables[0].Rows);
 
 			Assert.Equal(2, L.Db.dsAgents(1, 0).Tables[0].Rows.Count);
+			L.Mdb.ExecuteSQL("insert into Advertisers (iItemId, iAdvertiserId) values (1, 1)");
+			L.Mdb.ExecuteSQL("insert into Advertisers (iItemId, iAdvertiserId) values (1, 2)");
+			Assert.Equal(2, L.Db.dsAdvertisers(1, 0).Tables[0].Rows.Count);
+			Assert.Single(L.Db.dsAdvertisers(1, 2).Tables[0].Rows);
+			L.Mdb.ExecuteSQL("insert into MarketingHeader (iItemId, iLineId, iClientId) values (1, 4, 1)");
+			L.Mdb.ExecuteSQL("insert into MarketingHeader (iItemId, iLineId, iClientId) values (1, 5, 2)");
+			Assert.Equal(2, Convert.ToInt32(L.Db.MarketingHeader(1, 5)[0]["iClientId"]));
 			Assert.Equal(12m, Convert.ToDecimal(L.Db.dsAgents(1, 6).Tables[0].Rows[0]["cAgent"]));
 		}
 	}
