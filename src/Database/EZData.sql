@@ -243,6 +243,7 @@ CREATE TABLE Clients (
     dtBirth datetime,
     dtMarriage datetime,
     iLineVer int,
+    bForceOffLine bit,
     PRIMARY KEY (iItemId, iClientId)
 );
 
@@ -516,6 +517,7 @@ CREATE TABLE ItemExtrasPriceList (
     iPack_Qty smallint,
     bIsJoinActivity bit,
     dtRepl datetime,
+    bTiming bit,
     PRIMARY KEY (iItemId, iExtraId)
 );
 
@@ -536,6 +538,7 @@ CREATE TABLE ItemPrice (
     iItemId smallint,
     iLineId int,
     iSubItemId int,
+    iPackageId smallint,
     dtRepl datetime
 );
 
@@ -744,7 +747,6 @@ CREATE TABLE PackageLines (
     iQty smallint,
     cPrice money,
     bActive bit,
-    iSubItemId int,
     dtRepl datetime
 );
 
@@ -1215,6 +1217,10 @@ CREATE TABLE tmpInvoiceTender (
     sDetails nvarchar(4000) COLLATE NOCASE,
     iCurrency smallint,
     cExchangeRate money
+);
+
+CREATE TABLE tmpItemCalendar (
+    dt datetime
 );
 
 CREATE TABLE tmpMailingList (

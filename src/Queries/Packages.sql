@@ -4,12 +4,12 @@
 ~
 ~
 ~
-SELECT DISTINCT PL.iSubItemId
-FROM PackageLines AS PL
-WHERE PL.iItemId = @iItemId AND PL.iPackageId = @iPackageId AND PL.iSubItemId > 0 AND PL.bActive = 1
-ORDER BY PL.iSubItemId
+SELECT DISTINCT IP.iSubItemId
+FROM ItemPrice AS IP
+WHERE IP.iItemId = @iItemId AND IP.iPackageId = @iPackageId AND IP.iSubItemId > 0
+ORDER BY IP.iSubItemId
 ~
-SELECT DISTINCT PL.iPackageId, PL.iSubItemId
-FROM PackageLines AS PL
-WHERE PL.iItemId = @iItemId AND PL.iSubItemId > 0 AND PL.bActive = 1
-ORDER BY PL.iPackageId, PL.iSubItemId
+SELECT DISTINCT IP.iPackageId, IP.iSubItemId
+FROM ItemPrice AS IP
+WHERE IP.iItemId = @iItemId AND IP.iPackageId > 0 AND IP.iSubItemId > 0
+ORDER BY IP.iPackageId, IP.iSubItemId

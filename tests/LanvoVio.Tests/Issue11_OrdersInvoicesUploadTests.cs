@@ -139,7 +139,7 @@ namespace LanvoVio.Tests
 			foreach (string s in new[]
 			{
 				"insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName, iSort) values (1, 3, 101, 'Sea 101', 1), (1, 4, 102, 'Garden 102', 2), (2, 3, 201, 'Other', 1)",
-				"insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive, iSubItemId) values (1, 5, 0, 0, 1, 0, 1, 3), (1, 5, 1, 0, 1, 0, 1, 4), (1, 5, 2, 7, 2, 80, 1, 0), (1, 6, 0, 0, 1, 0, 0, 4), (1, 6, 1, 0, 1, 0, 1, 3)",
+				"insert into ItemPrice (iItemId, iLineId, iSubItemId, iPackageId) values (1, 1, 3, 5), (1, 2, 4, 5), (1, 3, 3, 6), (1, 4, 4, 0), (2, 5, 4, 6)",
 				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId) values (1, 10, 20, 0, 3), (1, 11, 21, 0, 4)",
 				"insert into RoomingList (iItemId, iReservationsLineId, sClientName) values (1, 10, 'Dana')",
 				"insert into tblJoins (iItemId, iJoinType, iLeftId, iRightId, bActive, sText) values (1, 2, 7, 1, 1, '12'), (1, 2, 7, 2, 1, '')",
