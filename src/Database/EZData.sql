@@ -1034,7 +1034,16 @@ CREATE TABLE tblExpenses (
     iSubItemId int,
     iExpenseId smallint,
     dtCreated datetime,
-    dtRepl datetime
+    dtRepl datetime,
+    iResItemId smallint,
+    iHPIndex smallint,
+    iRoomId smallint,
+    bHasChilds bit,
+    dtValue datetime,
+    cInputAmount money,
+    cAmountNoVat money,
+    cVat money,
+    cAmount money
 );
 
 CREATE TABLE tblJoins (
@@ -1241,6 +1250,14 @@ CREATE TABLE tmpOrderIds (
     iItemId smallint,
     iOrderId int,
     iLineType smallint
+);
+
+CREATE TABLE tmpVacancyRpt (
+    iItemId smallint,
+    dtDate datetime,
+    iSubItemId int,
+    iQty smallint,
+    iVacancy smallint
 );
 
 CREATE TABLE tmpTblSIRoomsNames (

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using EZCommon;
+using Xunit;
+
+namespace LanvoVio.Tests
+{
+	/// <summary>
+	/// The rows the report tests share: one hotel (item 1) with two room types and three rooms,
+	/// two clients (Eli a tourist: no VAT), two active orders and a cancelled one in May 2024.
+	/// Order 100: room 101 (Double), nights 1-3 May, 300, breakfast on 2 May (40).
+	/// Order 101: room 201 (Suite), night of 2 May, 500, parking for the order (25).
+	/// Order 102 (cancelled): room 102 on 1 May, 999.
+	/// </summary>
+	static class Issue15Data
+	{
+		public static void Seed(CLocalDb L)
+		{
+			string[] a = {
+				"insert into Items (iItemId, sName, iParentItemId, iRealParentItemId, iInvoiceItemId) values (1, 'Hotel', 1, 1, 1)",
+				"insert into SubItems (iItemId, iSubItemId, sName, iQty, iSort) values (1, 1, 'Double', 2, 1)",
+				"insert into SubItems (iItemId, iSubItemId, sName, iQty, iSort) values (1, 2, 'Suite', 1, 2)",
+				"insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName, iSort, cPropertyOwnerPercent) values (1, 1, 101, 'R101', 1, 50)",
+				"insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName, iSort, cPropertyOwnerPercent) values (1, 1, 102, 'R102', 2, 50)",
+				"insert into tblSIRoomsNames (iItemId, iSubItemId, iRoomId, sRoomName, iSort, cPropertyOwnerPercent) values (1, 2, 201, 'R201', 3, 50)",
+				"insert into Clients (iItemId, iClientId, sFullName, sTel1, bNoVat) values (1, 10, 'Dana', '050', 0)",
+				"insert into Clients (iItemId, iClientId, sFullName, sTel1, bNoVat) values (1, 11, 'Eli', '052', 1)",
+				"insert into Orders (iItemId, iOrderId, iLineType, iStatus, iClientId, iPayClientId, iCurrency, cExchangeRate, bPaid, dtStart, dtCreated, dtUpdate, sRemark) values (1, 100, 0, 1, 10, 0, 0, 1, 1, '2024-05-01', '2024-04-01 10:00:00', '2024-04-01 10:00:00', 'late')",
+				"insert into Orders (iItemId, iOrderId, iLineType, iStatus, iClientId, iPayClientId, iCurrency, cExchangeRate, bPaid, dtStart, dtCreated, dtUpdate) values (1, 101, 0, 1, 11, 0, 0, 1, 1, '2024-05-02', '2024-04-15 09:00:00', '2024-04-15 09:00:00')",
+				"insert into Orders (iItemId, iOrderId, iLineType, iStatus, iClientId, iPayClientId, iCurrency, cExchangeRate, bPaid, dtStart, dtCreated, dtUpdate) values (1, 102, 0, 0, 10, 0, 0, 1, 1, '2024-05-01', '2024-04-20 09:00:00', '2024-04-25 09:00:00')",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iResLineId, iRoomId, iClientId, iStatus, iLineStatus, dtStart, dtEnd, cPrice, iAdults, iChilds, iInfants) values (1, 1, 100, 0, 1, 1, 101, 10, 1, 1, '2024-05-01', '2024-05-03', 300, 2, 0, 0)",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iResLineId, iRoomId, iClientId, iStatus, iLineStatus, dtStart, dtEnd, cPrice, iAdults, iChilds, iInfants) values (1, 2, 101, 0, 2, 1, 201, 11, 1, 1, '2024-05-02', '2024-05-02', 500, 1, 1, 0)",
+				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iResLineId, iRoomId, iClientId, iStatus, iLineStatus, dtStart, dtEnd, cPrice, iAdults, iChilds, iInfants) values (1, 3, 102, 0, 1, 1, 102, 10, 1, 1, '2024-05-01', '2024-05-01', 999, 2, 0, 0)",
+				"insert into Adds (iItemId, iLineId, iOrderId, iLineType, iLineStatus, iResLineId, iReservationLineId, iExtraId, sAdds, iQty, iQty_Child, dtValue, cAdds, sRemark) values (1, 1, 100, 0, 1, 1, 1, 5, 'Breakfast', 2, 0, '2024-05-02', 40, 'early')",
+				"insert into Adds (iItemId, iLineId, iOrderId, iLineType, iLineStatus, iResLineId, iReservationLineId, iExtraId, sAdds, iQty, iQty_Child, dtValue, cAdds) values (1, 2, 101, 0, 1, 99, 0, 6, 'Parking', 1, 0, '2000-01-01', 25)",
+			};
+			foreach (string s in a)
+				Assert.True(L.Mdb.ExecuteSQL(s), s + "\n" + L.Log());
+			L.Mdb.RefreshTokenItemsList(L.Token);
+		}
+
+		public static readonly DateTime May1 = new DateTime(2024, 5, 1);
+
+		public static List<int> Ints(DataSet ds, string sCol)
+		{
+			return ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[sCol])).ToList();
+		}
+
+		public static decimal Sum(DataSet ds, string sCol)
+		{
+			return ds.Tables[0].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[sCol]));
+		}
+	}
+}
+
+namespace LanvoVio.Tests
+{
+	using static Issue15Data;
+
+	/// <summary>
+	/// J28: income, orders, debts, property owners, expenses, through CDBInterface (local).
+	/// </summary>
+	public class Issue15IncomeOrdersTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue15IncomeOrdersTests() { Seed(L); }
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void IncomeLinesAndExtrasByServiceDate()
+		{
+			DateTime dtNone = new DateTime(2001, 1, 1);
+			DataSet ds = L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.Detailed, May1, May1.AddDays(3), dtNone, false, false, false, 0, 0);
+			Assert.Equal(new List<int> { 100, 101 }, Ints(ds, "iOrderId"));
+			Assert.Equal(800m, Sum(ds, "cPrice"));
+			Assert.Equal("Breakfast", L.Db.dsRptIncome_RoomExtras(1, false, cStat2_ReportType_e.Detailed, May1.AddDays(1), May1.AddDays(2), dtNone, false, false, false, 0, 0).Tables[0].Rows[0]["sAdds"]);
+			// The order's extra dated 2000-01-01 counts on the order's first day.
+			DataSet dsRes = L.Db.dsRptIncome_ResExtras(1, false, cStat2_ReportType_e.Detailed, May1.AddDays(1), May1.AddDays(2), dtNone, false, false, false, 0, 0);
+			Assert.Equal(25m, Sum(dsRes, "cAmount"));
+		}
+
+		[Fact]
+		public void IncomeModesCancelledOrderAndEmptyPeriod()
+		{
+			DateTime dtNone = new DateTime(2001, 1, 1);
+			Assert.Equal(new List<int> { 100, 101, 102 }, Ints(L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.Detailed, May1, May1.AddDays(3), dtNone, false, true, false, 0, 0), "iOrderId"));
+			Assert.Equal(new List<int> { 101 }, Ints(L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.Detailed, May1, May1.AddDays(3), dtNone, false, false, false, 0, 101), "iOrderId"));
+			Assert.Equal(new List<int> { 101 }, Ints(L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.eByDtDreated, new DateTime(2024, 4, 10), May1, dtNone, false, false, false, 0, 0), "iOrderId"));
+			Assert.Equal(new List<int> { 101 }, Ints(L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.eByDtStart, May1.AddDays(1), May1.AddDays(2), dtNone, false, false, false, 0, 0), "iOrderId"));
+			Assert.Empty(L.Db.dsRptIncome_Lina(1, false, cStat2_ReportType_e.Detailed, May1.AddDays(3), May1, dtNone, false, false, false, 0, 0).Tables[0].Rows);
+		}
+
+		[Fact]
+		public void OrdersReportByStartStatusListAndCheckOut()
+		{
+			DataSet ds = L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, May1, May1.AddDays(30), 1, 0, 0, null);
+			Assert.Equal(new List<int> { 100, 101 }, Ints(ds, "iOrderId"));
+			Assert.Equal(865m, Sum(ds, "cPrice"));
+			Assert.Equal(3, L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, May1, May1.AddDays(30), 0, 0, 0, null).Tables[0].Rows.Count);
+			Assert.Equal(new List<int> { 101 }, Ints(L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, May1, May1.AddDays(30), 1, 0, 0, new List<int> { 101 }), "iOrderId"));
+			Assert.Equal(new List<int> { 100 }, Ints(L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtEnd, eOrderLineType_t.Reservation, May1.AddDays(3), May1.AddDays(3), 1, 0, 0, null), "iOrderId"));
+			Assert.Equal(new List<int> { 100 }, Ints(L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, May1, May1.AddDays(30), 1, 10, 0, null), "iOrderId"));
+			Assert.Empty(L.Db.dsRptOrders(1, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, May1, May1.AddDays(30), 1, 0, 999, null).Tables[0].Rows);
+		}
+
+		[Fact]
+		public void DebtsPerOrderFromRoomsExtrasAndReceipts()
+		{
+			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, iResItemId, iOrderId, iInvoiceType, cAmount, dtCreated) values (1, 1, 1, 100, 2, 300, '2024-05-04 10:00:00')");
+			DateTime dtEnd = May1.AddDays(30);
+			DataSet ds = L.Db.dsRptOrdersDebits_Res(false, 1, May1, dtEnd, true, 0);
+			Assert.Equal(new List<int> { 100, 101 }, Ints(ds, "iOrderId"));
+			Assert.Equal(800m, Sum(ds, "cAmount"));
+			Assert.Equal(65m, Sum(L.Db.dsRptOrdersDebits_Adds(false, 1, May1, dtEnd, false, 0), "cAmount"));
+			Assert.Equal(25m, Sum(L.Db.dsRptOrdersDebits_Adds(false, 1, May1, dtEnd, false, 101), "cAmount"));
+			Assert.Equal(300m, Sum(L.Db.dsRptOrdersDebits_Inv(false, true, 1, May1, dtEnd, true, 0), "cAmount"));
+			Assert.Empty(L.Db.dsRptOrdersDebits_Inv(false, false, 1, May1, dtEnd, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_Res(true, 1, May1, dtEnd, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_Res(false, 1, dtEnd, May1, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_Coupons(1, May1, dtEnd, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_Coupons_2(1, May1, dtEnd, true, 0).Item2.Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_OpeningCredits(false, 1, May1, dtEnd, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_CouponCompany(1, May1, dtEnd).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_InvMerakez(1, May1, dtEnd, true, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dsRptOrdersDebits_OneInvMerakez(1, 1, 1, 100).Tables[0].Rows);
+		}
+
+		[Fact]
+		public void PropertyOwnerRoomsExtrasExpensesAndMaintenance()
+		{
+			L.Mdb.ExecuteSQL("insert into tblJoins (iItemId, iJoinType, iLeftId, iRightId, bActive) values (1, 4, 7, 101, 1)");
+			L.Mdb.ExecuteSQL("insert into ExpensesTypes (iItemId, iExpenseId, sDesc, cPropOwner) values (1, 1, 'Paint', 50)");
+			L.Mdb.ExecuteSQL("insert into tblExpenses (iItemId, iLineId, iParentLineId, iSubItemId, iExpenseId, iRoomId, dtValue, cAmount, cAmountNoVat) values (1, 1, 0, 1, 1, 101, '2024-05-10', 117, 100)");
+			L.Mdb.ExecuteSQL("insert into RoomMaintenance (iItemId, iLineId, iRoomId, dtStart, dtEnd, cCost, bDeleted) values (1, 1, 101, '2024-05-05', '2024-05-06', 80, 0)");
+			DataSet ds = L.Db.dsRptPropOwner(1, May1, May1.AddMonths(1), 0, 0, 17, 1, 1);
+			Assert.Equal(new List<int> { 101, 201 }, Ints(ds, "iRoomId"));
+			Assert.Equal(300m / 1.17m * 0.5m, Convert.ToDecimal(ds.Tables["Tbl1"].Rows[0]["cPropertyOwner"]), 2);
+			Assert.Equal(40m, Convert.ToDecimal(ds.Tables["Tbl2"].Rows[0]["cAmount"]));
+			Assert.Equal(50m, Convert.ToDecimal(ds.Tables["Tbl3"].Rows[0]["cPropOwner"]));
+			Assert.Equal(2, Convert.ToInt32(ds.Tables["Tbl4"].Rows[0]["iDays"]));
+			DataSet dsOwner = L.Db.dsRptPropOwner(1, May1, May1.AddMonths(1), 7, 0, 17, 1, 1);
+			Assert.Equal(new List<int> { 101 }, Ints(dsOwner, "iRoomId"));
+			Assert.Empty(L.Db.dsRptPropOwner(1, May1, May1.AddMonths(1), 8, 0, 17, 1, 1).Tables["Tbl3"].Rows);
+		}
+
+		[Fact]
+		public void ExpenseTypesInsertUpdateAndList()
+		{
+			CExpenseType Paint = new CExpenseType(L.Mdb) { iItemId = 1, sDesc = "Paint", cPartiality = 10 };
+			Assert.True(Paint.InsUpd());
+			Assert.True(new CExpenseType(L.Mdb) { iItemId = 1, sDesc = "Gardener's tools" }.InsUpd());
+			Assert.Equal(1, Paint.iExpenseId);
+			Paint.sDesc = "Paint and plaster";
+			Assert.True(Paint.InsUpd());
+			L.Mdb.ExecuteSQL("insert into tblExpenses (iItemId, iLineId, iExpenseId, dtCreated) values (1, 1, 2, '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "')");
+			CExpenseTypeList List = new CExpenseTypeList(1);
+			List.LoadFromDB(L.Mdb, false);
+			Assert.Equal(new[] { "Gardener's tools", "Paint and plaster" }, List.lstExpenses.Cast<CExpenseType>().Select(e => e.sDesc));
+			Assert.Equal(10m, List.GetExpenseTypeBy_iExpenseId(1).cPartiality);
+			Assert.Equal(100m, List.GetExpenseTypeBy_iExpenseId(1).cPropOwner);
+			List.LoadFromDB(L.Mdb, true);
+			Assert.Equal(new[] { 31000, -2, 32000, 2, 1 }, List.lstExpenses.Cast<CExpenseType>().Select(e => (int)e.iExpenseId));
+		}
+	}
+}
