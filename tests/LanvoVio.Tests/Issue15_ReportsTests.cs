@@ -167,3 +167,164 @@ namespace LanvoVio.Tests
 		}
 	}
 }
+
+namespace LanvoVio.Tests
+{
+	using static Issue15Data;
+
+	/// <summary>
+	/// J33: the XML and DataSet reports called on CMdb.
+	/// </summary>
+	public class Issue15CMdbReportsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+
+		public Issue15CMdbReportsTests() { Seed(L); }
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void DailyReportArrivalsDeparturesNoticesAndMaintenance()
+		{
+			L.Mdb.ExecuteSQL("insert into Notices (iItemId, iNoticeId, iOrderId, iOrderType, dtDate, sText) values (1, 1, 101, 0, '2024-05-02', 'VIP guest')");
+			L.Mdb.ExecuteSQL("insert into Notices (iItemId, iNoticeId, iOrderId, iOrderType, dtDate, sText, sTime) values (1, 2, 0, 0, '2024-05-02', 'Staff meeting', '09:00')");
+			L.Mdb.ExecuteSQL("insert into RoomMaintenance (iItemId, iLineId, iRoomId, sDesc, dtStart, dtEnd, bStatus, bDeleted) values (1, 1, 102, 'Leak', '2024-05-01', '2024-05-03', 0, 0)");
+			string sXml = L.Mdb.xmlDailyReport(L.Token, false, 1, May1.AddDays(1));
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(sXml);
+			Assert.Equal("101", x.SelectSingleNode("/root/CheckIn/Table/iOrderId").InnerText);
+			Assert.Equal("Eli", x.SelectSingleNode("/root/CheckIn/Table/sClientFullName").InnerText);
+			Assert.Equal("Parking", x.SelectSingleNode("/root/CheckIn/Table/Adds/Add/sAdds").InnerText);
+			Assert.Equal("VIP guest", x.SelectSingleNode("/root/CheckIn/Table/Notices/Notice/sText").InnerText);
+			Assert.Equal("R201", x.SelectSingleNode("/root/Notices/Notice[iNoticeId=1]/sRoomName").InnerText);
+			Assert.Equal("Staff meeting", x.SelectSingleNode("/root/Notices/Notice[iNoticeId=2]/sText").InnerText);
+			Assert.Equal("Breakfast", x.SelectSingleNode("/root/DailyServicies/Table[iOrderId=100]/sAdds").InnerText);
+			Assert.Equal("R102", x.SelectSingleNode("/root/RoomMaint/Table/sRoomName").InnerText);
+			Assert.Equal(new List<int> { 101 }, Ints(L.Mdb.dsDailyRpt_CheckOutList(false, 1, 0, May1.AddDays(2)), "iOrderId"));
+			Assert.Empty(L.Mdb.dsDailyRpt(false, 1, May1.AddDays(5)).Tables[0].Rows);
+		}
+
+		[Fact]
+		public void DailyServicesListTheDaysExtras()
+		{
+			string sXml = L.Mdb.xmlRptDailyServices(false, 1, "", "Services", May1.AddDays(1), May1.AddDays(2), 1);
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(sXml);
+			Assert.Equal(new[] { "100", "101" }, x.SelectNodes("/NewDataSet/Day/Lines/Table/iOrderId").Cast<System.Xml.XmlNode>().Select(n => n.InnerText).OrderBy(s => s));
+			Assert.Equal("early", x.SelectSingleNode("/NewDataSet/Day/Lines/Table[iOrderId=100]/sRemark").InnerText);
+		}
+
+		[Fact]
+		public void StatisticsIncomeAndOccupancyPerMonth()
+		{
+			L.Mdb.ExecuteSQL("insert into RoomMaintenance (iItemId, iLineId, iRoomId, dtStart, dtEnd, bDeleted) values (1, 1, 102, '2024-05-01', '2024-05-03', 0)");
+			DateTime Jun1 = May1.AddMonths(1);
+			DataRow dr = L.Mdb.dsStatistics(1, May1, Jun1, 0, false).Tables[0].Rows[0];
+			Assert.Equal(5, Convert.ToInt32(dr["iMonth"]));
+			Assert.Equal(800m, Convert.ToDecimal(dr["cLina"]));
+			Assert.Equal(865m, Convert.ToDecimal(dr["cSumPrice"]));
+			Assert.Equal(4, Convert.ToInt32(dr["iOcuupation"]));
+			Assert.Equal(500m, Convert.ToDecimal(L.Mdb.dsStatistics(1, May1, Jun1, 2, false).Tables[0].Rows[0]["cSumPrice"]));
+			Assert.Equal(865m, Convert.ToDecimal(L.Mdb.dsStatistics(1, May1, Jun1, 0, true).Tables[0].Rows[0]["cSumPrice"]));
+			Assert.Equal(865m, Convert.ToDecimal(L.Mdb.dsIncome(false, 1, May1, Jun1, 0).Tables[0].Rows[0]["cSumPrice"]));
+			Assert.Equal(340m, Convert.ToDecimal(L.Mdb.dsIncome(false, 1, May1, Jun1, 1).Tables[0].Rows[0]["cSumPrice"]));
+			DataRow drOcc = L.Mdb.dsOccupation(false, 1, 0, May1, Jun1, 0).Tables[0].Rows[0];
+			Assert.Equal(31 * 3 - 3, Convert.ToInt32(drOcc["iMonthRooms"]));
+			Assert.Equal(100.0 * 4 / 90, Convert.ToDouble(drOcc["dOcuupationPercent"]), 3);
+			Assert.Contains("<Occupancy>", L.Mdb.xmlStatistics(false, 1, 0, May1, Jun1, 0, 10, null, null));
+			Assert.Equal(new List<int> { 1, 2 }, Ints(L.Mdb.dsIncomeGroupBy(1, May1, Jun1, default(eGroupBy_t)), "iSubItemId"));
+		}
+
+		[Fact]
+		public void VacancyPerDayAndRoomType()
+		{
+			string sXml = L.Mdb.xmlVacancyRpt(false, 1, May1, May1.AddMonths(1));
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(sXml);
+			System.Xml.XmlNodeList Days = x.SelectNodes("/Root/Month/Day");
+			Assert.Equal(31, Days.Count);
+			Assert.Equal("1", Days[0].SelectSingleNode("SubItem[iSubItemId=1]/iVacancy").InnerText);
+			Assert.Equal("0", Days[1].SelectSingleNode("SubItem[iSubItemId=2]/iVacancy").InnerText);
+			DataTable t = L.Mdb.xlsVacancyRpt(false, 1, May1, May1.AddDays(2)).Tables[0];
+			Assert.Equal(3, t.Rows.Count);
+			Assert.Equal(new[] { 1, 1, 1 }, t.Rows.Cast<DataRow>().Select(r => (int)r["Double"]));
+			Assert.Equal(new[] { 1, 0, 1 }, t.Rows.Cast<DataRow>().Select(r => (int)r["Suite"]));
+		}
+
+		[Fact]
+		public void KremmerMonthAndRevenuePerOrder()
+		{
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(L.Mdb.xmlKremmer(false, 1, 1, "K", May1, May1.AddMonths(1)));
+			Assert.Equal("4", x.SelectSingleNode("/NewDataSet/Month/iMonthOcuupation").InnerText);
+			Assert.Equal("2", x.SelectSingleNode("/NewDataSet/Month/iOverNights_Turists").InnerText);
+			Assert.Equal("6", x.SelectSingleNode("/NewDataSet/Month/iOverNights_Israelies").InnerText);
+			Assert.Equal("2", x.SelectSingleNode("/NewDataSet/Month/iReservations").InnerText);
+			Assert.Equal("1", x.SelectSingleNode("/NewDataSet/Month/iCancelations").InnerText);
+			Assert.Equal("93", x.SelectSingleNode("/NewDataSet/Month/iMaxMonthRooms").InnerText);
+			x.LoadXml(L.Mdb.xmlKremmer(false, 1, 1, "K", May1.AddMonths(2), May1.AddMonths(3)));
+			Assert.Equal("0", x.SelectSingleNode("/NewDataSet/Month/iMonthOcuupation").InnerText);
+			x.LoadXml(L.Mdb.xmlRptMonthStatisticsGroupByOrder(false, 1, 1, "G", May1, May1.AddMonths(1)));
+			Assert.Equal(340m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/Table[iOrderId=100]/cPrice").InnerText), 2);
+			Assert.Equal(525m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/Table[iOrderId=101]/cPrice").InnerText), 2);
+		}
+
+		[Fact]
+		public void OrdersReportNamesPaidAndSearches()
+		{
+			L.Mdb.ExecuteSQL("update Orders set sAgentOrderId = 'AG-7', bPaid = 0 where iOrderId = 101");
+			DataSet ds = L.Mdb.dsOrdersRpt(false, 1, 0, "RptOrders", "Orders", 1, May1, May1.AddDays(30), 0, 0, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, "", "");
+			Assert.Equal(new[] { "Dana", "Eli" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["sFullName"].ToString()));
+			Assert.Equal(340m, Convert.ToDecimal(ds.Tables[0].Rows[0]["cPaid"]));
+			Assert.Equal(new List<int> { 101 }, Ints(L.Mdb.dsOrdersRpt(false, 1, 0, "RptOrders", "Orders", 1, May1, May1.AddDays(30), 0, 201, 0, EZCommon.RptOrders_ByWhat_e.ByDtStart, eOrderLineType_t.Reservation, "", ""), "iOrderId"));
+			Assert.Contains("<iOrderId>101</iOrderId>", L.Mdb.xmlOrdersRpt(false, 1, 0, "RptOrders", "Orders", "101"));
+			Assert.Contains("<iOrderId>101</iOrderId>", L.Mdb.xmlOrdersRpt_BysAgentOrderId(false, 1, "", "Agent", "AG-7"));
+			Assert.DoesNotContain("<iOrderId>", L.Mdb.xmlOrdersRpt_BysAgentOrderId(false, 1, "", "Agent", "none"));
+			Assert.Contains("<iOrderId>100</iOrderId>", L.Mdb.xmlOrdersRpt(false, 1, "", "Price", 340m));
+		}
+
+		[Fact]
+		public void AgentsReportPayingAndPercentAgents()
+		{
+			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 1, 11, 1, 10)");
+			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 2, 10, 2, 10)");
+			L.Mdb.ExecuteSQL("update Orders set iAgentId = 1 where iOrderId = 100");
+			L.Mdb.ExecuteSQL("update Orders set iAgentId = 2 where iOrderId = 101");
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(L.Mdb.xmlRptAgents(false, 1, "RptAgents", "Agents", May1, May1.AddDays(30), 0));
+			Assert.Equal("100", x.SelectSingleNode("/NewDataSet/PayingAgents/Agent/Table/iOrderId").InnerText);
+			Assert.Equal(340m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/PayingAgents/Agent/Table/cOriginalAmount").InnerText));
+			Assert.Equal(306m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/PayingAgents/Agent/Table/cPrice").InnerText));
+			Assert.Equal("101", x.SelectSingleNode("/NewDataSet/byPercentAgents/Agent/Table/iOrderId").InnerText);
+			Assert.Equal(52.5m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/byPercentAgents/Agent/Table/cPriceAgent").InnerText));
+			// By check-out, 31 May takes neither order (they check out on 4 and 3 May).
+			x.LoadXml(L.Mdb.xmlRptAgents(false, 1, "RptAgents", "Agents", May1.AddDays(30), May1.AddDays(30), eRptAgents_ByWhat_t.ByCheckOut));
+			Assert.Null(x.SelectSingleNode("//Table"));
+		}
+	}
+}
+
+namespace LanvoVio.Tests
+{
+	/// <summary>
+	/// J28: an expense type with a service goes to the server, not to the local table.
+	/// </summary>
+	[Collection("Server")]
+	public class Issue15ExpenseTypeServerTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+		readonly CServer S;
+
+		public Issue15ExpenseTypeServerTests(CServer s) { S = s; }
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void ExpenseTypeIsSentToTheServer()
+		{
+			Assert.True(new CExpenseType(new CWebService(L.Token)) { iItemId = 1, sDesc = "Cleaning", cPropOwner = 40 }.InsUpd());
+			Assert.Contains(S.Requests(), r => r.Contains("ExpensesTypes") && r.Contains("Cleaning"));
+			Assert.Empty(L.Mdb.ds("select * from ExpensesTypes").Tables[0].Rows);
+		}
+	}
+}
