@@ -8,6 +8,9 @@ using EZCommon;
 using EZMisc;
 using Xunit;
 
+// The logger's file is process-wide and each test database points it at its own: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LanvoVio.Tests
 {
 	/// <summary>
