@@ -95,6 +95,7 @@ CREATE TABLE AddsMealsTiming (
     iChilds smallint,
     iSeat smallint,
     dtRepl datetime,
+    bUsed bit DEFAULT 0,
     PRIMARY KEY (iItemId, iAddsLineId, dtDate)
 );
 
