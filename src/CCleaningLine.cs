@@ -100,12 +100,13 @@ namespace LanvoVio
                     // gives 1.
                     iCleaningId++;
 
-                    sSQL = "INSERT INTO Cleanings (iCleaningId, iItemId, iOrderId, iRoomId, iCleanId, iTimingType, iTimingTypeValue, dtDate, iLineStatus, dtRepl) VALUES (@iCleaningId, @iItemId, @iOrderId, @iRoomId, @iCleanId, @iTimingType, @iTimingTypeValue, '@dtDate', 1, '@dtNow')";
+                    sSQL = "INSERT INTO Cleanings (iCleaningId, iItemId, iOrderId, iRefLineId, iRoomId, iCleanId, iTimingType, iTimingTypeValue, dtDate, iLineStatus, dtRepl) VALUES (@iCleaningId, @iItemId, @iOrderId, @iRefLineId, @iRoomId, @iCleanId, @iTimingType, @iTimingTypeValue, '@dtDate', 1, '@dtNow')";
 
                 }
                 sSQL = sSQL.Replace("@iCleaningId", iCleaningId.ToString());
                 sSQL = sSQL.Replace("@iItemId", _Token.iItemId.ToString());
                 sSQL = sSQL.Replace("@iOrderId", iOrderId.ToString());
+                sSQL = sSQL.Replace("@iRefLineId", iRefLineId.ToString());
                 sSQL = sSQL.Replace("@iRoomId", iRoomId.ToString());
                 sSQL = sSQL.Replace("@iCleanId", iCleanId.ToString());
                 // @iTimingTypeValue must be replaced before @iTimingType, since the shorter name

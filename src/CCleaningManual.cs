@@ -45,7 +45,7 @@ namespace LanvoVio
                         iRetVal = Convert.ToInt32(mdb.ExecuteScaler(sSQLCommand));
                         if (iRetVal > 0)
                         {
-                            sSQLCommand = "delete * from CleaningsManual where iItemId = @iItemId and iRoomId = @iRoomId and dtDate >= '@dtStart' and dtDate < '@dtEnd'";
+                            sSQLCommand = "delete from CleaningsManual where iItemId = @iItemId and iRoomId = @iRoomId and dtDate >= '@dtStart' and dtDate < '@dtEnd'";
                             sSQLCommand = sSQLCommand.Replace("@iItemId", iItemId.ToString());
                             sSQLCommand = sSQLCommand.Replace("@iRoomId", iRoomId.ToString());
                             sSQLCommand = sSQLCommand.Replace("@dtStart", dtDate.ToString("yyyy-MM-dd"));

@@ -1052,7 +1052,7 @@ namespace LanvoVio
 
          if (_Service == null)
          {
-            _mdb.InsUpdtblRemarks(iItemId, etblTextRefType, iRefId, sRemark);
+            bOK = _mdb.InsUpdtblRemarks(iItemId, etblTextRefType, iRefId, sRemark);
          }
          else
          {
@@ -1070,7 +1070,7 @@ namespace LanvoVio
          bool bOK = false;
          if (_Service == null)
          {
-            _mdb.InsUpdtblTexts(iItemId, etblTextRefType, iRefId, sText);
+            bOK = _mdb.InsUpdtblTexts(iItemId, etblTextRefType, iRefId, sText);
          }
          else
          {
