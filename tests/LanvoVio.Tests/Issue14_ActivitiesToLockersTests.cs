@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
+using EZMisc;
 using EZCommon;
 using Xunit;
 
@@ -386,6 +388,294 @@ namespace LanvoVio.Tests
 			Assert.Equal(1, new CCleaningAdHockLine(L.Token, L.Mdb) { iRoomId = 7, iCleanId = 3, dtClean = Day, bActive = false }.InsUpd());
 			Assert.Equal(3, new CCleaningAdHockLine(L.Token, L.Mdb) { iRoomId = 7, iCleanId = 3, dtClean = Day.AddDays(1), bActive = true }.InsUpd());
 			Assert.Equal("3", L.Mdb.ExecuteScaler("select iCleanId from Cleanings_AdHock where iLineId = 1"));
+		}
+	}
+
+	/// <summary>
+	/// J23: room maintenance, bill types, a room's bills and an order's bills.
+	/// </summary>
+	public class Issue14MaintenanceBillsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+		readonly DateTime Day = CIssue14Data.Day;
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void MaintenanceOfTheDayIsReadWithItsCost()
+		{
+			CRoomMaintenanceLine Leak = new CRoomMaintenanceLine { mdb = L.Mdb, iItemId = 1, iRoomId = 7, sDesc = "Leak", dtStart = Day, dtEnd = Day.AddDays(2), cCost = 150.5m };
+			Assert.Equal(1, Leak.InsUpd());
+			Assert.Equal(2, new CRoomMaintenanceLine { mdb = L.Mdb, iItemId = 1, iRoomId = 8, sDesc = "Paint", dtStart = Day.AddDays(1), dtEnd = Day.AddDays(1) }.InsUpd());
+
+			Assert.Equal(2, L.Db.dsRoomMaintenance(1, Day.AddDays(1)).Tables[0].Rows.Count);
+			DataRow Row = CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(2))).Single();
+			Assert.Equal(150.5m, Convert.ToDecimal(Row["cCost"]));
+			Assert.Equal(0m, Convert.ToDecimal(CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(1))).Single(r => Convert.ToInt32(r["iRoomId"]) == 8)["cCost"]));
+
+			// An existing line saved with no description is marked deleted.
+			Leak.sDesc = "";
+			Assert.Equal(1, Leak.InsUpd());
+			Assert.True(Convert.ToBoolean(CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day))[0]["bDeleted"]));
+		}
+
+		[Fact]
+		public void BillTypesRoomBillsAndOrderBills()
+		{
+			Assert.Equal(1, new CBillTypeLine { mdb = L.Mdb, sDesc = "Electricity" }.InsUpd(1));
+			Assert.Equal(2, new CBillTypeLine { mdb = L.Mdb, sDesc = "Water" }.InsUpd(1));
+			Assert.Equal(1, new CBillTypeLine { mdb = L.Mdb, iBillId = 1, sDesc = "Power" }.InsUpd(1));
+			Assert.Equal(0, new CBillTypeLine { mdb = L.Mdb, sDesc = "" }.InsUpd(1));
+			Assert.Equal("Power", L.Mdb.ExecuteScaler("select sDesc from BillsTypes where iItemId = 1 and iBillId = 1"));
+
+			Assert.Equal(1, new CRoomInfoBillsLine { mdb = L.Mdb, iItemId = 1, iRoomId = 7, iBillId = 1, sDesc = "meter 1" }.InsUpd());
+			Assert.Equal(1, new CRoomInfoBillsLine { mdb = L.Mdb, iItemId = 1, iRoomId = 7, iBillId = 1, sDesc = "meter 2" }.InsUpd());
+			Assert.Equal("meter 2", L.Mdb.ExecuteScaler("select sDesc from RoomInfo_Bills where iRoomId = 7 and iBillId = 1"));
+
+			L.Token.eAppMode = AppMode.OffLine;
+			COrderBillLine Power = new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 1, iWhoPays = 1, cAmount = 100m };
+			Assert.True(Power.InsUpd());
+			Assert.True(new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 2, iWhoPays = 2, cAmount = 40.25m }.InsUpd());
+			DataRow[] aBills = CIssue14Data.Rows(L.Db.dsOrderBills(1, 5, 7));
+			Assert.Equal(new[] { 100m, 40.25m }, aBills.Select(r => Convert.ToDecimal(r["cOnHotel"])).ToArray());
+			// A line with no bill is taken off the order.
+			Power.iBillId = 0;
+			Assert.True(Power.InsUpd());
+			Assert.Equal(2, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsOrderBills(1, 5, 7)).Single()["iBillId"]));
+		}
+	}
+
+	/// <summary>
+	/// J24: remarks and texts by reference, status codes, the generic join table.
+	/// </summary>
+	public class Issue14RemarksJoinsTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+		const etblTextRefType_t Ref = (etblTextRefType_t)2;
+
+		public void Dispose() { L.Dispose(); }
+
+		[Fact]
+		public void RemarksAndTextsAreUpsertedByReference()
+		{
+			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 10, "Late arrival"));
+			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 11, "VIP's guest"));
+			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 10, new string('x', 500)));
+			Assert.Equal("VIP's guest", CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
+			Assert.Equal(400, CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 10)).Single()["sRemark"].ToString().Length);
+			Assert.Equal(2, L.Db.dstblRemarks_BydtRepl(1, Ref, DateTime.Today.AddDays(-1)).Tables[0].Rows.Count);
+			Assert.Empty(L.Db.dstblRemarks_BydtRepl(1, Ref, DateTime.Today.AddDays(1)).Tables[0].Rows);
+			// An empty remark makes no new row, but clears an existing one.
+			Assert.False(L.Db.InsUpdtblRemarks(1, Ref, 12, ""));
+			Assert.Empty(L.Db.dstblRemarks(1, Ref, 12).Tables[0].Rows);
+			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 11, ""));
+			Assert.Equal("", CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
+
+			Assert.True(L.Db.InsUpdtblTexts(1, Ref, 10, "Line one"));
+			Assert.True(L.Db.InsUpdtblTexts(1, Ref, 10, "Line two"));
+			Assert.Equal("Line two", CIssue14Data.Rows(L.Db.dstblTexts(1, Ref, 10)).Single()["sText"]);
+
+			L.Mdb.ExecuteSQL("insert into tblStatus (iItemId, sTblName, iStatusId, sDesc, sLongDesc) values (1, 'Orders', 1, 'Open', '')");
+			L.Mdb.ExecuteSQL("insert into tblStatus (iItemId, sTblName, iStatusId, sDesc, sLongDesc) values (1, 'Orders', 2, 'Closed', 'Closed and paid')");
+			DataRow[] aStatus = CIssue14Data.Rows(L.Db.dstblStatus(1, "orders", 0));
+			Assert.Equal(new[] { "Open", "Closed and paid" }, aStatus.Select(r => r["sLongDesc"].ToString()).ToArray());
+		}
+
+		[Fact]
+		public void JoinsAreReadBySideAndTakenOffByTheRightId()
+		{
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 50, "a", true));
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 51, "b", true));
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 6, 50, "c", true));
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 51, "b2", true));
+			// A join with a side missing, or a new one that is not active, is not written.
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 0, 52, "", true));
+			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 7, 53, "", false));
+			Assert.Equal(3, Convert.ToInt32(L.Mdb.ExecuteScaler("select count(*) from tblJoins")));
+
+			Assert.Equal(2, L.Db.dvTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5).Count);
+			Assert.Equal(2, L.Db.dsTblJoin_ByRightId(1, eJoinType_t.Client2Contact, 50).Tables[0].Rows.Count);
+			Assert.Equal("b2", L.Db.dvTblJoin_ByLeftId_n_RightId(1, eJoinType_t.Client2Contact, 5, 51)[0]["sText"]);
+			Assert.Empty(L.Db.dsTblJoin_ByLeftId(1, eJoinType_t.EXTRAS_AVAILABILITY, 5).Tables[0].Rows);
+
+			Assert.True(L.Db.tblJoinLine_Del(1, eJoinType_t.Client2Contact, 5, 50, ""));
+			Assert.Single(L.Db.dsTblJoin_ByLeftId_n_RightId(1, eJoinType_t.Client2Contact, 0, 0).Tables[0].Rows);
+			Assert.Empty(L.Db.dvTblJoin_ByRightId(1, eJoinType_t.Client2Contact, 50));
+			// The plain by-left read keeps the joins taken off.
+			Assert.Equal(2, L.Db.dsTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5).Tables[0].Rows.Count);
+			Assert.Equal(51, Convert.ToInt32(CIssue14Data.Rows(L.Db.dstblJoins_BydtRepl(1, eJoinType_t.Client2Contact, DateTime.Today.AddDays(-1))).Single()["iRightId"]));
+			Assert.Single(L.Db.dvTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5, DateTime.Now.AddMinutes(-5)));
+		}
+	}
+
+	/// <summary>
+	/// J25: lockers held, assigned and released on the join table.
+	/// </summary>
+	public class Issue14LockersTests : IDisposable
+	{
+		readonly CLocalDb L = new CLocalDb();
+		readonly CultureInfo Culture = Thread.CurrentThread.CurrentCulture;
+		const eJoinType_t Lockers = (eJoinType_t)20;
+
+		public Issue14LockersTests()
+		{
+			// The checkout date is kept as dd/MM/yyyy and read back with the culture's parser.
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+		}
+
+		public void Dispose()
+		{
+			Thread.CurrentThread.CurrentCulture = Culture;
+			L.Dispose();
+		}
+
+		CtblJoinLine Card(int iCardNo, int iLocker = 0)
+		{
+			return new CtblJoinLine(L.Db) { iItemId = 1, eJoinType = Lockers, iLeftId = iLocker, iRightId = iCardNo, bActive = true };
+		}
+
+		[Fact]
+		public void LockersAreHeldInRangeAssignedAndReleased()
+		{
+			DateTime dtCheckout = DateTime.Today.AddDays(2);
+			Assert.Equal(1, L.Db.Locker_Hold("1-3", dtCheckout, Card(900)));
+			Assert.Equal(2, L.Db.Locker_Hold("1-3", dtCheckout, Card(901)));
+			Assert.Equal(5, L.Db.Locker_Hold("1-2,5", dtCheckout, Card(902)));
+			// Nothing free in the range, or the locker asked for is taken.
+			Assert.Equal(0, L.Db.Locker_Hold("1-2", dtCheckout, Card(903)));
+			Assert.Equal(0, L.Db.Locker_Hold("", dtCheckout, Card(903, 2)));
+			// A locker whose guest has checked out is free again.
+			Assert.Equal(3, L.Db.Locker_Hold("3", DateTime.Today.AddDays(-1), Card(904)));
+			Assert.Equal(3, L.Db.Locker_Hold("3-4", dtCheckout, Card(905)));
+
+			Assert.Equal(1, L.Db.Locker_Assign(77, 0, dtCheckout, Card(900, 1)));
+			Assert.Equal("O,77," + dtCheckout.ToString("dd/MM/yyyy"), L.Mdb.ExecuteScaler("select sText from tblJoins where iLeftId = 1 and iRightId = 900"));
+			Assert.Equal(2, L.Db.Locker_Assign(0, 300, dtCheckout, Card(901, 2)));
+			Assert.StartsWith("R,300,", L.Mdb.ExecuteScaler("select sText from tblJoins where iLeftId = 2 and iRightId = 901"));
+
+			CtblJoinLine Release = Card(901, 2);
+			Release.bActive = false;
+			Assert.Equal(1, L.Db.Locker_Release(Release));
+			Assert.Equal(2, L.Db.Locker_Hold("1-2", dtCheckout, Card(906)));
+		}
+	}
+
+	/// <summary>
+	/// J20-J25 with a service: the writes go to the server (the local rows come back by
+	/// replication), the write-through ones also update the local row.
+	/// </summary>
+	[Collection("Server")]
+	public class Issue14ServerTests : IDisposable
+	{
+		readonly CServer S;
+		readonly CLocalDb L = new CLocalDb();
+		readonly CWebService Service;
+		readonly CDBInterface On;
+		readonly int iSeen;
+		readonly DateTime Day = CIssue14Data.Day;
+
+		public Issue14ServerTests(CServer a_Server)
+		{
+			S = a_Server;
+			Service = new CWebService(L.Token);
+			On = new CDBInterface(L.Mdb, Service);
+			iSeen = S.Requests().Length;
+		}
+
+		public void Dispose() { L.Dispose(); }
+
+		string[] Sent(string sMethod)
+		{
+			// The proxies' method names carry a prefix and a version number: CalrarexClient_InsUpdCleanType210.
+			return S.Requests().Skip(iSeen).Where(s => Regex.Replace(s.Split('\t')[0], @"^CalrarexClient_|_?[0-9]+$", "") == sMethod).ToArray();
+		}
+
+		int LocalCount(string sTable)
+		{
+			return Convert.ToInt32(L.Mdb.ExecuteScaler("select count(*) from " + sTable));
+		}
+
+		[Fact]
+		public void ActivitiesGoToTheServer()
+		{
+			Assert.True(On.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 2, 0, 5, "", "Dana", 0) > 0);
+			Assert.True(On.InsUpdActivity(1, 11, 0, 1, 1, Day.AddHours(10), Day.AddHours(10), 2, 0, 5, "", "Eli", 0) > 0);
+			string[] a = Sent("InsUpdActivity");
+			Assert.Contains("iAddsLineId=10", a[0]);
+			Assert.Contains("iStatus=1", a[0]);
+			Assert.Contains("iStatus=0", a[1]);
+			Assert.Equal(0, LocalCount("Activities"));
+			Assert.True(new CActivityType { Service = Service, iActivityItemId = 1, sDesc = "Spa" }.InsUpd() > 0);
+			Assert.Contains("sDesc=Spa", Sent("InsUpdActivityType").Single());
+			Assert.True(On.InsUpdWorkersScheduler(new BCWorkerSchudelerLine { iItemId = 1, iWorkerId = 5, bActive = true, dtStart = Day, dtEnd = Day.AddHours(4) }) > 0);
+			Assert.Single(Sent("InsUpdWorkersScheduler"));
+
+			// The room status is written to the server, then to the local row.
+			L.Mdb.ExecuteSQL("insert into Activities (iItemId, iAddsLineId, iIndex, iRoomStatus) values (1, 10, 0, 0)");
+			Assert.True(On.UpdActivity_RoomStatus(1, 10, 0, 3));
+			Assert.Contains("iRoomStatus=3", Sent("UpdActivity_RoomStatus").Single());
+			Assert.Equal("3", L.Mdb.ExecuteScaler("select iRoomStatus from Activities where iAddsLineId = 10"));
+		}
+
+		[Fact]
+		public void MealsGoToTheServer()
+		{
+			Assert.True(On.InsUpdAddsMealsTiming(new BCMealTimingLine { iItemId = 1, iAddsLineId = 10, dtDate = Day, iAdults = 2 }, 0));
+			Assert.True(On.InsUpdAddsMealsTiming(new BCMealTimingLine { iItemId = 1, iAddsLineId = 10, dtDate = Day.AddDays(1), iAdults = 1 }, 1));
+			Assert.Equal(2, Sent("InsUpdAddsMealsTiming").Length);
+			Assert.Equal(1, On.InsUpdMealsPlan(1, new CMealPlanLine { iItemId = 1, iReservationsLineId = 100, iIndex = 0, iMeals = 3, bActive = true }));
+			Assert.Contains("iMeals=3", Sent("InsUpdMealsPlan").Single());
+			Assert.Equal(0, LocalCount("AddsMealsTiming") + LocalCount("MealsPlan"));
+		}
+
+		[Fact]
+		public void CleaningsGoToTheServer()
+		{
+			Assert.True(new CCleanTypeLine { Service = Service, sDesc = "Daily", bDaily = true }.InsUpd(1) > 0);
+			Assert.Equal(0, new CCleanTypeLine { Service = Service, sDesc = "" }.InsUpd(1));
+			Assert.Single(Sent("InsUpdCleanType"));
+			Assert.True(new CRoomsCleanLine { Service = Service, iRoomId = 7, iCleanId = 1, dTime = 30 }.InsUpd(1) > 0);
+			Assert.Equal(0, new CRoomsCleanLine { Service = Service, iRoomId = 0, iCleanId = 1 }.InsUpd(1));
+			Assert.Single(Sent("InsUpdRoomCleanTime"));
+			Assert.True(new CCleaningLine(1, L.Token, L.Mdb) { iRoomId = 7, iCleanId = 1, iRefLineId = 100, dtDate = Day }.InsUpd());
+			Assert.Contains("iRefLineId=100", Sent("InsUpdCleanings").Single());
+			Assert.True(new CCleaningManual { iItemId = 1, iRoomId = 7, dtDate = Day, bActive = true }.InsUpd(Service) > 0);
+			Assert.Single(Sent("InsUpdCleaningsManual"));
+			Assert.Equal(0, LocalCount("CleanTypes") + LocalCount("RoomsCleanTime") + LocalCount("Cleanings") + LocalCount("CleaningsManual"));
+		}
+
+		[Fact]
+		public void MaintenanceAndBillsGoToTheServer()
+		{
+			Assert.True(new CRoomMaintenanceLine { Service = Service, iItemId = 1, iRoomId = 7, sDesc = "Leak", dtStart = Day, dtEnd = Day }.InsUpd() > 0);
+			Assert.Contains("sDesc=Leak", Sent("InsUpdRoomMaintenance").Single());
+			Assert.True(new CBillTypeLine { Service = Service, sDesc = "Water" }.InsUpd(1) > 0);
+			Assert.True(new CRoomInfoBillsLine { Service = Service, iItemId = 1, iRoomId = 7, iBillId = 1, sDesc = "m" }.InsUpd() > 0);
+			Assert.Equal(0, new CRoomInfoBillsLine { Service = Service, iItemId = 1, iRoomId = 7, iBillId = 0, sDesc = "m" }.InsUpd());
+			Assert.Single(Sent("InsUpdRoomInfo_Bills"));
+			Assert.True(new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 1, cAmount = 10m }.InsUpd());
+			Assert.Single(Sent("InsUpdOrderBills"));
+			Assert.Equal(0, LocalCount("RoomMaintenance") + LocalCount("BillsTypes") + LocalCount("OrderBills"));
+		}
+
+		[Fact]
+		public void RemarksJoinsAndLockersGoToTheServer()
+		{
+			Assert.True(On.InsUpdtblRemarks(1, (etblTextRefType_t)2, 10, "Late"));
+			Assert.True(On.InsUpdtblTexts(1, (etblTextRefType_t)2, 10, "Text"));
+			Assert.True(On.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 50, "", true));
+			Assert.True(On.tblJoinLine_Del(1, eJoinType_t.Client2Contact, 5, 50, ""));
+			string[] aJoins = Sent("InsUpdtblJoins");
+			Assert.Contains("bActive=true", aJoins[0]);
+			Assert.Contains("bActive=false", aJoins[1]);
+			Assert.Equal(0, LocalCount("tblRemarks") + LocalCount("tblTexts") + LocalCount("tblJoins"));
+
+			CtblJoinLine Card = new CtblJoinLine(On) { iItemId = 1, eJoinType = (eJoinType_t)20, iRightId = 900, bActive = true };
+			Assert.True(On.Locker_Hold("1-3", Day, Card) > 0);
+			Assert.Contains("RangeDesc=1-3", Sent("Locker_Hold").Single());
+			Assert.True(On.Locker_Assign(77, 0, Day, Card) > 0);
+			Assert.True(On.Locker_Release(Card) > 0);
+			Assert.Single(Sent("Locker_Release"));
 		}
 	}
 }
