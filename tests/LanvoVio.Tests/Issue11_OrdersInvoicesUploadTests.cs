@@ -147,6 +147,8 @@ namespace LanvoVio.Tests
 				"insert into Dictionary (sKey, iLang, sTranslation) values ('Room', 1, 'Chambre')",
 				"insert into Msgs (iLineId, iLang, sBody) values (3, 1, 'Fully booked')",
 				"insert into Params (iItemId, sParam, sValue) values (1, 'CustField_bMandatory_1', 'True')",
+				"insert into Items (iItemId, sName, iParentItemId) values (1, 'Hotel', 1)",
+				"insert into Clients (iItemId, iClientId, sFullName, sTel1, sEmailAdd, iCountryId, sID) values (1, 33, 'Dana', '050-1', 'dana@example.org', 7, '123'), (1, 34, 'Avi', '050-2', 'avi@example.org', 8, '456')",
 			})
 				Assert.True(L.Mdb.ExecuteSQL(s), s);
 			EzModel.Data.Entity.Order Order = new EzModel.Data.Entity.Order
@@ -161,7 +163,7 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void ModelReadsItsLookUpsFromTheLocalDb()
 		{
-			EzApi.Iface.IPreUpsertModel M = Model(null);
+			EzApi.Iface.IPreUpsertModel M = Model(33);
 
 			Assert.Equal(new[] { "Sea 101", "Garden 102" }, M.RoomNames.Tables[0].Rows.Cast<DataRow>().Select(r => r["sRoomName"].ToString()));
 			Assert.Equal(new[] { 5, 6 }, M.PackageRooms.Keys.OrderBy(i => i));
@@ -175,6 +177,10 @@ namespace LanvoVio.Tests
 			Assert.True(M.MandatoryCustField_1);
 			Assert.Equal(new[] { 10, 12 }, M.Rooms.Keys);
 			Assert.Equal(new[] { 1, 2 }, M.Extras.Keys);
+			Assert.Equal("dana@example.org", M.EMail);
+			Assert.Equal("050-1", M.Tel);
+			Assert.Equal(7, M.Country);
+			Assert.Equal("123", M.ID);
 		}
 
 		[Fact]
