@@ -12,7 +12,6 @@ namespace EZCommon
     /// </summary>
     public class BCCache
     {
-        // <generated table caches>
         public BCache_Tbl Activities = new BCache_Tbl();
         public BCache_Tbl ActivitiesJoinExtras = new BCache_Tbl();
         public BCache_Tbl ActivitiesTypes = new BCache_Tbl();
@@ -50,7 +49,6 @@ namespace EZCommon
         public BCache_KeyKey2ValueTbls<short, int, bxtblRemarks> tblRemarks = new BCache_KeyKey2ValueTbls<short, int, bxtblRemarks>();
         public BCache_Tbl tblSIRoomsNames = new BCache_Tbl();
         public BCache_KeyKey2ValueTbls<string, short, bxtblStatus> tblStatus = new BCache_KeyKey2ValueTbls<string, short, bxtblStatus>();
-        // </generated table caches>
     }
 
     /// <summary>One table cache.</summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// J0: the local database through CMdb's own methods, on a database made from the shipped schema.
+	/// The local database through CMdb's own methods, on a database made from the shipped schema.
 	/// </summary>
 	public class CMdbTests : IDisposable
 	{

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace LanvoVio.Tests
 {
-	/// <summary>The property, its room types and rooms, and a client, as the tests of issue 10 share them.</summary>
-	static class Issue10Data
+	/// <summary>The property, its room types and rooms, and a client, as the reservation tests share them.</summary>
+	static class CReservationData
 	{
 		public static void Property(CLocalDb L)
 		{
@@ -43,7 +43,7 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>The screen that saves reservation lines: records the history calls it gets.</summary>
-	class Issue10Screen : IRoomingListLine
+	class CRoomingScreen : IRoomingListLine
 	{
 		public List<string> lstCalls = new List<string>();
 		public bool ResLinesHistory_InsertBaseLine(short iItemId, int iReservationsLineId) { lstCalls.Add("Base " + iReservationsLineId); return true; }
@@ -51,25 +51,25 @@ namespace LanvoVio.Tests
 		public void ShowFatalError() { lstCalls.Add("Fatal"); }
 	}
 
-	/// <summary>J4: look up orders, room lines and extras.</summary>
-	public class Issue10LookUpTests : IDisposable
+	/// <summary>Look up orders, room lines and extras.</summary>
+	public class ReservationLookUpTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
 		public void Dispose() { L.Dispose(); }
 
-		public Issue10LookUpTests()
+		public ReservationLookUpTests()
 		{
-			Issue10Data.Property(L);
-			Issue10Data.Order(L, 10, 5, "2024-01-01 10:00:00");
-			Issue10Data.Order(L, 11, 5, "2024-02-01 10:00:00");
-			Issue10Data.Line(L, 1, 10, 1, 1, 101, "2024-05-10", "2024-05-12", 300, 2);
-			Issue10Data.Line(L, 2, 10, 2, 2, 201, "2024-05-11", "2024-05-13", 450, 3);
-			Issue10Data.Line(L, 3, 11, 1, 1, 102, "2024-06-01", "2024-06-02", 200, 1);
+			CReservationData.Property(L);
+			CReservationData.Order(L, 10, 5, "2024-01-01 10:00:00");
+			CReservationData.Order(L, 11, 5, "2024-02-01 10:00:00");
+			CReservationData.Line(L, 1, 10, 1, 1, 101, "2024-05-10", "2024-05-12", 300, 2);
+			CReservationData.Line(L, 2, 10, 2, 2, 201, "2024-05-11", "2024-05-13", 450, 3);
+			CReservationData.Line(L, 3, 11, 1, 1, 102, "2024-06-01", "2024-06-02", 200, 1);
 			L.Mdb.ExecuteSQL("insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, sDesc) values (1, 1, 2, 'Dinner')");
-			Issue10Data.Extra(L, 1, 10, 1, 1, 2, 0, 0, "2024-05-10", 100);
-			Issue10Data.Extra(L, 2, 10, 2, 1, 4, 3, 1, "2024-05-11", 200);
-			Issue10Data.Extra(L, 3, 11, 3, 1, 1, 1, 0, "2024-06-01", 50);
+			CReservationData.Extra(L, 1, 10, 1, 1, 2, 0, 0, "2024-05-10", 100);
+			CReservationData.Extra(L, 2, 10, 2, 1, 4, 3, 1, "2024-05-11", 200);
+			CReservationData.Extra(L, 3, 11, 3, 1, 1, 1, 0, "2024-06-01", 50);
 		}
 
 		static int[] Ids(DataSet ds, string sCol = "iLineId")
@@ -115,18 +115,18 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J6: per-line edits, locally.</summary>
-	public class Issue10LineEditTests : IDisposable
+	/// <summary>Per-line edits, locally.</summary>
+	public class ReservationLineEditTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
-		readonly Issue10Screen Screen = new Issue10Screen();
+		readonly CRoomingScreen Screen = new CRoomingScreen();
 
 		public void Dispose() { L.Dispose(); }
 
-		public Issue10LineEditTests()
+		public ReservationLineEditTests()
 		{
-			Issue10Data.Property(L);
-			Issue10Data.Order(L, 10, 5, "2024-01-01 10:00:00");
+			CReservationData.Property(L);
+			CReservationData.Order(L, 10, 5, "2024-01-01 10:00:00");
 		}
 
 		public static CRoomingListLine NewLine(int iLineId, short iResLineId, int iSubItemId, short iRoomId, DateTime dtStart, DateTime dtEnd, decimal cPrice, string sGuest)
@@ -204,21 +204,21 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J7: room moves, locally.</summary>
-	public class Issue10RoomMoveTests : IDisposable
+	/// <summary>Room moves, locally.</summary>
+	public class RoomMovesTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
-		readonly Issue10Screen Screen = new Issue10Screen();
+		readonly CRoomingScreen Screen = new CRoomingScreen();
 
 		public void Dispose() { L.Dispose(); }
 
-		public Issue10RoomMoveTests()
+		public RoomMovesTests()
 		{
-			Issue10Data.Property(L);
-			Issue10Data.Order(L, 10, 5, "2024-01-01 10:00:00");
+			CReservationData.Property(L);
+			CReservationData.Order(L, 10, 5, "2024-01-01 10:00:00");
 			// Two lines through the library's own write: 1 = Double 101, 10-12 May; 2 = Suite 201, 11-14 May.
-			Assert.True(L.Db.InsUpdRoomingListLine(Issue10LineEditTests.NewLine(-99, 1, 1, 101, new DateTime(2024, 5, 10), new DateTime(2024, 5, 12), 300, "Cohen"), 0, eOrderLineType_t.Reservation, 10, 1, Screen));
-			Assert.True(L.Db.InsUpdRoomingListLine(Issue10LineEditTests.NewLine(-99, 2, 2, 201, new DateTime(2024, 5, 11), new DateTime(2024, 5, 14), 400, "Levi"), 0, eOrderLineType_t.Reservation, 10, 1, Screen));
+			Assert.True(L.Db.InsUpdRoomingListLine(ReservationLineEditTests.NewLine(-99, 1, 1, 101, new DateTime(2024, 5, 10), new DateTime(2024, 5, 12), 300, "Cohen"), 0, eOrderLineType_t.Reservation, 10, 1, Screen));
+			Assert.True(L.Db.InsUpdRoomingListLine(ReservationLineEditTests.NewLine(-99, 2, 2, 201, new DateTime(2024, 5, 11), new DateTime(2024, 5, 14), 400, "Levi"), 0, eOrderLineType_t.Reservation, 10, 1, Screen));
 		}
 
 		DataRow Line(int iLineId)
@@ -237,7 +237,7 @@ namespace LanvoVio.Tests
 		{
 			// A dinner on line 1 with its meal timing moves with the line.
 			L.Mdb.ExecuteSQL("insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, sDesc) values (1, 1, 2, 'Dinner')");
-			Issue10Data.Extra(L, 1, 10, 1, 1, 2, 2, 0, "2024-05-10", 100);
+			CReservationData.Extra(L, 1, 10, 1, 1, 2, 2, 0, "2024-05-10", 100);
 			L.Mdb.ExecuteSQL("insert into AddsMealsTiming (iItemId, iAddsLineId, dtDate, iAdults) values (1, 1, '2024-05-10', 2)");
 			L.Mdb.ExecuteSQL("insert into AddsMealsTiming (iItemId, iAddsLineId, dtDate, iAdults) values (1, 1, '2024-05-11', 2)");
 
@@ -291,15 +291,15 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J6 and J7 through the server.</summary>
+	/// <summary>Line edits and room moves through the server.</summary>
 	[Collection("Server")]
-	public class Issue10ServerTests : IDisposable
+	public class ReservationServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CDBInterface Db;
 
-		public Issue10ServerTests(CServer a_Server)
+		public ReservationServerTests(CServer a_Server)
 		{
 			S = a_Server;
 			Db = new CDBInterface(L.Mdb, new CWebService(L.Token));
@@ -315,10 +315,10 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void LineEditGoesToTheServerAndNightPricesAreKeptLocally()
 		{
-			CRoomingListLine A = Issue10LineEditTests.NewLine(-99, 1, 1, 101, new DateTime(2024, 5, 10), new DateTime(2024, 5, 11), 300, "Cohen Server");
+			CRoomingListLine A = ReservationLineEditTests.NewLine(-99, 1, 1, 101, new DateTime(2024, 5, 10), new DateTime(2024, 5, 11), 300, "Cohen Server");
 			A.bNightPrice = true;
 			A.sNightPrice = "1|0|10|1|0|2|0|0|120.5|1|0|~1|0|10|1|1|2|0|0|179.5|1|0|";
-			Assert.True(Db.InsUpdRoomingListLine(A, 0, eOrderLineType_t.Reservation, 10, 1, new Issue10Screen()));
+			Assert.True(Db.InsUpdRoomingListLine(A, 0, eOrderLineType_t.Reservation, 10, 1, new CRoomingScreen()));
 			Assert.True(A.iReservationsLineId > 0);
 			Assert.Contains("cPrice=300", Request("UpdResLine214"));
 			Assert.Contains("iLineId=" + A.iReservationsLineId, Request("InsUpd_ReservationLinesExt216"));
@@ -348,26 +348,26 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J8: reservation form, check-out balance, contact and check-in/out times.</summary>
-	public class Issue10ReservationFormTests : IDisposable
+	/// <summary>Reservation form, check-out balance, contact and check-in/out times.</summary>
+	public class ReservationFormTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
 		public void Dispose() { L.Dispose(); }
 
-		public Issue10ReservationFormTests()
+		public ReservationFormTests()
 		{
-			Issue10Data.Property(L);
+			CReservationData.Property(L);
 			L.Mdb.ExecuteSQL("insert into ItemsLang (iItemId, iLang, sName) values (1, 1, 'Hotel EN')");
-			Issue10Data.Order(L, 10, 5, "2024-01-01 10:00:00");
-			Issue10Data.Line(L, 1, 10, 1, 1, 101, "2024-05-10", "2024-05-12", 300, 2, "14:00");
-			Issue10Data.Line(L, 2, 10, 2, 1, 102, "2024-05-11", "2024-05-12", 200, 2);
+			CReservationData.Order(L, 10, 5, "2024-01-01 10:00:00");
+			CReservationData.Line(L, 1, 10, 1, 1, 101, "2024-05-10", "2024-05-12", 300, 2, "14:00");
+			CReservationData.Line(L, 2, 10, 2, 1, 102, "2024-05-11", "2024-05-12", 200, 2);
 			L.Mdb.ExecuteSQL("insert into RoomingList (iItemId, iReservationsLineId, sClientName) values (1, 1, 'Guest One')");
 			L.Mdb.ExecuteSQL("insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, sDesc) values (1, 1, 2, 'Dinner')");
 			L.Mdb.ExecuteSQL("insert into ItemExtrasPriceList (iItemId, iExtraId, iExtraType, sDesc) values (1, 2, 3, 'Massage')");
 			L.Mdb.ExecuteSQL("insert into ActivitiesJoinExtras (iExtraItemId, iExtraId, iActivityId, bStatus) values (1, 2, 1, 1)");
-			Issue10Data.Extra(L, 1, 10, 1, 1, 2, 2, 0, "2024-05-10", 50);
-			Issue10Data.Extra(L, 2, 10, 2, 2, 1, 1, 0, "2024-05-11", 30);
+			CReservationData.Extra(L, 1, 10, 1, 1, 2, 2, 0, "2024-05-10", 50);
+			CReservationData.Extra(L, 2, 10, 2, 2, 1, 1, 0, "2024-05-11", 30);
 			L.Mdb.ExecuteSQL("insert into AddsMealsTiming (iItemId, iAddsLineId, dtDate, iAdults) values (1, 1, '2024-05-10', 2)");
 			L.Mdb.ExecuteSQL("insert into AddsMealsTiming (iItemId, iAddsLineId, dtDate, iAdults) values (1, 1, '2024-05-11', 2)");
 			// A receipt of 100 for room line 1 and an invoice of 50 for the dinner.

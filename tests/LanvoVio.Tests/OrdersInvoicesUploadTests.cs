@@ -12,7 +12,7 @@ namespace LanvoVio.Tests
 	/// What a write sent to the stand-in: the arguments of its request-log lines, and the values of
 	/// the elements of an object argument (serialised as XML).
 	/// </summary>
-	static class CIssue11Requests
+	static class CRequests
 	{
 		/// <summary>The arguments of the requests of one method, logged after iSkip lines.</summary>
 		public static List<Dictionary<string, string>> Of(CServer S, int iSkip, string sMethod)
@@ -33,15 +33,15 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J5: saving, editing and cancelling a whole order through the server.</summary>
+	/// <summary>Saving, editing and cancelling a whole order through the server.</summary>
 	[Collection("Server")]
-	public class Issue11OrderTests : IDisposable
+	public class OrderTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CWebService W;
 
-		public Issue11OrderTests(CServer a_Server)
+		public OrderTests(CServer a_Server)
 		{
 			S = a_Server;
 			W = new CWebService(L.Token);
@@ -73,13 +73,13 @@ namespace LanvoVio.Tests
 
 			Assert.Equal(eUpdResError_t.Success, r.eUpdResError);
 			Assert.True(r.iOrderId > 0);
-			string sRes = CIssue11Requests.One(S, iSkip, "InsUpdRes2_MutexProtected")["Res"];
-			Assert.Equal(new[] { "Family" }, CIssue11Requests.Xml(sRes, "sRemark"));
-			Assert.Equal(new[] { "true" }, CIssue11Requests.Xml(sRes, "NotRefundable"));
-			Assert.Equal(new[] { "3", "4", "0" }, CIssue11Requests.Xml(sRes, "iSubItemId"));
-			Assert.Equal(new[] { "2025-05-03T00:00:00", "2025-05-02T00:00:00" }, CIssue11Requests.Xml(sRes, "dtEnd"));
-			Assert.Equal(new[] { "900", "600", "280", "320", "300", "150" }, CIssue11Requests.Xml(sRes, "cPrice"));
-			Assert.Equal(new[] { "Breakfast" }, CIssue11Requests.Xml(sRes, "sDesc"));
+			string sRes = CRequests.One(S, iSkip, "InsUpdRes2_MutexProtected")["Res"];
+			Assert.Equal(new[] { "Family" }, CRequests.Xml(sRes, "sRemark"));
+			Assert.Equal(new[] { "true" }, CRequests.Xml(sRes, "NotRefundable"));
+			Assert.Equal(new[] { "3", "4", "0" }, CRequests.Xml(sRes, "iSubItemId"));
+			Assert.Equal(new[] { "2025-05-03T00:00:00", "2025-05-02T00:00:00" }, CRequests.Xml(sRes, "dtEnd"));
+			Assert.Equal(new[] { "900", "600", "280", "320", "300", "150" }, CRequests.Xml(sRes, "cPrice"));
+			Assert.Equal(new[] { "Breakfast" }, CRequests.Xml(sRes, "sDesc"));
 		}
 
 		[Fact]
@@ -93,7 +93,7 @@ namespace LanvoVio.Tests
 
 			Assert.Equal(eUpdResError_t.UnknownError, r.eUpdResError);
 			Assert.Equal(0, r.iOrderId);
-			Assert.Empty(CIssue11Requests.Of(S, iSkip, "InsUpdRes2_MutexProtected"));
+			Assert.Empty(CRequests.Of(S, iSkip, "InsUpdRes2_MutexProtected"));
 		}
 
 		[Fact]
@@ -113,22 +113,22 @@ namespace LanvoVio.Tests
 			Assert.True(W.RevivedReservation(1, 20, eOrderLineType_t.Reservation, 2, true));
 			Assert.Equal(0, W.GetiReservationsLineId(1, 20, 0, 1));  // a read: the stand-in knows no line
 
-			Assert.Equal(new[] { "Late arrival" }, CIssue11Requests.Xml(CIssue11Requests.One(S, iSkip, "UpdResHeader")["Header"], "sRemark"));
-			Assert.Equal(new[] { "101", "102" }, CIssue11Requests.Xml(CIssue11Requests.One(S, iSkip, "UpdResLine215")["aRooms"], "iRoomId"));
-			Assert.Equal("2025-05-04T00:00:00", CIssue11Requests.One(S, iSkip, "UpdResLine214")["dtEnd"]);
-			Assert.Equal("240", CIssue11Requests.One(S, iSkip, "InsUpdResExtra307")["cAdds"]);
-			Assert.Equal("11", CIssue11Requests.One(S, iSkip, "DelResExtra210")["iLineId"]);
-			Assert.Equal("C-9", CIssue11Requests.One(S, iSkip, "InsUpd_ResLinesLines212")["sValue"]);
-			Assert.Equal("V-9", CIssue11Requests.One(S, iSkip, "InsUpd_AddsLinesLines")["sValue"]);
-			Assert.Equal("VIP", CIssue11Requests.One(S, iSkip, "UpdResColumn")["sValue"]);
-			Assert.Equal("20", CIssue11Requests.One(S, iSkip, "ReCalcOrderPrice")["iOrderId"]);
-			Assert.Equal("2", CIssue11Requests.One(S, iSkip, "CancelReservation211")["iUpdateby"]);
-			Assert.Equal("20", CIssue11Requests.One(S, iSkip, "RevivedReservation")["iOrderId"]);
+			Assert.Equal(new[] { "Late arrival" }, CRequests.Xml(CRequests.One(S, iSkip, "UpdResHeader")["Header"], "sRemark"));
+			Assert.Equal(new[] { "101", "102" }, CRequests.Xml(CRequests.One(S, iSkip, "UpdResLine215")["aRooms"], "iRoomId"));
+			Assert.Equal("2025-05-04T00:00:00", CRequests.One(S, iSkip, "UpdResLine214")["dtEnd"]);
+			Assert.Equal("240", CRequests.One(S, iSkip, "InsUpdResExtra307")["cAdds"]);
+			Assert.Equal("11", CRequests.One(S, iSkip, "DelResExtra210")["iLineId"]);
+			Assert.Equal("C-9", CRequests.One(S, iSkip, "InsUpd_ResLinesLines212")["sValue"]);
+			Assert.Equal("V-9", CRequests.One(S, iSkip, "InsUpd_AddsLinesLines")["sValue"]);
+			Assert.Equal("VIP", CRequests.One(S, iSkip, "UpdResColumn")["sValue"]);
+			Assert.Equal("20", CRequests.One(S, iSkip, "ReCalcOrderPrice")["iOrderId"]);
+			Assert.Equal("2", CRequests.One(S, iSkip, "CancelReservation211")["iUpdateby"]);
+			Assert.Equal("20", CRequests.One(S, iSkip, "RevivedReservation")["iOrderId"]);
 		}
 	}
 
-	/// <summary>J5: the look-ups PreUpsertModel gives the upsert validator, from the local database.</summary>
-	public class Issue11PreUpsertModelTests : IDisposable
+	/// <summary>The look-ups PreUpsertModel gives the upsert validator, from the local database.</summary>
+	public class PreUpsertModelTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -199,15 +199,15 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J10: issuing invoices and receipts through the server.</summary>
+	/// <summary>Issuing invoices and receipts through the server.</summary>
 	[Collection("Server")]
-	public class Issue11InvoiceTests : IDisposable
+	public class OrderInvoiceTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CWebService W;
 
-		public Issue11InvoiceTests(CServer a_Server)
+		public OrderInvoiceTests(CServer a_Server)
 		{
 			S = a_Server;
 			W = new CWebService(L.Token);
@@ -240,15 +240,15 @@ namespace LanvoVio.Tests
 			Assert.NotNull(W.InsInvoice_NewWay(Invoice(), 1, 7));
 			Assert.NotNull(W.InsInvoice_NewWay(Invoice(), 0, 7));
 
-			Dictionary<string, string> Ins = CIssue11Requests.One(S, iSkip, "InsInvoice_ReturnDS_for_Insert_1");
+			Dictionary<string, string> Ins = CRequests.One(S, iSkip, "InsInvoice_ReturnDS_for_Insert_1");
 			Assert.Equal("7", Ins["iClientVersion"]);
 			string sInv = Ins["Invoice"];
-			Assert.Equal(new[] { "Stay 1-3 May" }, CIssue11Requests.Xml(sInv, "sRemark"));
-			Assert.Equal(new[] { "33" }, CIssue11Requests.Xml(sInv, "iClientId"));
-			Assert.Equal(new[] { "Room 101", "Breakfast" }, CIssue11Requests.Xml(sInv, "sDesc"));
-			Assert.Equal(new[] { "750", "600", "150", "500", "250" }, CIssue11Requests.Xml(sInv, "cAmount"));
-			Assert.Equal(new[] { "cash", ";;;;4580" }, CIssue11Requests.Xml(sInv, "sDetails"));
-			Assert.Equal(new[] { "Room 101", "Breakfast" }, CIssue11Requests.Xml(CIssue11Requests.One(S, iSkip, "InsInvoice_NewWay2")["Invoice"], "sDesc"));
+			Assert.Equal(new[] { "Stay 1-3 May" }, CRequests.Xml(sInv, "sRemark"));
+			Assert.Equal(new[] { "33" }, CRequests.Xml(sInv, "iClientId"));
+			Assert.Equal(new[] { "Room 101", "Breakfast" }, CRequests.Xml(sInv, "sDesc"));
+			Assert.Equal(new[] { "750", "600", "150", "500", "250" }, CRequests.Xml(sInv, "cAmount"));
+			Assert.Equal(new[] { "cash", ";;;;4580" }, CRequests.Xml(sInv, "sDetails"));
+			Assert.Equal(new[] { "Room 101", "Breakfast" }, CRequests.Xml(CRequests.One(S, iSkip, "InsInvoice_NewWay2")["Invoice"], "sDesc"));
 		}
 
 		[Fact]
@@ -269,14 +269,14 @@ namespace LanvoVio.Tests
 			Assert.True(W.JoinInvoiceToReservation(1, 1, 20, 400, 1) > 0);
 			Assert.Equal(0, W.InvoiceCount(1));  // a read: the stand-in holds no invoice
 
-			Assert.Equal(new[] { "400", "0", "0", "0", "0" }, CIssue11Requests.Xml(CIssue11Requests.One(S, iSkip, "InsInvoice_AddLinesToExistingInvoice")["Invoice"], "iInvoiceInternalKey"));
-			Assert.Equal("2025-05-03 10:00:00", CIssue11Requests.One(S, iSkip, "InsInvoiceHeader218")["sdtCreated"]);
-			Assert.Equal("Room 101", CIssue11Requests.One(S, iSkip, "InsInvoiceLines211")["sDesc"]);
-			Assert.Equal(iIHLineId.ToString(), CIssue11Requests.One(S, iSkip, "InsInvoiceTender210")["iIHLineId"]);
-			Assert.Equal(iIHLineId.ToString(), CIssue11Requests.One(S, iSkip, "InsInvoice211")["iIHLineId_OnTemp"]);
-			Assert.Equal("9", CIssue11Requests.One(S, iSkip, "InsInvoice_OffLineToOnLine")["iInvoiceId"]);
-			Assert.Equal("Corrected", CIssue11Requests.One(S, iSkip, "InsInvoice_UpdIHRemark")["sRemark"]);
-			Assert.Equal("400", CIssue11Requests.One(S, iSkip, "JoinInvoiceToReservation2")["iInvoiceInternalKey"]);
+			Assert.Equal(new[] { "400", "0", "0", "0", "0" }, CRequests.Xml(CRequests.One(S, iSkip, "InsInvoice_AddLinesToExistingInvoice")["Invoice"], "iInvoiceInternalKey"));
+			Assert.Equal("2025-05-03 10:00:00", CRequests.One(S, iSkip, "InsInvoiceHeader218")["sdtCreated"]);
+			Assert.Equal("Room 101", CRequests.One(S, iSkip, "InsInvoiceLines211")["sDesc"]);
+			Assert.Equal(iIHLineId.ToString(), CRequests.One(S, iSkip, "InsInvoiceTender210")["iIHLineId"]);
+			Assert.Equal(iIHLineId.ToString(), CRequests.One(S, iSkip, "InsInvoice211")["iIHLineId_OnTemp"]);
+			Assert.Equal("9", CRequests.One(S, iSkip, "InsInvoice_OffLineToOnLine")["iInvoiceId"]);
+			Assert.Equal("Corrected", CRequests.One(S, iSkip, "InsInvoice_UpdIHRemark")["sRemark"]);
+			Assert.Equal("400", CRequests.One(S, iSkip, "JoinInvoiceToReservation2")["iInvoiceInternalKey"]);
 		}
 
 		[Fact]
@@ -287,20 +287,20 @@ namespace LanvoVio.Tests
 			Inv.lstLines = null;
 
 			Assert.Null(W.InsInvoice_NewWay(Inv, 1, 7));
-			Assert.Empty(CIssue11Requests.Of(S, iSkip, "InsInvoice_ReturnDS_for_Insert_1"));
+			Assert.Empty(CRequests.Of(S, iSkip, "InsInvoice_ReturnDS_for_Insert_1"));
 		}
 	}
 
-	/// <summary>J30: counting the reservations made offline and uploading them.</summary>
+	/// <summary>Counting the reservations made offline and uploading them.</summary>
 	[Collection("Server")]
-	public class Issue11UploadTests : IDisposable
+	public class UploadTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CWebService W;
 		static readonly DateTime Today = new DateTime(2025, 5, 10);
 
-		public Issue11UploadTests(CServer a_Server)
+		public UploadTests(CServer a_Server)
 		{
 			S = a_Server;
 			W = new CWebService(L.Token);
@@ -345,12 +345,12 @@ namespace LanvoVio.Tests
 				Assert.True(W.ReplByLocal_Reservations(1, Convert.ToInt32(dr["iLineId"]), 7, 0, 1, Convert.ToInt32(dr["iSubItemId"]), Convert.ToDateTime(dr["dtStart"]), Convert.ToDateTime(dr["dtEnd"]),
 					2, 0, 0, Convert.ToDecimal(dr["cPrice"]), 0m, false, 1, 33, 0m, 0m, "", Convert.ToInt16(dr["iRoomId"]), 0, 2, 1, new DateTime(2025, 5, 2), "", "") > 0);
 
-			List<Dictionary<string, string>> lstOrders = CIssue11Requests.Of(S, iSkip, "ReplByLocal_Orders5");
+			List<Dictionary<string, string>> lstOrders = CRequests.Of(S, iSkip, "ReplByLocal_Orders5");
 			Assert.Equal(new[] { "7", "9" }, lstOrders.Select(d => d["iOrderId"]));
 			Assert.Equal(new[] { "900", "640" }, lstOrders.Select(d => d["cPrice"]));
 			Assert.Equal(new[] { "Dana Levi", "Avi Cohen" }, lstOrders.Select(d => d["sChkSum_FullName"]));
 			Assert.Equal("2025-05-02T09:30:00", lstOrders[0]["dtCreated"]);
-			List<Dictionary<string, string>> lstLines = CIssue11Requests.Of(S, iSkip, "ReplByLocal_Reservations2");
+			List<Dictionary<string, string>> lstLines = CRequests.Of(S, iSkip, "ReplByLocal_Reservations2");
 			Assert.Equal(new[] { "101", "102" }, lstLines.Select(d => d["iRoomId"]));
 			Assert.Equal(new[] { "2025-05-12T00:00:00", "2025-05-11T00:00:00" }, lstLines.Select(d => d["dtEnd"]));
 		}
@@ -371,7 +371,7 @@ namespace LanvoVio.Tests
 			DataRow dr = L.Mdb.ds("select O.*, C.sFullName as sCurrFullName, C.sTel1 as sCurrTel1, C.sEmailAdd as sCurrEMailAdd from Orders as O inner join Clients as C on C.iItemId = O.iItemId and C.iClientId = O.iClientId where O.iOrderId = 7").Tables[0].Rows[0];
 			dr["iAgentId"] = DBNull.Value;
 			Assert.Throws<InvalidCastException>(() => W.ReplByLocal_Orders(dr));
-			Assert.Empty(CIssue11Requests.Of(S, iSkip, "ReplByLocal_Orders5"));
+			Assert.Empty(CRequests.Of(S, iSkip, "ReplByLocal_Orders5"));
 		}
 
 		[Fact]
@@ -385,10 +385,10 @@ namespace LanvoVio.Tests
 			Assert.True(W.ReplByLocalCleaningsLines(1, 8, 0, false, 101, 1, new DateTime(2025, 5, 11), 2, 5, 1) > 0);
 			Assert.False(W.IsOtherTblsAlreadyExists(1));  // the stand-in has no other tables: 0
 
-			Assert.Equal("C-9", CIssue11Requests.One(S, iSkip, "ReplByLocal_ResLineslines2")["sValue"]);
-			Assert.Equal("150", CIssue11Requests.One(S, iSkip, "ReplByLocal_Extras2")["cAdds"]);
-			Assert.Equal("2025-05-11T11:00:00", CIssue11Requests.One(S, iSkip, "ReplByLocal_Activity_4")["dtEnd"]);
-			Assert.Equal("101", CIssue11Requests.One(S, iSkip, "ReplByLocalCleaningsLines")["iRoomId"]);
+			Assert.Equal("C-9", CRequests.One(S, iSkip, "ReplByLocal_ResLineslines2")["sValue"]);
+			Assert.Equal("150", CRequests.One(S, iSkip, "ReplByLocal_Extras2")["cAdds"]);
+			Assert.Equal("2025-05-11T11:00:00", CRequests.One(S, iSkip, "ReplByLocal_Activity_4")["dtEnd"]);
+			Assert.Equal("101", CRequests.One(S, iSkip, "ReplByLocalCleaningsLines")["iRoomId"]);
 		}
 	}
 }

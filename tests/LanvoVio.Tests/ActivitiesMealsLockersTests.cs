@@ -13,7 +13,7 @@ namespace LanvoVio.Tests
 	/// <summary>
 	/// Rows the jobs below read but that other jobs (reservations, extras, rooms) write.
 	/// </summary>
-	static class CIssue14Data
+	static class CActivityData
 	{
 		public static readonly DateTime Day = new DateTime(2030, 6, 10);
 
@@ -51,12 +51,12 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>
-	/// J20: activity types, activities and their vacancy, workers' shifts, the attractions board.
+	/// Activity types, activities and their vacancy, workers' shifts, the attractions board.
 	/// </summary>
-	public class Issue14ActivitiesTests : IDisposable
+	public class ActivitiesTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
-		readonly DateTime Day = CIssue14Data.Day;
+		readonly DateTime Day = CActivityData.Day;
 
 		public void Dispose() { L.Dispose(); }
 
@@ -87,9 +87,9 @@ namespace LanvoVio.Tests
 		public void BookedActivitiesTakeTheVacancyOfTheirSlot()
 		{
 			NewType("Spa", 4);
-			CIssue14Data.Adds(L, 10, 1, 1, 100, 5, 1);
-			CIssue14Data.Adds(L, 11, 2, 1, 101, 5, 1);
-			CIssue14Data.Adds(L, 12, 3, 1, 102, 5, 0);  // a cancelled extra line
+			CActivityData.Adds(L, 10, 1, 1, 100, 5, 1);
+			CActivityData.Adds(L, 11, 2, 1, 101, 5, 1);
+			CActivityData.Adds(L, 12, 3, 1, 102, 5, 0);  // a cancelled extra line
 			Assert.Equal(1, L.Db.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 2, 0, 5, "", "Dana", 0));
 			Assert.Equal(1, L.Db.InsUpdActivity(1, 11, 0, 1, 1, Day.AddHours(10.5), Day.AddHours(11.5), 1, 0, 6, "", "Eli", 0));
 			Assert.Equal(1, L.Db.InsUpdActivity(1, 12, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 1, 0, 5, "", "Gal", 0));
@@ -112,26 +112,26 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Db.dsActivities(1, 10, -1).Tables[0].Rows.Count + L.Db.dsActivities(1, 11, -1).Tables[0].Rows.Count);
 
 			Assert.True(L.Db.UpdActivity_RoomStatus(1, 10, 0, 3));
-			Assert.Equal(3, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsActivities(1, 10, 0))[0]["iRoomStatus"]));
+			Assert.Equal(3, Convert.ToInt32(CActivityData.Rows(L.Db.dsActivities(1, 10, 0))[0]["iRoomStatus"]));
 		}
 
 		[Fact]
 		public void WorkerAndGuideTimingsShowTheOtherActivitiesOfTheDay()
 		{
 			NewType("Tour", 20);
-			CIssue14Data.Adds(L, 10, 1, 1, 100, 5, 1);
-			CIssue14Data.Adds(L, 11, 2, 1, 101, 5, 1);
-			CIssue14Data.Adds(L, 12, 3, 1, 102, 5, 1);
+			CActivityData.Adds(L, 10, 1, 1, 100, 5, 1);
+			CActivityData.Adds(L, 11, 2, 1, 101, 5, 1);
+			CActivityData.Adds(L, 12, 3, 1, 102, 5, 1);
 			L.Db.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(9), Day.AddHours(10), 2, 0, 5, "", "", 0);
 			L.Db.InsUpdActivity(1, 11, 0, 1, 1, Day.AddHours(9), Day.AddHours(10), 3, 0, 5, "", "", 0);
 			L.Db.InsUpdActivity(1, 12, 0, 1, 1, Day.AddHours(14), Day.AddHours(15), 1, 0, 6, "", "", 0);
 			L.Db.InsUpdActivity(1, 12, 1, 1, 1, Day.AddDays(1).AddHours(9), Day.AddDays(1).AddHours(10), 1, 0, 5, "", "", 0);
 
-			DataRow[] aWorker = CIssue14Data.Rows(L.Db.dsActivityTiming_WorkerVacancy(1, 10, 0, 0, 5, Day.AddHours(12)));
+			DataRow[] aWorker = CActivityData.Rows(L.Db.dsActivityTiming_WorkerVacancy(1, 10, 0, 0, 5, Day.AddHours(12)));
 			Assert.Equal(11, Convert.ToInt32(aWorker.Single()["iAddsLineId"]));
 			Assert.Empty(L.Db.dsActivityTiming_WorkerVacancy(1, 10, 11, 0, 5, Day.AddHours(12)).Tables[0].Rows);
 
-			DataRow[] aGuide = CIssue14Data.Rows(L.Db.dsActivityTiming_GuideVacancy(1, 1, 0, 0, -1, 0, 5, Day.AddHours(12)));
+			DataRow[] aGuide = CActivityData.Rows(L.Db.dsActivityTiming_GuideVacancy(1, 1, 0, 0, -1, 0, 5, Day.AddHours(12)));
 			Assert.Equal(5, Convert.ToInt32(aGuide.Single()["iQty"]));
 			Assert.Empty(L.Db.dsActivityTiming_GuideVacancy(1, 2, 0, 0, -1, 0, 5, Day.AddHours(12)).Tables[0].Rows);
 		}
@@ -147,7 +147,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Db.InsUpdWorkersScheduler(new BCWorkerSchudelerLine { iItemId = 1, iWorkerId = 6, bActive = true, dtStart = Day.AddHours(12), dtEnd = Day.AddHours(16) }));
 
 			Assert.Equal(2, L.Db.dsWorkersScheduler(1, Day).Tables[0].Rows.Count);
-			Assert.Equal("Noa", CIssue14Data.Rows(L.Db.dsWorkersScheduler_byRange(1, 5, Day.AddHours(7), Day.AddHours(9))).Single()["sName"]);
+			Assert.Equal("Noa", CActivityData.Rows(L.Db.dsWorkersScheduler_byRange(1, 5, Day.AddHours(7), Day.AddHours(9))).Single()["sName"]);
 			Assert.Equal(2, L.Db.dsWorkersScheduler(1, Day.AddHours(11), Day.AddHours(13)).Tables[0].Rows.Count);
 			Assert.Empty(L.Db.dsWorkersScheduler(1, 6, Day.AddHours(7), Day.AddHours(9)).Tables[0].Rows);
 
@@ -156,10 +156,10 @@ namespace LanvoVio.Tests
 			Shift1.dtStart = Day.AddHours(1);
 			Assert.Equal(1, L.Db.InsUpdWorkersScheduler(Shift1));
 			Assert.Empty(L.Db.dsWorkersScheduler_byRange(1, 5, Day.AddHours(7), Day.AddHours(9)).Tables[0].Rows);
-			Assert.Equal(Day.AddHours(8), Convert.ToDateTime(CIssue14Data.Rows(L.Db.dsWorkersScheduler(1, 1))[0]["dtStart"]));
+			Assert.Equal(Day.AddHours(8), Convert.ToDateTime(CActivityData.Rows(L.Db.dsWorkersScheduler(1, 1))[0]["dtStart"]));
 
 			Assert.Equal(2, L.Db.dsServiceWorkers(1, 1, -1).Tables[0].Rows.Count);
-			Assert.Equal("Noa", CIssue14Data.Rows(L.Db.dsServiceWorkers(1)).Single()["sName"]);
+			Assert.Equal("Noa", CActivityData.Rows(L.Db.dsServiceWorkers(1)).Single()["sName"]);
 			Assert.Equal(1, L.Db.iServiceWorkersCount_ByTreat(1, 5, 4));
 			Assert.Equal(0, L.Db.iServiceWorkersCount_ByTreat(1, 5, 2));
 		}
@@ -168,26 +168,26 @@ namespace LanvoVio.Tests
 		public void AttractionsBoardSplitsRoomExtrasFromOrderExtras()
 		{
 			NewType("Spa", 4);
-			CIssue14Data.Room(L, 7, "107");
-			CIssue14Data.Reservation(L, 100, 1, 7, Day, Day.AddDays(2), 2);
-			CIssue14Data.Adds(L, 10, 1, 1, 100, 5, 1);
-			CIssue14Data.Adds(L, 11, 1, 99, 0, 5, 1);
+			CActivityData.Room(L, 7, "107");
+			CActivityData.Reservation(L, 100, 1, 7, Day, Day.AddDays(2), 2);
+			CActivityData.Adds(L, 10, 1, 1, 100, 5, 1);
+			CActivityData.Adds(L, 11, 1, 99, 0, 5, 1);
 			L.Db.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 2, 0, 5, "", "", 0);
 			L.Db.InsUpdActivity(1, 11, 0, 1, 1, Day.AddDays(1).AddHours(10), Day.AddDays(1).AddHours(11), 1, 0, 5, "", "", 0);
 
-			Assert.Equal("107", CIssue14Data.Rows(L.Db.dsAttractionsBoard_RoomExtras(1, Day, Day.AddDays(1))).Single()["sRoomName"]);
-			Assert.Equal(11, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsAttractionsBoard_ResExtras(1, Day, Day.AddDays(1))).Single()["iAddsLineId"]));
+			Assert.Equal("107", CActivityData.Rows(L.Db.dsAttractionsBoard_RoomExtras(1, Day, Day.AddDays(1))).Single()["sRoomName"]);
+			Assert.Equal(11, Convert.ToInt32(CActivityData.Rows(L.Db.dsAttractionsBoard_ResExtras(1, Day, Day.AddDays(1))).Single()["iAddsLineId"]));
 			Assert.Empty(L.Db.dsAttractionsBoard_ResExtras(1, Day, Day).Tables[0].Rows);
 		}
 	}
 
 	/// <summary>
-	/// J21: meal timings of extras, meal plans, the daily meals report and the kitchen report.
+	/// Meal timings of extras, meal plans, the daily meals report and the kitchen report.
 	/// </summary>
-	public class Issue14MealsTests : IDisposable
+	public class MealsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
-		readonly DateTime Day = CIssue14Data.Day;
+		readonly DateTime Day = CActivityData.Day;
 
 		public void Dispose() { L.Dispose(); }
 
@@ -199,66 +199,66 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void MealsReportsCountTheMealsOfTheDay()
 		{
-			CIssue14Data.Extra(L, 1, 1, "Breakfast");
-			CIssue14Data.Extra(L, 2, 2, "Lunch");
-			CIssue14Data.Extra(L, 3, 3, "Dinner");
-			CIssue14Data.Extra(L, 4, 4, "Ice cream");
+			CActivityData.Extra(L, 1, 1, "Breakfast");
+			CActivityData.Extra(L, 2, 2, "Lunch");
+			CActivityData.Extra(L, 3, 3, "Dinner");
+			CActivityData.Extra(L, 4, 4, "Ice cream");
 			L.Mdb.ExecuteSQL("insert into PriceLevels (iItemId, iPriceLevel, bBreakFastInclude, bLunchInclude, bDinnerInclude) values (1, 1, 1, 0, 0)");
 			L.Mdb.ExecuteSQL("insert into PriceLevels (iItemId, iPriceLevel, bBreakFastInclude, bLunchInclude, bDinnerInclude) values (1, 2, 0, 0, 1)");
-			CIssue14Data.Order(L, 1, 1, 1);
-			CIssue14Data.Order(L, 2, 1, 2);
-			CIssue14Data.Order(L, 3, 0, 1);  // cancelled
-			CIssue14Data.Room(L, 7, "107");
-			CIssue14Data.Reservation(L, 100, 1, 7, Day, Day.AddDays(1), 2);
-			CIssue14Data.Reservation(L, 101, 2, 8, Day.AddDays(1), Day.AddDays(1), 1);
-			CIssue14Data.Adds(L, 10, 1, 1, 100, 2, 1, "no nuts");
-			CIssue14Data.Adds(L, 11, 2, 1, 101, 2, 1);
-			CIssue14Data.Adds(L, 12, 3, 1, 0, 2, 1);
-			CIssue14Data.Adds(L, 13, 2, 1, 101, 3, 1);
+			CActivityData.Order(L, 1, 1, 1);
+			CActivityData.Order(L, 2, 1, 2);
+			CActivityData.Order(L, 3, 0, 1);  // cancelled
+			CActivityData.Room(L, 7, "107");
+			CActivityData.Reservation(L, 100, 1, 7, Day, Day.AddDays(1), 2);
+			CActivityData.Reservation(L, 101, 2, 8, Day.AddDays(1), Day.AddDays(1), 1);
+			CActivityData.Adds(L, 10, 1, 1, 100, 2, 1, "no nuts");
+			CActivityData.Adds(L, 11, 2, 1, 101, 2, 1);
+			CActivityData.Adds(L, 12, 3, 1, 0, 2, 1);
+			CActivityData.Adds(L, 13, 2, 1, 101, 3, 1);
 			DateTime Day2 = Day.AddDays(1);
 			Assert.True(Timing(10, Day2, 2, 1, 0));
 			Assert.True(Timing(11, Day2, 1, 0, 0));
 			Assert.True(Timing(12, Day2, 5, 0, 0));
 			Assert.True(Timing(13, Day2, 1, 0, 0));
 
-			DataRow Lunch = CIssue14Data.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.Lunch, Day2, false, 0, 0, "")).Single();
+			DataRow Lunch = CActivityData.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.Lunch, Day2, false, 0, 0, "")).Single();
 			Assert.Equal(3, Convert.ToInt32(Lunch["iAdults"]));
 			Assert.Equal(1, Convert.ToInt32(Lunch["iChilds"]));
-			Assert.Equal("107", CIssue14Data.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.DetailedLunch, Day2, false, 1, 0, "")).Single()["sRoomName"]);
+			Assert.Equal("107", CActivityData.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.DetailedLunch, Day2, false, 1, 0, "")).Single()["sRoomName"]);
 			Assert.Equal(2, L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.DetailedLunch, Day2, false, 0, 0, "").Tables[0].Rows.Count);
 			// The restaurant sees only the meals not served yet.
 			L.Mdb.ExecuteSQL("update AddsMealsTiming set bUsed = 1 where iAddsLineId = 10");
-			Assert.Equal(11, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.DetailedLunch, Day2, false, 0, 0, "Restaurant")).Single()["iAddsLineId"]));
-			Assert.Equal("no nuts", CIssue14Data.Rows(L.Db.dsKitchenRemarks(1, Day, Day2)).Single()["sRemark"]);
+			Assert.Equal(11, Convert.ToInt32(CActivityData.Rows(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.DetailedLunch, Day2, false, 0, 0, "Restaurant")).Single()["iAddsLineId"]));
+			Assert.Equal("no nuts", CActivityData.Rows(L.Db.dsKitchenRemarks(1, Day, Day2)).Single()["sRemark"]);
 			Assert.Null(L.Db.dsKitchenRpt_Step(1, eMealsRpt_Fill_t.Breakfast, Day2, false, 0, 0, ""));
 
 			// Breakfast in the price is served the mornings after each night; dinner on the nights.
 			Assert.Empty(L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Breakfast, Day, 0, 0).Tables[0].Rows);
-			Assert.Equal(100, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Breakfast, Day.AddDays(2), 0, 0)).Single()["iLineId"]));
+			Assert.Equal(100, Convert.ToInt32(CActivityData.Rows(L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Breakfast, Day.AddDays(2), 0, 0)).Single()["iLineId"]));
 			Assert.Equal(2, L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Dinner, Day2, 0, 0).Tables[0].Rows.Count);
 			Assert.Equal(2, L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Dinner, Day2, 2, 0).Tables[0].Rows.Count);
 			Assert.Empty(L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Dinner, Day2, 1, 0).Tables[0].Rows);
 			Assert.Null(L.Db.dsMealsRpt_Step(1, eMealsRpt_Fill_t.Lunch, Day2, 0, 0));
 
 			Assert.Equal(4, L.Db.dsMeals_NotInPrice(1).Tables[0].Rows.Count);
-			Assert.Equal(1, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsMeals_InPrice(1)).Single()["iDinnerInclude"]));
+			Assert.Equal(1, Convert.ToInt32(CActivityData.Rows(L.Db.dsMeals_InPrice(1)).Single()["iDinnerInclude"]));
 		}
 
 		[Fact]
 		public void FirstTimingOfAListZeroesTheLinesOtherDates()
 		{
-			CIssue14Data.Extra(L, 2, 2, "Lunch");
-			CIssue14Data.Adds(L, 10, 1, 1, 100, 2, 1);
+			CActivityData.Extra(L, 2, 2, "Lunch");
+			CActivityData.Adds(L, 10, 1, 1, 100, 2, 1);
 			Assert.True(Timing(10, Day, 2, 0, 0));
 			Assert.True(Timing(10, Day.AddDays(1), 2, 1, 1));
 			Assert.True(Timing(10, Day.AddDays(1), 3, 1, 1));
 			Assert.True(Timing(10, Day.AddDays(2), 1, 0, 0));
 
-			DataRow[] a = CIssue14Data.Rows(L.Db.dsAddsMealsTiming(1, 10));
+			DataRow[] a = CActivityData.Rows(L.Db.dsAddsMealsTiming(1, 10));
 			Assert.Equal(3, a.Length);
 			Assert.Equal(1, a.Sum(r => Convert.ToInt32(r["iAdults"])));
 			Assert.Equal(2, L.Db.dsAddsMealsTiming(1, Day, Day.AddDays(1)).Tables[0].Rows.Count);
-			Assert.Equal(2, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsAddsMealsTiming_PlusExtraType(1, Day, Day))[0]["iExtraType"]));
+			Assert.Equal(2, Convert.ToInt32(CActivityData.Rows(L.Db.dsAddsMealsTiming_PlusExtraType(1, Day, Day))[0]["iExtraType"]));
 		}
 
 		[Fact]
@@ -272,27 +272,27 @@ namespace LanvoVio.Tests
 			Assert.Equal(1, L.Db.InsUpdMealsPlan(1, new CMealPlanLine { iItemId = 1, iReservationsLineId = 100, iIndex = 3, iMeals = -1, bActive = true }));
 
 			Assert.Equal(3, L.Db.dsMealsPlan(1, 100).Tables[0].Rows.Count);
-			DataRow[] aRoom = CIssue14Data.Rows(L.Db.dsRoomMealsPlan(1, 100));
+			DataRow[] aRoom = CActivityData.Rows(L.Db.dsRoomMealsPlan(1, 100));
 			Assert.Equal(new[] { 5, 1 }, aRoom.Select(r => Convert.ToInt32(r["iMeals"])).ToArray());
 
-			CIssue14Data.Extra(L, 4, 4, "Half board");
-			CIssue14Data.Extra(L, 5, 4, "Full board");
+			CActivityData.Extra(L, 4, 4, "Half board");
+			CActivityData.Extra(L, 5, 4, "Full board");
 			L.Db.tblJoinLine_InsUpd(1, (eJoinType_t)eJoinsType_t.JoinsTypeItemExtraPriceList_To_MealsCode, 5, 77, "", true);
-			DataRow[] aCodes = CIssue14Data.Rows(L.Db.dsMealsCode(1));
+			DataRow[] aCodes = CActivityData.Rows(L.Db.dsMealsCode(1));
 			Assert.Equal(new[] { 77, 0 }, aCodes.Select(r => Convert.ToInt32(r["iMealCode"])).ToArray());
 		}
 	}
 
 	/// <summary>
-	/// J22: clean types, cleaning times, the automatic schedule of a room line, manual and ad hoc
+	/// Clean types, cleaning times, the automatic schedule of a room line, manual and ad hoc
 	/// cleanings, the cleaning lists.
 	/// </summary>
-	public class Issue14CleaningTests : IDisposable
+	public class CleaningTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 		readonly DateTime Today = DateTime.Today;
 
-		public Issue14CleaningTests()
+		public CleaningTests()
 		{
 			L.Token.eAppMode = AppMode.OffLine;
 		}
@@ -306,7 +306,7 @@ namespace LanvoVio.Tests
 
 		int[] ScheduledCleanIds()
 		{
-			return CIssue14Data.Rows(L.Db.dsRoomsAutoCleanings(1, Today, Today.AddDays(10)))
+			return CActivityData.Rows(L.Db.dsRoomsAutoCleanings(1, Today, Today.AddDays(10)))
 				.Select(r => Convert.ToInt32(r["iCleanId"])).ToArray();
 		}
 
@@ -318,8 +318,8 @@ namespace LanvoVio.Tests
 			Assert.Equal(3, CleanType("Daily", false, false, true));
 			Assert.Equal(4, CleanType("Towels", false, false, false));
 			Assert.Equal(0, CleanType("", false, false, false));
-			CIssue14Data.Room(L, 7, "107");
-			CIssue14Data.Reservation(L, 100, 1, 7, Today, Today.AddDays(3), 2);
+			CActivityData.Room(L, 7, "107");
+			CActivityData.Reservation(L, 100, 1, 7, Today, Today.AddDays(3), 2);
 			CCleaningLine Towels = new CCleaningLine(1, L.Token, L.Mdb) { iRoomId = 7, iCleanId = 4, iOrderId = 1, iRefLineId = 100, iTimingType = (int)eCleanTimingType.eNextDate, dtDate = Today.AddDays(2) };
 			Assert.True(Towels.InsUpd());
 			Assert.True(new CCleaningLine(1, L.Token, L.Mdb) { iRoomId = 7, iCleanId = 4, iOrderId = 1, iRefLineId = 100, iTimingType = (int)eCleanTimingType.eDays, iTimingTypeValue = 1 << (int)Today.AddDays(3).DayOfWeek }.InsUpd());
@@ -327,8 +327,8 @@ namespace LanvoVio.Tests
 			Assert.True(L.Db.SchedAutoRoomCleanings_OffLine(1, 100));
 			// Check-in today, daily cleanings on the nights after, the towels on their dates, check-out the day after the last night.
 			Assert.Equal(new[] { 1, 3, 4, 4, 2 }, ScheduledCleanIds());
-			Assert.Equal("107", CIssue14Data.Rows(L.Db.dsCleaningsLines(1)).Single()["sRoomName"]);
-			Assert.Equal(4, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsCleaningsLines(1, Today.AddDays(2))).Single()["iCleanId"]));
+			Assert.Equal("107", CActivityData.Rows(L.Db.dsCleaningsLines(1)).Single()["sRoomName"]);
+			Assert.Equal(4, Convert.ToInt32(CActivityData.Rows(L.Db.dsCleaningsLines(1, Today.AddDays(2))).Single()["iCleanId"]));
 			Assert.Equal(2, L.Db.dsRoomCleanings(1, 1, 7, 100).Tables[0].Rows.Count);
 
 			// Scheduled again after the towels' date is removed: the lines are reused, the daily cleaning is back.
@@ -347,37 +347,37 @@ namespace LanvoVio.Tests
 		public void CleaningListsReadTheRoomsOfTheDay()
 		{
 			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, iItemBranchId, sName, bDorm) values (1, 1, 0, 'Double', 0)");
-			CIssue14Data.Room(L, 7, "107");
-			CIssue14Data.Room(L, 8, "108");
-			CIssue14Data.Reservation(L, 100, 1, 7, Today, Today.AddDays(1), 2);
-			CIssue14Data.Reservation(L, 101, 2, 8, Today.AddDays(1), Today.AddDays(2), 2);
+			CActivityData.Room(L, 7, "107");
+			CActivityData.Room(L, 8, "108");
+			CActivityData.Reservation(L, 100, 1, 7, Today, Today.AddDays(1), 2);
+			CActivityData.Reservation(L, 101, 2, 8, Today.AddDays(1), Today.AddDays(2), 2);
 			Assert.Equal(2, L.Db.dsCleaningRooms(1, 0).Tables[0].Rows.Count);
 			Assert.Equal(2, L.Db.dsCleaningsReservations(1, Today.AddDays(1)).Tables[0].Rows.Count);
-			Assert.Equal("107", CIssue14Data.Rows(L.Db.dsCheckouts(1, Today.AddDays(2))).Single()["sRoomName"]);
+			Assert.Equal("107", CActivityData.Rows(L.Db.dsCheckouts(1, Today.AddDays(2))).Single()["sRoomName"]);
 
 			CleanType("Full", true, false, false);
 			CleanType("Tidy", false, false, true);
 			Assert.Equal(2, L.Db.dsCleanTypes(1).Tables[0].Rows.Count);
-			Assert.Equal("Tidy", CIssue14Data.Rows(L.Db.dsCleanTypes(1, 2)).Single()["sDesc"]);
+			Assert.Equal("Tidy", CActivityData.Rows(L.Db.dsCleanTypes(1, 2)).Single()["sDesc"]);
 			Assert.Equal(1, new CRoomsCleanLine { mdb = L.Mdb, iSubItemId = 1, iRoomId = 7, iCleanId = 1, dTime = 30 }.InsUpd(1));
 			Assert.Equal(2, new CRoomsCleanLine { mdb = L.Mdb, iSubItemId = 1, iRoomId = 8, iCleanId = 1, dTime = 40 }.InsUpd(1));
 			Assert.Equal(1, new CRoomsCleanLine { mdb = L.Mdb, iSubItemId = 1, iRoomId = 7, iCleanId = 1, dTime = 45 }.InsUpd(1));
 			// A time with no room is not saved.
 			Assert.Equal(0, new CRoomsCleanLine { mdb = L.Mdb, iSubItemId = 1, iRoomId = 0, iCleanId = 1, dTime = 45 }.InsUpd(1));
-			DataRow[] aTimes = CIssue14Data.Rows(L.Db.dsRoomsCleanTime(1));
+			DataRow[] aTimes = CActivityData.Rows(L.Db.dsRoomsCleanTime(1));
 			Assert.Equal(new[] { 45.0, 40.0 }, aTimes.Select(r => Convert.ToDouble(r["dTime"])).ToArray());
-			Assert.Equal(8, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsRoomsCleanTime(1, 2)).Single()["iRoomId"]));
+			Assert.Equal(8, Convert.ToInt32(CActivityData.Rows(L.Db.dsRoomsCleanTime(1, 2)).Single()["iRoomId"]));
 		}
 
 		[Fact]
 		public void ManualAndAdHocCleaningsKeepOneLinePerRoomAndDay()
 		{
-			DateTime Day = CIssue14Data.Day;
+			DateTime Day = CActivityData.Day;
 			Assert.Equal(1, new CCleaningManual { iItemId = 1, iRoomId = 7, dtDate = Day, iCleaningId = 1, bActive = true }.InsUpd(L.Mdb));
 			Assert.Equal(1, new CCleaningManual { iItemId = 1, iRoomId = 8, dtDate = Day, iCleaningId = 1, bActive = true }.InsUpd(L.Mdb));
 			// The room's booking takes over the room's cleaning of that day.
 			Assert.Equal(1, new CCleaningManual { iItemId = 1, iOrderId = 5, iResLineId = 1, iRoomId = 7, dtDate = Day, iCleaningId = 2, bActive = true }.InsUpd(L.Mdb));
-			DataRow[] a = CIssue14Data.Rows(L.Db.dsRoomsManualCleanings(1, Day, Day));
+			DataRow[] a = CActivityData.Rows(L.Db.dsRoomsManualCleanings(1, Day, Day));
 			Assert.Equal(new[] { 5, 0 }, a.Select(r => Convert.ToInt32(r["iOrderId"])).ToArray());
 			Assert.Equal(1, new CCleaningManual { iItemId = 1, iOrderId = 5, iResLineId = 1, iRoomId = 7, dtDate = Day, iCleaningId = 2, bActive = false }.InsUpd(L.Mdb));
 			Assert.Single(L.Db.dsRoomsManualCleanings(1, Day, Day).Tables[0].Rows);
@@ -392,12 +392,12 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>
-	/// J23: room maintenance, bill types, a room's bills and an order's bills.
+	/// Room maintenance, bill types, a room's bills and an order's bills.
 	/// </summary>
-	public class Issue14MaintenanceBillsTests : IDisposable
+	public class MaintenanceBillsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
-		readonly DateTime Day = CIssue14Data.Day;
+		readonly DateTime Day = CActivityData.Day;
 
 		public void Dispose() { L.Dispose(); }
 
@@ -409,14 +409,14 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, new CRoomMaintenanceLine { mdb = L.Mdb, iItemId = 1, iRoomId = 8, sDesc = "Paint", dtStart = Day.AddDays(1), dtEnd = Day.AddDays(1) }.InsUpd());
 
 			Assert.Equal(2, L.Db.dsRoomMaintenance(1, Day.AddDays(1)).Tables[0].Rows.Count);
-			DataRow Row = CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(2))).Single();
+			DataRow Row = CActivityData.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(2))).Single();
 			Assert.Equal(150.5m, Convert.ToDecimal(Row["cCost"]));
-			Assert.Equal(0m, Convert.ToDecimal(CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(1))).Single(r => Convert.ToInt32(r["iRoomId"]) == 8)["cCost"]));
+			Assert.Equal(0m, Convert.ToDecimal(CActivityData.Rows(L.Db.dsRoomMaintenance(1, Day.AddDays(1))).Single(r => Convert.ToInt32(r["iRoomId"]) == 8)["cCost"]));
 
 			// An existing line saved with no description is marked deleted.
 			Leak.sDesc = "";
 			Assert.Equal(1, Leak.InsUpd());
-			Assert.True(Convert.ToBoolean(CIssue14Data.Rows(L.Db.dsRoomMaintenance(1, Day))[0]["bDeleted"]));
+			Assert.True(Convert.ToBoolean(CActivityData.Rows(L.Db.dsRoomMaintenance(1, Day))[0]["bDeleted"]));
 		}
 
 		[Fact]
@@ -436,19 +436,19 @@ namespace LanvoVio.Tests
 			COrderBillLine Power = new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 1, iWhoPays = 1, cAmount = 100m };
 			Assert.True(Power.InsUpd());
 			Assert.True(new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 2, iWhoPays = 2, cAmount = 40.25m }.InsUpd());
-			DataRow[] aBills = CIssue14Data.Rows(L.Db.dsOrderBills(1, 5, 7));
+			DataRow[] aBills = CActivityData.Rows(L.Db.dsOrderBills(1, 5, 7));
 			Assert.Equal(new[] { 100m, 40.25m }, aBills.Select(r => Convert.ToDecimal(r["cOnHotel"])).ToArray());
 			// A line with no bill is taken off the order.
 			Power.iBillId = 0;
 			Assert.True(Power.InsUpd());
-			Assert.Equal(2, Convert.ToInt32(CIssue14Data.Rows(L.Db.dsOrderBills(1, 5, 7)).Single()["iBillId"]));
+			Assert.Equal(2, Convert.ToInt32(CActivityData.Rows(L.Db.dsOrderBills(1, 5, 7)).Single()["iBillId"]));
 		}
 	}
 
 	/// <summary>
-	/// J24: remarks and texts by reference, status codes, the generic join table.
+	/// Remarks and texts by reference, status codes, the generic join table.
 	/// </summary>
-	public class Issue14RemarksJoinsTests : IDisposable
+	public class RemarksJoinsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 		const etblTextRefType_t Ref = (etblTextRefType_t)2;
@@ -461,23 +461,23 @@ namespace LanvoVio.Tests
 			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 10, "Late arrival"));
 			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 11, "VIP's guest"));
 			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 10, new string('x', 500)));
-			Assert.Equal("VIP's guest", CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
-			Assert.Equal(400, CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 10)).Single()["sRemark"].ToString().Length);
+			Assert.Equal("VIP's guest", CActivityData.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
+			Assert.Equal(400, CActivityData.Rows(L.Db.dstblRemarks(1, Ref, 10)).Single()["sRemark"].ToString().Length);
 			Assert.Equal(2, L.Db.dstblRemarks_BydtRepl(1, Ref, DateTime.Today.AddDays(-1)).Tables[0].Rows.Count);
 			Assert.Empty(L.Db.dstblRemarks_BydtRepl(1, Ref, DateTime.Today.AddDays(1)).Tables[0].Rows);
 			// An empty remark makes no new row, but clears an existing one.
 			Assert.False(L.Db.InsUpdtblRemarks(1, Ref, 12, ""));
 			Assert.Empty(L.Db.dstblRemarks(1, Ref, 12).Tables[0].Rows);
 			Assert.True(L.Db.InsUpdtblRemarks(1, Ref, 11, ""));
-			Assert.Equal("", CIssue14Data.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
+			Assert.Equal("", CActivityData.Rows(L.Db.dstblRemarks(1, Ref, 11)).Single()["sRemark"]);
 
 			Assert.True(L.Db.InsUpdtblTexts(1, Ref, 10, "Line one"));
 			Assert.True(L.Db.InsUpdtblTexts(1, Ref, 10, "Line two"));
-			Assert.Equal("Line two", CIssue14Data.Rows(L.Db.dstblTexts(1, Ref, 10)).Single()["sText"]);
+			Assert.Equal("Line two", CActivityData.Rows(L.Db.dstblTexts(1, Ref, 10)).Single()["sText"]);
 
 			L.Mdb.ExecuteSQL("insert into tblStatus (iItemId, sTblName, iStatusId, sDesc, sLongDesc) values (1, 'Orders', 1, 'Open', '')");
 			L.Mdb.ExecuteSQL("insert into tblStatus (iItemId, sTblName, iStatusId, sDesc, sLongDesc) values (1, 'Orders', 2, 'Closed', 'Closed and paid')");
-			DataRow[] aStatus = CIssue14Data.Rows(L.Db.dstblStatus(1, "orders", 0));
+			DataRow[] aStatus = CActivityData.Rows(L.Db.dstblStatus(1, "orders", 0));
 			Assert.Equal(new[] { "Open", "Closed and paid" }, aStatus.Select(r => r["sLongDesc"].ToString()).ToArray());
 		}
 
@@ -503,21 +503,21 @@ namespace LanvoVio.Tests
 			Assert.Empty(L.Db.dvTblJoin_ByRightId(1, eJoinType_t.Client2Contact, 50));
 			// The plain by-left read keeps the joins taken off.
 			Assert.Equal(2, L.Db.dsTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5).Tables[0].Rows.Count);
-			Assert.Equal(51, Convert.ToInt32(CIssue14Data.Rows(L.Db.dstblJoins_BydtRepl(1, eJoinType_t.Client2Contact, DateTime.Today.AddDays(-1))).Single()["iRightId"]));
+			Assert.Equal(51, Convert.ToInt32(CActivityData.Rows(L.Db.dstblJoins_BydtRepl(1, eJoinType_t.Client2Contact, DateTime.Today.AddDays(-1))).Single()["iRightId"]));
 			Assert.Single(L.Db.dvTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5, DateTime.Now.AddMinutes(-5)));
 		}
 	}
 
 	/// <summary>
-	/// J25: lockers held, assigned and released on the join table.
+	/// Lockers held, assigned and released on the join table.
 	/// </summary>
-	public class Issue14LockersTests : IDisposable
+	public class LockersTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 		readonly CultureInfo Culture = Thread.CurrentThread.CurrentCulture;
 		const eJoinType_t Lockers = (eJoinType_t)20;
 
-		public Issue14LockersTests()
+		public LockersTests()
 		{
 			// The checkout date is kept as dd/MM/yyyy and read back with the culture's parser.
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
@@ -561,20 +561,20 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>
-	/// J20-J25 with a service: the writes go to the server (the local rows come back by
+	/// Activities to lockers with a service: the writes go to the server (the local rows come back by
 	/// replication), the write-through ones also update the local row.
 	/// </summary>
 	[Collection("Server")]
-	public class Issue14ServerTests : IDisposable
+	public class ActivitiesServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CWebService Service;
 		readonly CDBInterface On;
 		readonly int iSeen;
-		readonly DateTime Day = CIssue14Data.Day;
+		readonly DateTime Day = CActivityData.Day;
 
-		public Issue14ServerTests(CServer a_Server)
+		public ActivitiesServerTests(CServer a_Server)
 		{
 			S = a_Server;
 			Service = new CWebService(L.Token);

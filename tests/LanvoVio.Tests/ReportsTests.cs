@@ -14,7 +14,7 @@ namespace LanvoVio.Tests
 	/// Order 101: room 201 (Suite), night of 2 May, 500, parking for the order (25).
 	/// Order 102 (cancelled): room 102 on 1 May, 999.
 	/// </summary>
-	static class Issue15Data
+	static class CReportData
 	{
 		public static void Seed(CLocalDb L)
 		{
@@ -57,16 +57,16 @@ namespace LanvoVio.Tests
 
 namespace LanvoVio.Tests
 {
-	using static Issue15Data;
+	using static CReportData;
 
 	/// <summary>
-	/// J28: income, orders, debts, property owners, expenses, through CDBInterface (local).
+	/// Income, orders, debts, property owners, expenses, through CDBInterface (local).
 	/// </summary>
-	public class Issue15IncomeOrdersTests : IDisposable
+	public class IncomeOrdersReportTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue15IncomeOrdersTests() { Seed(L); }
+		public IncomeOrdersReportTests() { Seed(L); }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -170,16 +170,16 @@ namespace LanvoVio.Tests
 
 namespace LanvoVio.Tests
 {
-	using static Issue15Data;
+	using static CReportData;
 
 	/// <summary>
-	/// J33: the XML and DataSet reports called on CMdb.
+	/// The XML and DataSet reports called on CMdb.
 	/// </summary>
-	public class Issue15CMdbReportsTests : IDisposable
+	public class CMdbReportsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue15CMdbReportsTests() { Seed(L); }
+		public CMdbReportsTests() { Seed(L); }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -307,15 +307,15 @@ namespace LanvoVio.Tests
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// J28: an expense type with a service goes to the server, not to the local table.
+	/// An expense type with a service goes to the server, not to the local table.
 	/// </summary>
 	[Collection("Server")]
-	public class Issue15ExpenseTypeServerTests : IDisposable
+	public class ExpenseTypeServerTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 		readonly CServer S;
 
-		public Issue15ExpenseTypeServerTests(CServer s) { S = s; }
+		public ExpenseTypeServerTests(CServer s) { S = s; }
 
 		public void Dispose() { L.Dispose(); }
 

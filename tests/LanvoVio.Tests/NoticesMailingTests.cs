@@ -7,9 +7,9 @@ using Xunit;
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// J31: notices and reminders, as each app mode routes them.
+	/// Notices and reminders, as each app mode routes them.
 	/// </summary>
-	public class Issue17_NoticesTests : IDisposable
+	public class NoticesTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -57,12 +57,12 @@ namespace LanvoVio.Tests
 	}
 
 	[Collection("Server")]
-	public class Issue17_ServerTests : IDisposable
+	public class NoticesServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue17_ServerTests(CServer a_Server) { S = a_Server; }
+		public NoticesServerTests(CServer a_Server) { S = a_Server; }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -91,14 +91,14 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>
-	/// J34: greetings, the mailing list, the mail log and the free-text mail.
+	/// Greetings, the mailing list, the mail log and the free-text mail.
 	/// </summary>
-	public class Issue17_MailingTests : IDisposable
+	public class MailingTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 		readonly string sToday = DateTime.Today.ToString("yyyy-MM-dd");
 
-		public Issue17_MailingTests()
+		public MailingTests()
 		{
 			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId, bGreet_0, bGreet_2, bGreet_5) values (1, 'Hotel', 1, 1, 1, 1)");
 			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName, sEmailAdd, iLang, dtBirth) values (1, 1, 'Dana', 'dana@example.com', 1, '1980-01-01')");

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LanvoVio.Tests
 {
-	static class Issue13
+	static class CClientData
 	{
 		public static void Item(CLocalDb L)
 		{
@@ -32,15 +32,15 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J16: clients saved offline, read back, looked up, merged, listed; agents report.</summary>
-	public class Issue13_ClientsTests : IDisposable
+	/// <summary>Clients saved offline, read back, looked up, merged, listed; agents report.</summary>
+	public class ClientsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_ClientsTests()
+		public ClientsTests()
 		{
 			L.Token.eAppMode = AppMode.OffLine;
-			Issue13.Item(L);
+			CClientData.Item(L);
 		}
 
 		public void Dispose() { L.Dispose(); }
@@ -48,19 +48,19 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void ClientSavedOfflineIsFilledWithItsStatistics()
 		{
-			CClient a = Issue13.Client(L, "Dana O'Hara", "050-1111111", "dana@x.com");
+			CClient a = CClientData.Client(L, "Dana O'Hara", "050-1111111", "dana@x.com");
 			Assert.True(a.InsUpdClient(L.Token, L.Mdb, null));
-			CClient b = Issue13.Client(L, "Ron Cohen", "050-2222222", "ron@x.com");
+			CClient b = CClientData.Client(L, "Ron Cohen", "050-2222222", "ron@x.com");
 			Assert.True(b.InsUpdClient(L.Token, L.Mdb, null));
 			Assert.Equal(new[] { 1, 2 }, new[] { a.iClientId, b.iClientId });
 			a.sTel1 = "050-3333333";
 			Assert.True(a.InsUpdClient(L.Token, L.Mdb, null));
 			Assert.Equal(1, a.iClientId);
 
-			Issue13.Order(L, 10, 1, 1, "2024-03-01", "2024-03-02");
-			Issue13.Order(L, 11, 1, 1, "2024-05-01", "2024-05-03");
-			Issue13.Order(L, 12, 2, 1, "2024-06-01", "2024-06-01");
-			Issue13.Order(L, 13, 1, 2, "2024-07-01", "2024-07-01");
+			CClientData.Order(L, 10, 1, 1, "2024-03-01", "2024-03-02");
+			CClientData.Order(L, 11, 1, 1, "2024-05-01", "2024-05-03");
+			CClientData.Order(L, 12, 2, 1, "2024-06-01", "2024-06-01");
+			CClientData.Order(L, 13, 1, 2, "2024-07-01", "2024-07-01");
 
 			CClient c = new CClient(L.Mdb);
 			Assert.True(c.Fill(L.Db, 1, 1));
@@ -86,9 +86,9 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void ClientsAreFoundByNameTelAndEmail()
 		{
-			Issue13.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "Ron Levi", "050-2222222", "ron@x.com").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "Tal Mor", "050-3333333", "tal@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Ron Levi", "050-2222222", "ron@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Tal Mor", "050-3333333", "tal@x.com").InsUpdClient(L.Token, L.Mdb, null);
 
 			Assert.Equal(1, L.Mdb.FindFirstClient(1, "levi"));
 			Assert.Equal(2, L.Mdb.FindNextClient(1, "levi", 1));
@@ -110,11 +110,11 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void MergeMovesOrdersOnlyWhenTheTelsMatch()
 		{
-			Issue13.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "D. Levi", "050-1111111", "").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "Tal Mor", "050-3333333", "").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Order(L, 10, 1, 2, "2024-03-01", "2024-03-02");
-			Issue13.Order(L, 11, 1, 3, "2024-03-01", "2024-03-02");
+			CClientData.Client(L, "Dana Levi", "050-1111111", "dana@x.com").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "D. Levi", "050-1111111", "").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Tal Mor", "050-3333333", "").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Order(L, 10, 1, 2, "2024-03-01", "2024-03-02");
+			CClientData.Order(L, 11, 1, 3, "2024-03-01", "2024-03-02");
 
 			Assert.True(L.Mdb.MergeClients(1, 2));
 			Assert.Equal("1", L.Mdb.ExecuteScaler("select iClientId from Orders where iOrderId = 10"));
@@ -129,14 +129,14 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void InHouseListAndAgentsReportComeFromTheOrders()
 		{
-			Issue13.Client(L, "Dana Levi", "050-1", "").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "Ron Cohen", "050-2", "").InsUpdClient(L.Token, L.Mdb, null);
-			Issue13.Client(L, "Travel Ltd", "03-1", "").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Dana Levi", "050-1", "").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Ron Cohen", "050-2", "").InsUpdClient(L.Token, L.Mdb, null);
+			CClientData.Client(L, "Travel Ltd", "03-1", "").InsUpdClient(L.Token, L.Mdb, null);
 			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 5, 3, 1, 10)");
 			L.Mdb.ExecuteSQL("insert into Agents (iItemId, iAgentId, iClientId, iAgentType, cAgent) values (1, 6, 3, 1, 12)");
-			Issue13.Order(L, 10, 1, 1, "2024-03-01", "2024-03-03", 5, 100m);
-			Issue13.Order(L, 11, 1, 2, "2024-03-02", "2024-03-09", 5, 250.5m);
-			Issue13.Order(L, 12, 0, 2, "2024-03-02", "2024-03-02", 5, 999m);
+			CClientData.Order(L, 10, 1, 1, "2024-03-01", "2024-03-03", 5, 100m);
+			CClientData.Order(L, 11, 1, 2, "2024-03-02", "2024-03-09", 5, 250.5m);
+			CClientData.Order(L, 12, 0, 2, "2024-03-02", "2024-03-02", 5, 999m);
 
 			string sXml = L.Mdb.xmlClientList(new DateTime(2024, 3, 3));
 			Assert.Contains("<sFullName>Dana Levi</sFullName>", sXml);
@@ -165,17 +165,17 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J16-J19 with a service: the writes go to the server (the stand-in logs them).</summary>
+	/// <summary>Clients, prices and coupons with a service: the writes go to the server (the stand-in logs them).</summary>
 	[Collection("Server")]
-	public class Issue13_ServerTests : IDisposable
+	public class ClientsPricesServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_ServerTests(CServer a_Server)
+		public ClientsPricesServerTests(CServer a_Server)
 		{
 			S = a_Server;
-			Issue13.Item(L);
+			CClientData.Item(L);
 		}
 
 		public void Dispose() { L.Dispose(); }
@@ -186,14 +186,14 @@ namespace LanvoVio.Tests
 			S.WriteTable(CTable.Make("iMaxClient", "iClientId", new object[] { 5 }));
 			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName) values (1, 3, 'Old')");
 			CWebService Service = new CWebService(L.Token);
-			CClient c = Issue13.Client(L, "Online Guest", "050-9", "g@x.com");
+			CClient c = CClientData.Client(L, "Online Guest", "050-9", "g@x.com");
 			Assert.True(c.InsUpdClient(L.Token, L.Mdb, Service));
 			Assert.True(c.iClientId > 0);
 			Assert.Contains(S.Requests(), s => s.StartsWith("InsUpdClient\t") && s.Contains("Online Guest"));
 
 			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName) values (1, 7, 'Local only')");
 			int iSent = S.Requests().Length;
-			Assert.False(Issue13.Client(L, "Second", "050-8", "").InsUpdClient(L.Token, L.Mdb, Service));
+			Assert.False(CClientData.Client(L, "Second", "050-8", "").InsUpdClient(L.Token, L.Mdb, Service));
 			Assert.Equal(iSent, S.Requests().Length);
 		}
 
@@ -231,14 +231,14 @@ namespace LanvoVio.Tests
 			Assert.Null(L.Db.GetSIInternetPrice_2(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 0, 1).acDayPrice);
 		}
 	}
-	/// <summary>J17: month calendar with vacancy and holidays, daily occupancy, overbooking, holidays.</summary>
-	public class Issue13_AvailabilityTests : IDisposable
+	/// <summary>Month calendar with vacancy and holidays, daily occupancy, overbooking, holidays.</summary>
+	public class AvailabilityTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_AvailabilityTests()
+		public AvailabilityTests()
 		{
-			Issue13.Item(L);
+			CClientData.Item(L);
 			L.Token.AddItem(new CItem { iItemId = 1, iParentItemId = 1, sName = "Hotel" });
 			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, iQty, bDorm) values (1, 1, 'Double', 3, 0)");
 			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, iQty, bDorm) values (1, 2, 'Suite', 2, 0)");
@@ -323,14 +323,14 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Mdb.dvHolidays(L.Token, 1, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)).Count);
 		}
 	}
-	/// <summary>J18: extras price list, departments, packages, price tables.</summary>
-	public class Issue13_PriceListsTests : IDisposable
+	/// <summary>Extras price list, departments, packages, price tables.</summary>
+	public class PriceListsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_PriceListsTests()
+		public PriceListsTests()
 		{
-			Issue13.Item(L);
+			CClientData.Item(L);
 		}
 
 		public void Dispose() { L.Dispose(); }
@@ -408,18 +408,18 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Db.dsSales(0).Tables[0].Rows.Count);
 		}
 	}
-	/// <summary>J19: coupon types, coupons used on room lines and extras, invoice links, reports.</summary>
-	public class Issue13_CouponsTests : IDisposable
+	/// <summary>Coupon types, coupons used on room lines and extras, invoice links, reports.</summary>
+	public class CouponsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue13_CouponsTests()
+		public CouponsTests()
 		{
-			Issue13.Item(L);
+			CClientData.Item(L);
 			L.Token.eAppMode = AppMode.Desktop;
 			// Orders 10 and 11 use coupon 1 no. A1 on a room line; order 12 uses it on an extra.
-			Issue13.Order(L, 10, 1, 1, "2024-05-10", "2024-05-11");
-			Issue13.Order(L, 11, 1, 2, "2024-05-20", "2024-05-21");
+			CClientData.Order(L, 10, 1, 1, "2024-05-10", "2024-05-11");
+			CClientData.Order(L, 11, 1, 2, "2024-05-20", "2024-05-21");
 			L.Mdb.ExecuteSQL("update Reservations set bCoupon = 1");
 			RoomCoupon(10, 1, "A1");
 			RoomCoupon(11, 1, "A1");

@@ -9,11 +9,11 @@ using Xunit;
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// Issue 9, local jobs: the property and its rooms (J1, J2), room and reception status (J3),
-	/// parameters (J26), dictionary and messages (J27), users (J32), each through CDBInterface and
+	/// The property and its rooms, room and reception status,
+	/// parameters, dictionary and messages, users, each through CDBInterface and
 	/// the classes named, on a database made from the shipped schema.
 	/// </summary>
-	public class Issue09LocalTests : IDisposable
+	public class PropertyTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -39,7 +39,7 @@ namespace LanvoVio.Tests
 				"insert into SubItemsLang (iItemId, iSubItemId, iLang, sName) values (1, 11, 1, 'Suite EN')");
 		}
 
-		// J1: who am I, the items, branches, sub-items with their names, countries.
+		// Who am I, the items, branches, sub-items with their names, countries.
 		[Fact]
 		public void PropertyItemsAndSubItems()
 		{
@@ -80,7 +80,7 @@ namespace LanvoVio.Tests
 			Assert.Equal("Tsarfat", L.Db.dsCountries(0, 2).Tables[0].Rows.Cast<DataRow>().Single()["sName"]);
 		}
 
-		// J1: a local Upsert_SubItem updates the sub-item's details; an item that does not exist
+		// A local Upsert_SubItem updates the sub-item's details; an item that does not exist
 		// has no row to read, so WhoAmI throws.
 		[Fact]
 		public void UpsertSubItemLocallyAndAnUnknownItem()
@@ -96,7 +96,7 @@ namespace LanvoVio.Tests
 			Assert.ThrowsAny<Exception>(() => L.Db.dsWhoAmI(9));
 		}
 
-		// J1: the item cache reads the item and, on RefreshExtrasList, its extras; an item that
+		// The item cache reads the item and, on RefreshExtrasList, its extras; an item that
 		// does not exist cannot be cached.
 		[Fact]
 		public void CashRipoRefreshesTheItemExtras()
@@ -120,7 +120,7 @@ namespace LanvoVio.Tests
 			Assert.ThrowsAny<Exception>(() => Ripo[9]);
 		}
 
-		// J2: rooms added and updated through CSIRoomOffLine, read by dsRooms, dsRoomNames,
+		// Rooms added and updated through CSIRoomOffLine, read by dsRooms, dsRoomNames,
 		// dstblSIRoomsNames and CSIRoomsList (which leaves out sub-items of no quantity).
 		[Fact]
 		public void RoomsSetUp()
@@ -154,7 +154,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(new[] { "102", "101A" }, arr[0].lstRooms.Cast<CSIRoom>().Select(x => x.sRoomName));
 		}
 
-		// J2: room-info lines: new lines get the next ids, an empty value marks an existing line
+		// Room-info lines: new lines get the next ids, an empty value marks an existing line
 		// deleted, and a new line with no value is not written.
 		[Fact]
 		public void RoomInfoLines()
@@ -187,7 +187,7 @@ namespace LanvoVio.Tests
 				"insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iSubItemId, iRoomId, iStatus, iLineStatus, iRoomStatus, dtStart, dtEnd) values (1, 4, 101, 0, 11, 3, 1, 0, 0, '" + sToday + "', '" + sToday + "')");
 		}
 
-		// J3: a line's room status, an order's (a line id of 0, only iResMode 7), the reception
+		// A line's room status, an order's (a line id of 0, only iResMode 7), the reception
 		// status of rooms, the status names and today's reservations.
 		[Fact]
 		public void RoomAndReceptionStatus()
@@ -222,7 +222,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(new[] { 1, 2 }, L.Db.dsReservationsToday(1, DateTime.Today).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iRoomId"])).OrderBy(i => i));
 		}
 
-		// J26: parameters by item, item 0 reading the largest value of that name; long values in
+		// Parameters by item, item 0 reading the largest value of that name; long values in
 		// chunks per language; a missing name gives null.
 		[Fact]
 		public void Parameters()
@@ -246,7 +246,7 @@ namespace LanvoVio.Tests
 			Assert.Null(L.Db.GetParamLong(2, 1, "sTerms"));
 		}
 
-		// J27: the dictionary, messages with their fall-backs, system messages and month names.
+		// The dictionary, messages with their fall-backs, system messages and month names.
 		[Fact]
 		public void DictionaryAndMessages()
 		{
@@ -281,7 +281,7 @@ namespace LanvoVio.Tests
 			Assert.Equal("March", L.Mdb.sMonthName(3));
 		}
 
-		// J32: users added and updated through CUsersLine, read by dsUsers and UserName; a user
+		// Users added and updated through CUsersLine, read by dsUsers and UserName; a user
 		// with no name is not written; permissions compare by level.
 		[Fact]
 		public void Users()
@@ -313,19 +313,19 @@ namespace LanvoVio.Tests
 	}
 
 	/// <summary>
-	/// Issue 9, the jobs that go through the server (against the service stand-in): sub-items,
-	/// rooms and room-info lines (J1, J2), room status (J3), parameters (J26), and login, licence,
-	/// connectivity, versions, Spy and users (J32).
+	/// The property jobs that go through the server (against the service stand-in): sub-items,
+	/// rooms and room-info lines, room status, parameters, and login, licence,
+	/// connectivity, versions, Spy and users.
 	/// </summary>
 	[Collection("Server")]
-	public class Issue09ServerTests : IDisposable
+	public class PropertyServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		readonly CWebService Service;
 		readonly CDBInterface Db;
 
-		public Issue09ServerTests(CServer a_Server)
+		public PropertyServerTests(CServer a_Server)
 		{
 			S = a_Server;
 			Service = new CWebService(L.Token);
@@ -339,7 +339,7 @@ namespace LanvoVio.Tests
 			return S.Requests().Skip(iFrom).Where(s => s.StartsWith(sMethod + "\t")).ToArray();
 		}
 
-		// J1, J2: with a service the sub-item, the room (under the item it was made for) and the
+		// With a service the sub-item, the room (under the item it was made for) and the
 		// room-info line go to the server only; a sub-item with no id is not sent. DeleteRoom
 		// deletes locally as well in local mode only.
 		[Fact]
@@ -373,7 +373,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, Sent("CalrarexClient_DelRoom210", iFrom).Length);
 		}
 
-		// J3, J26: the status updates and parameters are written to the server, then locally.
+		// The status updates and parameters are written to the server, then locally.
 		[Fact]
 		public void StatusAndParametersWriteThroughTheServer()
 		{
@@ -395,7 +395,7 @@ namespace LanvoVio.Tests
 			Assert.Contains("\tiLang=1\tsParam=sTerms\tsValue=terms", Sent("InsUpdItemParamLong210", iFrom).Single());
 		}
 
-		// J32: connectivity, time and versions, Spy (the local counts sent to the server), users
+		// Connectivity, time and versions, Spy (the local counts sent to the server), users
 		// written through the server; the stand-in refuses the licence, so none is reported; a
 		// server that does not answer is reported offline.
 		[Fact]

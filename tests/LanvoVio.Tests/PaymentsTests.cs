@@ -8,10 +8,10 @@ using Xunit;
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// Rows the tests of issue 12 read. Invoices are issued by the server only (J10), so they are
+	/// Rows the payment, invoice and deposit tests read. Invoices are issued by the server only, so they are
 	/// plain inserts here, as replication would leave them.
 	/// </summary>
-	static class Issue12Data
+	static class CPaymentData
 	{
 		/// <summary>An invoice header of invoice item 1 for reservation item 1; type 2 is a receipt.</summary>
 		public static void Header(CLocalDb L, int iKey, int iType, int iOrderId, string sCreated, decimal cAmount, string sTable = "InvoiceHeader")
@@ -62,8 +62,8 @@ namespace LanvoVio.Tests
 		public static decimal Dec(object o) { return Convert.ToDecimal(o); }
 	}
 
-	/// <summary>J9: payment status and balances of an order.</summary>
-	public class Issue12PaymentsTests : IDisposable
+	/// <summary>Payment status and balances of an order.</summary>
+	public class PaymentsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -72,21 +72,21 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void PaidSoFarAndBalancesComeFromTheOrdersDocuments()
 		{
-			Issue12Data.Billed(L);
+			CPaymentData.Billed(L);
 			// Invoices (not receipts): the order's lines, or one room's.
 			Assert.Equal(450m, L.Db.cPaidSoFar(1, 10, 0));
 			Assert.Equal(300m, L.Db.cPaidSoFar(1, 10, 101));
 			DataTable tRooms = L.Db.dsRoomsPaid(1, 1, 10).Tables[0];
-			Assert.Equal(new[] { "101:300", "102:100" }, tRooms.Rows.Cast<DataRow>().Select(r => r["iReservationsLineId"] + ":" + Issue12Data.Dec(r["cPaid"])));
+			Assert.Equal(new[] { "101:300", "102:100" }, tRooms.Rows.Cast<DataRow>().Select(r => r["iReservationsLineId"] + ":" + CPaymentData.Dec(r["cPaid"])));
 
 			// ResLines_paid: rooms due less a 10% discount, paid per line, paid by receipts.
-			Assert.Equal(450m, Issue12Data.Dec(L.Db.dsResLines_Paid("Need_Per_Order_Rooms", 1, 10, 0, 10).Tables[0].Rows[0]["cNeed"]));
-			Assert.Equal(50m, Issue12Data.Dec(L.Db.dsResLines_Paid("Need_Per_Order_Adds", 1, 10, 0, 10).Tables[0].Rows[0]["cNeed"]));
-			Assert.Equal(new[] { 300m, 100m }, L.Db.dsResLines_Paid("dsRes", 1, 10, 0, 10).Tables[0].Rows.Cast<DataRow>().Select(r => Issue12Data.Dec(r["cPaid"])));
+			Assert.Equal(450m, CPaymentData.Dec(L.Db.dsResLines_Paid("Need_Per_Order_Rooms", 1, 10, 0, 10).Tables[0].Rows[0]["cNeed"]));
+			Assert.Equal(50m, CPaymentData.Dec(L.Db.dsResLines_Paid("Need_Per_Order_Adds", 1, 10, 0, 10).Tables[0].Rows[0]["cNeed"]));
+			Assert.Equal(new[] { 300m, 100m }, L.Db.dsResLines_Paid("dsRes", 1, 10, 0, 10).Tables[0].Rows.Cast<DataRow>().Select(r => CPaymentData.Dec(r["cPaid"])));
 			Assert.Equal(new short[] { 1, 2 }, L.Db.dsResLines_Paid("Order_iResLineId_List", 1, 10, 0, 0).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt16(r[0])));
 			DataRow drReceipts = L.Db.dsResLines_Paid("Paid_Per_Order_by_Reciepts", 1, 10, 0, 0).Tables[0].Rows[0];
-			Assert.Equal(350m, Issue12Data.Dec(drReceipts["cAmount_1"]));
-			Assert.Equal(350m, Issue12Data.Dec(L.Db.dsResLines_Paid("PaidPerRoom_by_Reciepts", 1, 10, 0, 0).Tables[0].Rows[0]["cPaid"]));
+			Assert.Equal(350m, CPaymentData.Dec(drReceipts["cAmount_1"]));
+			Assert.Equal(350m, CPaymentData.Dec(L.Db.dsResLines_Paid("PaidPerRoom_by_Reciepts", 1, 10, 0, 0).Tables[0].Rows[0]["cPaid"]));
 			// The orders report reads the same file as "ResLines_Paid", as on Windows.
 			Assert.Equal(L.Mdb.SQLQuery("ResLines_paid"), L.Mdb.SQLQuery("ResLines_Paid"));
 
@@ -99,11 +99,11 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void AnOrderWithNothingBilledHasNothingPaid()
 		{
-			Issue12Data.Order(L);
+			CPaymentData.Order(L);
 			Assert.Equal(0m, L.Db.cPaidSoFar(1, 10, 0));
 			Assert.Equal(0m, L.Db.cPaidSoFar(1, 99, 101));
 			Assert.Empty(L.Db.dsRoomsPaid(1, 1, 10).Tables[0].Rows);
-			Assert.Equal(0m, Issue12Data.Dec(L.Db.dsResLines_Paid("Paid_Per_Order", 1, 10, 0, 0).Tables[0].Rows[0]["cPaid"]));
+			Assert.Equal(0m, CPaymentData.Dec(L.Db.dsResLines_Paid("Paid_Per_Order", 1, 10, 0, 0).Tables[0].Rows[0]["cPaid"]));
 			// A switch name the code does not know runs the whole file, which fails.
 			Assert.Null(L.Db.dsResLines_Paid("NoSuchSwitch", 1, 10, 0, 0));
 		}
@@ -111,18 +111,18 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void MonthlyPaymentsAndUnpaidOrdersOfAClient()
 		{
-			Issue12Data.Billed(L);
-			Issue12Data.Header(L, 3, 1, 10, "2024-06-03 12:00:00", 300);
-			Issue12Data.Line(L, 3, 5, 1, 101, 300);
+			CPaymentData.Billed(L);
+			CPaymentData.Header(L, 3, 1, 10, "2024-06-03 12:00:00", 300);
+			CPaymentData.Line(L, 3, 5, 1, 101, 300);
 			DataTable tInv = L.Db.dsRoomMonthlyPayments(1, 101, eInvoiceType_t.None).Tables[0];
-			Assert.Equal(new[] { "1:300", "3:300" }, tInv.Rows.Cast<DataRow>().Select(r => r["iInvoiceInternalKey"] + ":" + Issue12Data.Dec(r["cAmount"])));
+			Assert.Equal(new[] { "1:300", "3:300" }, tInv.Rows.Cast<DataRow>().Select(r => r["iInvoiceInternalKey"] + ":" + CPaymentData.Dec(r["cAmount"])));
 			Assert.Equal(new[] { 2 }, L.Db.dsRoomMonthlyPayments(1, 101, eInvoiceType_t.InvoiceTypeReceipt).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["iInvoiceInternalKey"])));
-			Assert.Equal(50m, Issue12Data.Dec(L.Db.dsRoomMonthlyPayments_ResExtras(1, 201, eInvoiceType_t.None).Tables[0].Rows[0]["cAmount"]));
+			Assert.Equal(50m, CPaymentData.Dec(L.Db.dsRoomMonthlyPayments_ResExtras(1, 201, eInvoiceType_t.None).Tables[0].Rows[0]["cAmount"]));
 			Assert.Empty(L.Db.dsRoomMonthlyPayments_RoomExtras(1, 201, eInvoiceType_t.InvoiceTypeReceipt).Tables[0].Rows);
 
 			// Unpaid: invoiced from the day given on (the invoice of 06-03 counts on 06-03, not after).
 			DataTable tUnpaid = L.Db.dsUnPaidOrders(1, 7, new DateTime(2024, 6, 3)).Tables[0];
-			Assert.Equal(300m, Issue12Data.Dec(tUnpaid.Rows.Cast<DataRow>().Single()["cInvoices"]));
+			Assert.Equal(300m, CPaymentData.Dec(tUnpaid.Rows.Cast<DataRow>().Single()["cInvoices"]));
 			Assert.Empty(L.Db.dsUnPaidOrders(1, 7, new DateTime(2024, 6, 4)).Tables[0].Rows);
 			Assert.Empty(L.Db.dsUnPaidOrders(1, 8, new DateTime(2024, 1, 1)).Tables[0].Rows);
 			L.Mdb.ExecuteSQL("update Orders set bPaid = 1");
@@ -132,7 +132,7 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void MarkPaidAndOpeningCreditsLocally()
 		{
-			Issue12Data.Order(L);
+			CPaymentData.Order(L);
 			Assert.True(L.Db.Res_Mark_Paid(1, "BY_ARRAY", 10, 0, new[] { 101, 102 }));
 			Assert.Equal("2", L.Mdb.ExecuteScaler("select count(*) from Reservations where bPaid = 1"));
 			Assert.True(L.Db.Res_Mark_Paid(1, "Zero_ROOM", 10, 102, null));
@@ -147,22 +147,22 @@ namespace LanvoVio.Tests
 			Credit.cReciept = 80;
 			Assert.Equal(2, Credit.InsUpd(1));
 			DataRow dr = L.Db.dsOpeningCredits(1, 7, 10).Tables[0].Rows[0];
-			Assert.Equal(120m, Issue12Data.Dec(dr["cInvoice"]));
-			Assert.Equal(80m, Issue12Data.Dec(dr["cReciept"]));
+			Assert.Equal(120m, CPaymentData.Dec(dr["cInvoice"]));
+			Assert.Equal(80m, CPaymentData.Dec(dr["cReciept"]));
 			// A new line with no amount is not written.
 			Assert.Equal(0, new CClientOpeningCreditsLine { mdb = L.Mdb, iClientId = 7 }.InsUpd(1));
 			Assert.Equal("2", L.Mdb.ExecuteScaler("select count(*) from ClientOpeningCredits"));
 		}
 	}
 
-	/// <summary>J9 through the server: the server first, then the local rows.</summary>
+	/// <summary>Payment status through the server: the server first, then the local rows.</summary>
 	[Collection("Server")]
-	public class Issue12PaymentsServerTests : IDisposable
+	public class PaymentsServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue12PaymentsServerTests(CServer a_Server) { S = a_Server; }
+		public PaymentsServerTests(CServer a_Server) { S = a_Server; }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -171,7 +171,7 @@ namespace LanvoVio.Tests
 		{
 			CWebService Service = new CWebService(L.Token);
 			CDBInterface Db = new CDBInterface(L.Mdb, Service);
-			Issue12Data.Order(L);
+			CPaymentData.Order(L);
 			L.Mdb.ExecuteSQL("update Reservations set bPaid = 1");
 			Assert.True(Db.Res_Mark_Paid(1, "Zero_ALL_ROOMS", 10, 0, null));
 			Assert.Contains(S.Requests(), s => s.StartsWith("Res_Mark_Paid") && s.Contains("sWhatToDo=Zero_ALL_ROOMS") && s.Contains("iOrderId=10"));
@@ -184,8 +184,8 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J11: invoice look-ups, the print flag and the tax-authority export.</summary>
-	public class Issue12InvoicesTests : IDisposable
+	/// <summary>Invoice look-ups, the print flag and the tax-authority export.</summary>
+	public class InvoicesTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -199,7 +199,7 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void HeadersLinesAndTendersByDateKeyOrderAndReference()
 		{
-			Issue12Data.Billed(L);
+			CPaymentData.Billed(L);
 			L.Mdb.ExecuteSQL("update InvoiceHeader set dtValue = '2024-06-10' where iInvoiceInternalKey = 2");
 			DateTime d1 = new DateTime(2024, 5, 1), d2 = new DateTime(2024, 5, 31);
 			Assert.Equal(new[] { 1, 2 }, Keys(L.Db.dsInvoiceHeader(1, d1, d2, 0)));
@@ -219,29 +219,29 @@ namespace LanvoVio.Tests
 			// One invoice, from the kept tables or the temporary copies.
 			Assert.Equal(3, L.Db.dsInvoiceLines(1, 1).Tables[0].Rows.Count);
 			Assert.Equal(new[] { 1, 2 }, Keys(L.Db.dsInvoiceTender(1, 2, false), "iLineId"));
-			Issue12Data.Header(L, 9, 1, 11, "2024-05-05 10:00:00", 80, "tmpInvoiceHeader");
-			Issue12Data.Line(L, 9, 1, 1, 103, 80, "tmpInvoiceLines");
-			Assert.Equal(80m, Issue12Data.Dec(L.Db.dsInvoiceHeader(1, 9, true).Tables[0].Rows[0]["cAmount"]));
+			CPaymentData.Header(L, 9, 1, 11, "2024-05-05 10:00:00", 80, "tmpInvoiceHeader");
+			CPaymentData.Line(L, 9, 1, 1, 103, 80, "tmpInvoiceLines");
+			Assert.Equal(80m, CPaymentData.Dec(L.Db.dsInvoiceHeader(1, 9, true).Tables[0].Rows[0]["cAmount"]));
 			Assert.Single(L.Db.dsInvoiceLines(1, 9, true).Tables[0].Rows);
 			Assert.Empty(L.Db.dsInvoiceLines(1, 9, false).Tables[0].Rows);
-			Assert.Equal(350m, Issue12Data.Dec(L.Mdb.dsInvoiceTenderTotal(1, 2, false).Tables[0].Rows[0]["cAmount"]));
+			Assert.Equal(350m, CPaymentData.Dec(L.Mdb.dsInvoiceTenderTotal(1, 2, false).Tables[0].Rows[0]["cAmount"]));
 		}
 
 		[Fact]
 		public void ReportsGiveStatusLinesAndExchangeRates()
 		{
-			Issue12Data.Billed(L);
-			Issue12Data.Header(L, 3, 1, 12, "2024-05-20 08:00:00", 100);
+			CPaymentData.Billed(L);
+			CPaymentData.Header(L, 3, 1, 12, "2024-05-20 08:00:00", 100);
 			L.Mdb.ExecuteSQL("update InvoiceHeader set iCurrency = 1, cExchangeRate = 3.5 where iInvoiceInternalKey = 3");
 			L.Db.InvoiceJoin_InsUpdLine(1, 1, 1, 2, 350);
 			DateTime d1 = new DateTime(2024, 5, 1), d2 = new DateTime(2024, 6, 1);
 			DataTable t = L.Db.dsInvoiceHeaderStatus(1, 1, d1, d2, 0, 0, 0, 1).Tables[0];
-			Assert.Equal(new[] { "1:100", "3:100" }, t.Rows.Cast<DataRow>().Select(r => r["iInvoiceInternalKey"] + ":" + Issue12Data.Dec(r["cBalance"])));
+			Assert.Equal(new[] { "1:100", "3:100" }, t.Rows.Cast<DataRow>().Select(r => r["iInvoiceInternalKey"] + ":" + CPaymentData.Dec(r["cBalance"])));
 			Assert.Equal(new[] { 2 }, Keys(L.Db.dsInvoiceHeaderStatus(1, 1, d1, d2, 0, 7, 10, 2)));
 			Assert.Equal(new[] { 1, 2, 3 }, Keys(L.Db.dsInvoiceHeaderLinesRpt(1, 1, d1, d2, 0, 0, 10, 1), "iLineId"));
 			Assert.Empty(L.Db.dsInvoiceHeaderLinesRpt(1, 1, d1, new DateTime(2024, 5, 3), 0, 0, 0, 0).Tables[0].Rows);
 			DataTable tRates = L.Db.dsInvoicesRpt_ExchangeRates(1, 1, d1, d2, 0, 0, 0).Tables[0];
-			Assert.Equal(new[] { "0:2:800", "1:1:350" }, tRates.Rows.Cast<DataRow>().Select(r => r["iCurrency"] + ":" + r["iInvoices"] + ":" + Issue12Data.Dec(r["cAmount_CountryCurrency"])));
+			Assert.Equal(new[] { "0:2:800", "1:1:350" }, tRates.Rows.Cast<DataRow>().Select(r => r["iCurrency"] + ":" + r["iInvoices"] + ":" + CPaymentData.Dec(r["cAmount_CountryCurrency"])));
 
 			Assert.True(L.Db.Upd_InvoiceHeader_bPrint(1, 2));
 			Assert.Equal("2", L.Mdb.ExecuteScaler("select iInvoiceInternalKey from InvoiceHeader where bPrint = 1"));
@@ -250,8 +250,8 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void TaxAuthorityExportAndDocumentTotals()
 		{
-			Issue12Data.Billed(L);
-			Issue12Data.Tender(L, 2, 3, 3, 1, 3.5m, 10, "a;b;c;d;e;4580123412341234");
+			CPaymentData.Billed(L);
+			CPaymentData.Tender(L, 2, 3, 3, 1, 3.5m, 10, "a;b;c;d;e;4580123412341234");
 			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId, sHPNumber) values (1, 'Hotel', 1, '51-1')");
 			L.Mdb.ExecuteSQL("insert into Deposits (iItemId, iDepositId, iHPIndex, iLineStatus, dtDate) values (1, 1, 0, 1, '2024-05-04 10:00')");
 			L.Mdb.SetParam(1, "InvoiceBusinessName", "Inn & Co");
@@ -279,21 +279,21 @@ namespace LanvoVio.Tests
 
 			// Totals: the invoice (305); receipt 400 less the receipt counted with tender (Misc[49]); deposits (420).
 			x.LoadXml(L.Mdb.xmlPeletDocsTotal(1, 0, "Totals", d1, d2));
-			Func<int, string> Total = i => x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/iCount").InnerText + ":" + Issue12Data.Dec(x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/cTotal").InnerText);
+			Func<int, string> Total = i => x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/iCount").InnerText + ":" + CPaymentData.Dec(x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/cTotal").InnerText);
 			Assert.Equal("1:450", Total(305));
 			Assert.Equal("2:0", Total(400));
 			Assert.Equal("1:0", Total(420));
 		}
 	}
 
-	/// <summary>J11 and J12 writes that go to the server.</summary>
+	/// <summary>Invoice writes that go to the server.</summary>
 	[Collection("Server")]
-	public class Issue12InvoicesServerTests : IDisposable
+	public class InvoicesServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue12InvoicesServerTests(CServer a_Server) { S = a_Server; }
+		public InvoicesServerTests(CServer a_Server) { S = a_Server; }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -301,7 +301,7 @@ namespace LanvoVio.Tests
 		public void PrintFlagAndJoinsGoToTheServer()
 		{
 			CDBInterface Db = new CDBInterface(L.Mdb, new CWebService(L.Token));
-			Issue12Data.Header(L, 5, 1, 10, "2024-05-03 12:00:00", 450);
+			CPaymentData.Header(L, 5, 1, 10, "2024-05-03 12:00:00", 450);
 			Assert.True(Db.Upd_InvoiceHeader_bPrint(1, 5));
 			Assert.Contains(S.Requests(), s => s.StartsWith("InvoiceSetPrint") && s.Contains("iInvoiceInternalKey=5"));
 			Assert.Equal("True", L.Mdb.ExecuteScaler("select bPrint from InvoiceHeader where iInvoiceInternalKey = 5"));
@@ -318,8 +318,8 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J12: receipts joined to invoices on a station without a service.</summary>
-	public class Issue12InvoiceJoinTests : IDisposable
+	/// <summary>Receipts joined to invoices on a station without a service.</summary>
+	public class InvoiceJoinTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -331,7 +331,7 @@ namespace LanvoVio.Tests
 			Assert.True(L.Db.InvoiceJoin_InsUpdLine(1, 1, 5, 6, 100));
 			Assert.True(L.Db.InvoiceJoin_InsUpdLine(1, 2, 5, 7, 50.5m));
 			Assert.True(L.Db.InvoiceJoin_InsUpdLine(1, 3, 8, 7, 20));
-			Assert.Equal(150.5m, L.Db.dsInvoiceJoin(1, 5, (short)1).Tables[0].Rows.Cast<DataRow>().Sum(r => Issue12Data.Dec(r["cInvAmount"])));
+			Assert.Equal(150.5m, L.Db.dsInvoiceJoin(1, 5, (short)1).Tables[0].Rows.Cast<DataRow>().Sum(r => CPaymentData.Dec(r["cInvAmount"])));
 			Assert.Equal(2, L.Db.dsInvoiceJoin_2(1, 7).Tables[0].Rows.Count);
 			Assert.Equal(3, L.Db.dsInvoiceJoin(1).Tables[0].Rows.Count);
 			Assert.Equal(2, L.Db.dsInvoiceJoin(1, 5, 7).Tables[0].Rows.Count);
@@ -348,12 +348,12 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J13: bank deposits of tenders, on a local station.</summary>
-	public class Issue12DepositsTests : IDisposable
+	/// <summary>Bank deposits of tenders, on a local station.</summary>
+	public class DepositsTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue12DepositsTests()
+		public DepositsTests()
 		{
 			L.Token.eAppMode = AppMode.Local;
 			L.Token.iInvoiceItemId = 1;
@@ -364,9 +364,9 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void TendersAreDepositedListedPrintedAndCancelled()
 		{
-			Issue12Data.Billed(L);
-			Issue12Data.Tender(L, 2, 3, 2, 0, 1, 40, "777;12;3;555;not a date");
-			Issue12Data.Tender(L, 2, 4, 2, 1, 3.5m, 20, "888;12;3;555;2024-06-02");
+			CPaymentData.Billed(L);
+			CPaymentData.Tender(L, 2, 3, 2, 0, 1, 40, "777;12;3;555;not a date");
+			CPaymentData.Tender(L, 2, 4, 2, 1, 3.5m, 20, "888;12;3;555;2024-06-02");
 			L.Mdb.ExecuteSQL("insert into Users (iItemId, iUserId, sFullName) values (1, 3, 'Dana')");
 			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId, iRealParentItemId) values (1, 'Hotel', 1, 1)");
 			CDepositHeaderLine Deposit = new CDepositHeaderLine(L.Token, L.Mdb) { dtDate = new DateTime(2024, 6, 5, 9, 30, 0), iCreatedBy = 3, iUpdateBy = 3 };
@@ -402,14 +402,14 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J13 and J14 on a remote station: the writes go to the server.</summary>
+	/// <summary>Deposits and cash on a remote station: the writes go to the server.</summary>
 	[Collection("Server")]
-	public class Issue12DepositsCashServerTests : IDisposable
+	public class DepositsCashServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue12DepositsCashServerTests(CServer a_Server) { S = a_Server; }
+		public DepositsCashServerTests(CServer a_Server) { S = a_Server; }
 
 		public void Dispose() { L.Dispose(); }
 
@@ -438,8 +438,8 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J14: cash register history, barcodes and the cash-box ledger accounts, locally.</summary>
-	public class Issue12CashRegisterTests : IDisposable
+	/// <summary>Cash register history, barcodes and the cash-box ledger accounts, locally.</summary>
+	public class CashRegisterTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -484,8 +484,8 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J15: exchange rates and currencies.</summary>
-	public class Issue12ExchangeRatesTests : IDisposable
+	/// <summary>Exchange rates and currencies.</summary>
+	public class ExchangeRatesTests : IDisposable
 	{
 		readonly CLocalDb L = new CLocalDb();
 
@@ -501,7 +501,7 @@ namespace LanvoVio.Tests
 			L.Mdb.SaveExchangeRates(new[] { 1m, 3.5m });
 			Assert.Empty(L.Db.dsExchangeRates(DateTime.Today).Tables[0].Rows);
 
-			Issue12Data.Order(L);
+			CPaymentData.Order(L);
 			L.Mdb.ExecuteSQL("insert into Orders (iItemId, iOrderId, iLineType, iCurrency, cExchangeRate) values (1, 11, 0, 1, 1)");
 			L.Mdb.ExecuteSQL("update Adds set iCurrency = 2");
 			Assert.True(L.Db.UpdateOrder_ExchangeRate(1, 11, 1, 3.6m));
@@ -522,21 +522,21 @@ namespace LanvoVio.Tests
 		}
 	}
 
-	/// <summary>J15 through the server: the local order first, then the server.</summary>
+	/// <summary>Exchange rates through the server: the local order first, then the server.</summary>
 	[Collection("Server")]
-	public class Issue12ExchangeRatesServerTests : IDisposable
+	public class ExchangeRatesServerTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 
-		public Issue12ExchangeRatesServerTests(CServer a_Server) { S = a_Server; }
+		public ExchangeRatesServerTests(CServer a_Server) { S = a_Server; }
 
 		public void Dispose() { L.Dispose(); }
 
 		[Fact]
 		public void OrderRateGoesToTheServer()
 		{
-			Issue12Data.Order(L);
+			CPaymentData.Order(L);
 			CDBInterface Db = new CDBInterface(L.Mdb, new CWebService(L.Token));
 			Assert.True(Db.UpdateOrder_ExchangeRate(1, 10, 0, 3.7m));
 			Assert.Contains(S.Requests(), s => s.StartsWith("UpdReservation_cExchangeRate") && s.Contains("iOrderId=10"));

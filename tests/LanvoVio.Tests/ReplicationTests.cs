@@ -9,17 +9,17 @@ using Xunit;
 namespace LanvoVio.Tests
 {
 	/// <summary>
-	/// J29: replication from the service stand-in into the local database through CDoRepl, as the
+	/// Replication from the service stand-in into the local database through CDoRepl, as the
 	/// example runs it: the rows the server serves arrive through the InsUpd&lt;Table&gt;.sql files.
 	/// </summary>
 	[Collection("Server")]
-	public class Issue16_ReplicationTests : IDisposable
+	public class ReplicationTests : IDisposable
 	{
 		readonly CServer S;
 		readonly CLocalDb L = new CLocalDb();
 		static readonly DateTime dtSoon = DateTime.Now.AddHours(1);
 
-		public Issue16_ReplicationTests(CServer a_Server)
+		public ReplicationTests(CServer a_Server)
 		{
 			S = a_Server;
 			System.Net.ServicePointManager.Expect100Continue = false;
