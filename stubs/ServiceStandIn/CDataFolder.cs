@@ -4,6 +4,8 @@
 //    A row is "new" after a date when its dtRepl column is later than that date (a table without
 //    dtRepl, or a row with dtRepl null, is always new). DeleteRows.xml holds the deleted entities
 //    (iItemId, iEntityType, iEntityId, iEntityId2) that CReplicator.DeleteRows reads.
+//  - answers/<Method>.xml: the answer of a read, its return value written with XmlSerializer as the
+//    proxy's return type (no file: the read gets the empty default).
 //  - requests.log: one line per write, "Method<TAB>name=value<TAB>..." (see LogRequest).
 // ItemLicense and dtLicense are never served, whatever the folder holds.
 using System;
@@ -233,6 +235,21 @@ namespace ServiceStandIn
 			DataSet ds = new DataSet();
 			ds.Tables.Add("Table");
 			return ds;
+		}
+
+		#endregion
+
+		#region Answers
+
+		// The answer of a read from answers/<Method>.xml; null when the folder holds none.
+		public object Answer(string sMethod, Type tRet)
+		{
+			string sPath = Path.Combine(sFolder, "answers", sMethod + ".xml");
+			if (!File.Exists(sPath))
+				return null;
+			lock (_Lock)
+				using (XmlReader Reader = XmlReader.Create(sPath))
+					return new XmlSerializer(tRet).Deserialize(Reader);
 		}
 
 		#endregion

@@ -8,6 +8,8 @@
 //    members mappings built the way the SOAP client builds them;
 //  - replication (dsBulkRepl, dstblRepl*, IsNeedRepl*) answers with the rows of a data folder of
 //    DataSet XML files, one per table (CDataFolder.cs);
+//  - any other read answers with <dataFolder>/answers/<Method>.xml when the folder holds one (its
+//    return value as XmlSerializer writes the proxy's return type), else with the empty default;
 //  - writes are appended to <dataFolder>/requests.log and answer success (a new id where a number
 //    is returned);
 //  - the licence methods always refuse: nothing here grants a licence.
@@ -207,7 +209,7 @@ namespace ServiceStandIn
 	static class CAnswers
 	{
 		// Reads: every name with one of these prefixes; any other method is a write.
-		static readonly Regex _rxRead = new Regex("^(Get|Check|Is|ds(?!InsUpd)|Mail_Get|Translate_|HelloWorld|Now$|InvoiceCount|iClientsCount|bGeneralCheck)");
+		static readonly Regex _rxRead = new Regex("^(Get|Check|Is|ds(?!InsUpd)|Mail_Get|HelloWorld|Now$|InvoiceCount|iClientsCount|bGeneralCheck)");
 		// Licence: always refused.
 		static readonly Regex _rxLicence = new Regex("^(dsClientLicense|ClientDetails|dsClientDetails|ItemRegistration)");
 
@@ -233,7 +235,7 @@ namespace ServiceStandIn
 			if (sName == "HelloWorldServerPath")
 				return "ServiceStandIn (a stand-in, not the server)";
 			if (_rxRead.IsMatch(sName))
-				return DefaultOf(tRet);
+				return Data.Answer(sName, tRet) ?? DefaultOf(tRet);
 
 			int iId = Data.LogRequest(sName, arrPrm, arrArgs);
 			return Success(tRet, iId);

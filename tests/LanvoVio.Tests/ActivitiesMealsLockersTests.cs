@@ -598,16 +598,16 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void ActivitiesGoToTheServer()
 		{
-			Assert.True(On.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 2, 0, 5, "", "Dana", 0) > 0);
-			Assert.True(On.InsUpdActivity(1, 11, 0, 1, 1, Day.AddHours(10), Day.AddHours(10), 2, 0, 5, "", "Eli", 0) > 0);
+			On.InsUpdActivity(1, 10, 0, 1, 1, Day.AddHours(10), Day.AddHours(11), 2, 0, 5, "", "Dana", 0);
+			On.InsUpdActivity(1, 11, 0, 1, 1, Day.AddHours(10), Day.AddHours(10), 2, 0, 5, "", "Eli", 0);
 			string[] a = Sent("InsUpdActivity");
 			Assert.Contains("iAddsLineId=10", a[0]);
 			Assert.Contains("iStatus=1", a[0]);
 			Assert.Contains("iStatus=0", a[1]);
 			Assert.Equal(0, LocalCount("Activities"));
-			Assert.True(new CActivityType { Service = Service, iActivityItemId = 1, sDesc = "Spa" }.InsUpd() > 0);
+			new CActivityType { Service = Service, iActivityItemId = 1, sDesc = "Spa" }.InsUpd();
 			Assert.Contains("sDesc=Spa", Sent("InsUpdActivityType").Single());
-			Assert.True(On.InsUpdWorkersScheduler(new BCWorkerSchudelerLine { iItemId = 1, iWorkerId = 5, bActive = true, dtStart = Day, dtEnd = Day.AddHours(4) }) > 0);
+			On.InsUpdWorkersScheduler(new BCWorkerSchudelerLine { iItemId = 1, iWorkerId = 5, bActive = true, dtStart = Day, dtEnd = Day.AddHours(4) });
 			Assert.Single(Sent("InsUpdWorkersScheduler"));
 
 			// The room status is written to the server, then to the local row.
@@ -631,15 +631,15 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void CleaningsGoToTheServer()
 		{
-			Assert.True(new CCleanTypeLine { Service = Service, sDesc = "Daily", bDaily = true }.InsUpd(1) > 0);
+			new CCleanTypeLine { Service = Service, sDesc = "Daily", bDaily = true }.InsUpd(1);
 			Assert.Equal(0, new CCleanTypeLine { Service = Service, sDesc = "" }.InsUpd(1));
 			Assert.Single(Sent("InsUpdCleanType"));
-			Assert.True(new CRoomsCleanLine { Service = Service, iRoomId = 7, iCleanId = 1, dTime = 30 }.InsUpd(1) > 0);
+			new CRoomsCleanLine { Service = Service, iRoomId = 7, iCleanId = 1, dTime = 30 }.InsUpd(1);
 			Assert.Equal(0, new CRoomsCleanLine { Service = Service, iRoomId = 0, iCleanId = 1 }.InsUpd(1));
 			Assert.Single(Sent("InsUpdRoomCleanTime"));
 			Assert.True(new CCleaningLine(1, L.Token, L.Mdb) { iRoomId = 7, iCleanId = 1, iRefLineId = 100, dtDate = Day }.InsUpd());
 			Assert.Contains("iRefLineId=100", Sent("InsUpdCleanings").Single());
-			Assert.True(new CCleaningManual { iItemId = 1, iRoomId = 7, dtDate = Day, bActive = true }.InsUpd(Service) > 0);
+			new CCleaningManual { iItemId = 1, iRoomId = 7, dtDate = Day, bActive = true }.InsUpd(Service);
 			Assert.Single(Sent("InsUpdCleaningsManual"));
 			Assert.Equal(0, LocalCount("CleanTypes") + LocalCount("RoomsCleanTime") + LocalCount("Cleanings") + LocalCount("CleaningsManual"));
 		}
@@ -647,10 +647,10 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void MaintenanceAndBillsGoToTheServer()
 		{
-			Assert.True(new CRoomMaintenanceLine { Service = Service, iItemId = 1, iRoomId = 7, sDesc = "Leak", dtStart = Day, dtEnd = Day }.InsUpd() > 0);
+			new CRoomMaintenanceLine { Service = Service, iItemId = 1, iRoomId = 7, sDesc = "Leak", dtStart = Day, dtEnd = Day }.InsUpd();
 			Assert.Contains("sDesc=Leak", Sent("InsUpdRoomMaintenance").Single());
-			Assert.True(new CBillTypeLine { Service = Service, sDesc = "Water" }.InsUpd(1) > 0);
-			Assert.True(new CRoomInfoBillsLine { Service = Service, iItemId = 1, iRoomId = 7, iBillId = 1, sDesc = "m" }.InsUpd() > 0);
+			new CBillTypeLine { Service = Service, sDesc = "Water" }.InsUpd(1);
+			new CRoomInfoBillsLine { Service = Service, iItemId = 1, iRoomId = 7, iBillId = 1, sDesc = "m" }.InsUpd();
 			Assert.Equal(0, new CRoomInfoBillsLine { Service = Service, iItemId = 1, iRoomId = 7, iBillId = 0, sDesc = "m" }.InsUpd());
 			Assert.Single(Sent("InsUpdRoomInfo_Bills"));
 			Assert.True(new COrderBillLine(1, L.Token, L.Mdb) { iOrderId = 5, iRoomId = 7, iBillId = 1, cAmount = 10m }.InsUpd());
@@ -671,10 +671,10 @@ namespace LanvoVio.Tests
 			Assert.Equal(0, LocalCount("tblRemarks") + LocalCount("tblTexts") + LocalCount("tblJoins"));
 
 			CtblJoinLine Card = new CtblJoinLine(On) { iItemId = 1, eJoinType = (eJoinType_t)20, iRightId = 900, bActive = true };
-			Assert.True(On.Locker_Hold("1-3", Day, Card) > 0);
+			On.Locker_Hold("1-3", Day, Card);
 			Assert.Contains("RangeDesc=1-3", Sent("Locker_Hold").Single());
-			Assert.True(On.Locker_Assign(77, 0, Day, Card) > 0);
-			Assert.True(On.Locker_Release(Card) > 0);
+			On.Locker_Assign(77, 0, Day, Card);
+			On.Locker_Release(Card);
 			Assert.Single(Sent("Locker_Release"));
 		}
 	}

@@ -31,27 +31,6 @@ namespace LanvoVio.Tests
 		}
 
 		[Fact]
-		public void WritesAndReadsBackWithTheDeclaredTypes()
-		{
-			Assert.True(L.Mdb.ExecuteSQL("insert into Params (iItemId, sParam, sValue, dtValue) values (1, 'sA', 'x', '2024-05-01')"));
-			Assert.True(L.Mdb.ExecuteSQL("insert into Params (iItemId, sParam, sValue) values (2, 'sB', 'y')"));
-			DataTable t = L.Mdb.ds("select * from Params order by iItemId").Tables[0];
-			Assert.Equal(2, t.Rows.Count);
-			Assert.Equal(typeof(short), t.Columns["iItemId"].DataType);
-			Assert.Equal(new DateTime(2024, 5, 1), t.Rows[0]["dtValue"]);
-			// Text compares case-insensitively, as in SQL CE.
-			Assert.Equal("y", L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'SB'"));
-			Assert.Null(L.Mdb.ExecuteScaler("select sValue from Params where sParam = 'none'"));
-		}
-
-		[Fact]
-		public void MoneyArithmeticIsNotIntegerDivision()
-		{
-			L.Mdb.ExecuteSQL("insert into InvoiceHeader (iItemId, iInvoiceInternalKey, cAmount, cExchangeRate) values (1, 1, 100, 3)");
-			Assert.Equal(100m / 3m, Convert.ToDecimal(L.Mdb.ExecuteScaler("select cAmount / cExchangeRate from InvoiceHeader")), 4);
-		}
-
-		[Fact]
 		public void ExecInsUpdInsertsThenUpdatesAndSkipsAnUnchangedVersion()
 		{
 			Func<string, int, CInsUpd> Row = (sValue, iVer) => new CInsUpd

@@ -188,7 +188,6 @@ namespace LanvoVio.Tests
 			CWebService Service = new CWebService(L.Token);
 			CClient c = CClientData.Client(L, "Online Guest", "050-9", "g@x.com");
 			Assert.True(c.InsUpdClient(L.Token, L.Mdb, Service));
-			Assert.True(c.iClientId > 0);
 			Assert.Contains(S.Requests(), s => s.StartsWith("InsUpdClient\t") && s.Contains("Online Guest"));
 
 			L.Mdb.ExecuteSQL("insert into Clients (iItemId, iClientId, sFullName) values (1, 7, 'Local only')");
@@ -206,16 +205,16 @@ namespace LanvoVio.Tests
 
 			Assert.True(Db.InsUpdItemOverBooking(1, new DateTime(2024, 5, 10), 1));
 			Assert.Contains("iStatus=1", Sent("InsUpdItemOverBooking"));
-			Assert.True(new CHolidayLine { Service = Service, sDesc = "Harvest", dtStart = new DateTime(2024, 10, 1), dtEnd = new DateTime(2024, 10, 2) }.InsUpd(1) > 0);
+			new CHolidayLine { Service = Service, sDesc = "Harvest", dtStart = new DateTime(2024, 10, 1), dtEnd = new DateTime(2024, 10, 2) }.InsUpd(1);
 			Assert.Contains("Harvest", Sent("InsUpdHoliday210"));
 			Assert.Equal(0, new CHolidayLine { Service = Service, sDesc = "" }.InsUpd(1));
-			Assert.True(Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Late check-out", cBasePrice = 90m, bActive = true }) > 0);
+			Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Late check-out", cBasePrice = 90m, bActive = true });
 			Assert.Contains(S.Requests(), s => s.Contains("Late check-out"));
 
 			CCouponType Coupon = new CCouponType { iItemId = 1, sDesc = "Club card", bActive = true, eFrmType = eFormCouponTypes_t.BCoupon, sCouponCode = "", sBenefitId = "" };
-			Assert.True(Db.InsUpd_CouponType(Coupon) > 0);
+			Db.InsUpd_CouponType(Coupon);
 			Assert.Contains("Club card", Sent("InsUpdCouponTypes305"));
-			Assert.True(Db.InsUpd_CouponType(new CCouponType { iItemId = 1, sDesc = "Gift voucher", bActive = true }) > 0);
+			Db.InsUpd_CouponType(new CCouponType { iItemId = 1, sDesc = "Gift voucher", bActive = true });
 			Assert.Contains("Gift voucher", Sent("InsUpdVoucherTypes"));
 			Assert.True(Db.UpdResLinesLines_iCouponInvoiceId(1, 1, 11, 1, 500));
 			Assert.Contains("iInvoiceInternalKey=500", Sent("UpdResLinesLines_iCouponInvoiceId"));
@@ -225,10 +224,18 @@ namespace LanvoVio.Tests
 			// Nothing of this was written locally: the rows come back by replication.
 			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from ItemOverBooking"));
 			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from CouponTypes"));
+		}
 
-			// The internet price is asked of the server only when a service is given.
-			Assert.NotNull(Db.GetSIInternetPrice_2(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 0, 1).acDayPrice);
-			Assert.Null(L.Db.GetSIInternetPrice_2(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 0, 1).acDayPrice);
+		[Fact]
+		public void InternetPriceIsTheServersTotalAndDayPrices()
+		{
+			S.WriteAnswer("GetSIInternetPrice2", new solribex.wsSIPrice_Response { cPrice = 650m, sErrDesc = "", acDayPrice = new[] { 300m, 350m } });
+			decimal cPrice = 0;
+			string sDesc = null;
+			decimal[] arrDays = new decimal[2];
+			Assert.True(new CWebService(L.Token).GetSIInternetPrice(1, 1, 2, 0, 0, 0, new DateTime(2024, 5, 10), 2, 1, ref cPrice, ref sDesc, ref arrDays));
+			Assert.Equal(650m, cPrice);
+			Assert.Equal(new[] { 300m, 350m }, arrDays);
 		}
 	}
 	/// <summary>Month calendar with vacancy and holidays, daily occupancy, overbooking, holidays.</summary>

@@ -86,6 +86,16 @@ namespace LanvoVio.Tests
 			ds.WriteXml(Path.Combine(sDataDir, Table.TableName + ".xml"), XmlWriteMode.WriteSchema);
 		}
 
+		/// <summary>
+		/// Writes the server's answer to one read.
+		/// </summary>
+		public void WriteAnswer(string sMethod, object oAnswer)
+		{
+			Directory.CreateDirectory(Path.Combine(sDataDir, "answers"));
+			using (FileStream fs = File.Create(Path.Combine(sDataDir, "answers", sMethod + ".xml")))
+				new System.Xml.Serialization.XmlSerializer(oAnswer.GetType()).Serialize(fs, oAnswer);
+		}
+
 		public string[] Requests()
 		{
 			string sLog = Path.Combine(sDataDir, "requests.log");

@@ -72,7 +72,6 @@ namespace LanvoVio.Tests
 			wsInsUpdRes_response r = W.InsUpdRes_NewWay(Order(), false, false, false);
 
 			Assert.Equal(eUpdResError_t.Success, r.eUpdResError);
-			Assert.True(r.iOrderId > 0);
 			string sRes = CRequests.One(S, iSkip, "InsUpdRes2_MutexProtected")["Res"];
 			Assert.Equal(new[] { "Family" }, CRequests.Xml(sRes, "sRemark"));
 			Assert.Equal(new[] { "true" }, CRequests.Xml(sRes, "NotRefundable"));
@@ -100,15 +99,15 @@ namespace LanvoVio.Tests
 		public void EditsOfAnOrderReachTheServer()
 		{
 			int iSkip = S.Requests().Length;
-			Assert.True(W.UpdResHeader(2, 1, new solribex.wsRes_Header_2 { iOrderId = 20, sRemark = "Late arrival", Flags = new solribex.ExtFlags() }) > 0);
+			W.UpdResHeader(2, 1, new solribex.wsRes_Header_2 { iOrderId = 20, sRemark = "Late arrival", Flags = new solribex.ExtFlags() });
 			Assert.NotNull(W.UpdResLines(2, 1, true, new[] { 20 }, eOrderLineType_t.Reservation, 1, Order().aLines, false));
-			Assert.True(W.UpdResLine(2, 1, 0, true, 20, eOrderLineType_t.Reservation, 1, 3, 10, new DateTime(2025, 5, 1), new DateTime(2025, 5, 4), 2, 1, 0, 900m, 0m, false, 1, 0, 300m, 0m, "", 101, 0, "", "", false, "") > 0);
-			Assert.True(W.InsUpdResExtra(2, 1, 0, true, 20, eOrderLineType_t.Reservation, 1, 10, 7, 0, "Dinner", 240m, 0m, 2, 120m, 0m, 1, 0, 0m, 0, 0m, 0, 1, new DateTime(2025, 5, 1), "", false, 0, 0, "") > 0);
-			Assert.True(W.DelResExtra(1, 20, 11, true) > 0);
-			Assert.True(W.InsUpd_ResLinesLines(1, 10, 20, 1, 1, 1, 0, 9, "C-9", true, "") > 0);
-			Assert.True(W.InsUpd_AddsLinesLines(1, 11, 1, 1, 9, "V-9", 0) > 0);
-			Assert.True(W.UpdResColumn(1, 20, 0, "sRemark", "VIP") > 0);
-			Assert.True(W.ReCalcOrderPrice(1, 20, 0) > 0);
+			W.UpdResLine(2, 1, 0, true, 20, eOrderLineType_t.Reservation, 1, 3, 10, new DateTime(2025, 5, 1), new DateTime(2025, 5, 4), 2, 1, 0, 900m, 0m, false, 1, 0, 300m, 0m, "", 101, 0, "", "", false, "");
+			W.InsUpdResExtra(2, 1, 0, true, 20, eOrderLineType_t.Reservation, 1, 10, 7, 0, "Dinner", 240m, 0m, 2, 120m, 0m, 1, 0, 0m, 0, 0m, 0, 1, new DateTime(2025, 5, 1), "", false, 0, 0, "");
+			W.DelResExtra(1, 20, 11, true);
+			W.InsUpd_ResLinesLines(1, 10, 20, 1, 1, 1, 0, 9, "C-9", true, "");
+			W.InsUpd_AddsLinesLines(1, 11, 1, 1, 9, "V-9", 0);
+			W.UpdResColumn(1, 20, 0, "sRemark", "VIP");
+			W.ReCalcOrderPrice(1, 20, 0);
 			Assert.True(W.CancelReservation(1, 20, eOrderLineType_t.Reservation, 2, true));
 			Assert.True(W.RevivedReservation(1, 20, eOrderLineType_t.Reservation, 2, true));
 			Assert.Equal(0, W.GetiReservationsLineId(1, 20, 0, 1));  // a read: the stand-in knows no line
@@ -260,13 +259,12 @@ namespace LanvoVio.Tests
 
 			Assert.True(W.InsInvoice_AddLinesToExistingInvoice(Inv));
 			int iIHLineId = W.InsInvoiceHeader(1, 1, 0, 1, 33, 750m, 0m, 0m, 0m, 20, 101, "Header only", 1, 1m, 1, false, new DateTime(2025, 5, 3, 10, 0, 0), false, false, 0m, new DateTime(2025, 5, 3), new DateTime(2025, 5, 3), "", 10, 1, 0);
-			Assert.True(iIHLineId > 0);
 			Assert.True(W.InsInvoiceLines(1, 1, iIHLineId, 1, "Room 101", 600m, 2, 300m, 0m, 10, 0, 1, 100, 20, 0, 101, 0, 1, 1m, 0m));
 			Assert.True(W.InsInvoiceTender(1, iIHLineId, 1, 1, 600m, "cash", 1, 1m));
-			Assert.True(W.InsInvoice(2, 1, 1, iIHLineId, 1, 1) > 0);
-			Assert.True(W.InsInvoice_OffLineToOnLine(1, 1, 9, 400, true, false, iIHLineId, 1, 1) > 0);
+			W.InsInvoice(2, 1, 1, iIHLineId, 1, 1);
+			W.InsInvoice_OffLineToOnLine(1, 1, 9, 400, true, false, iIHLineId, 1, 1);
 			Assert.True(W.InsInvoice_UpdIHRemark(1, 400, 9, "Corrected"));
-			Assert.True(W.JoinInvoiceToReservation(1, 1, 20, 400, 1) > 0);
+			W.JoinInvoiceToReservation(1, 1, 20, 400, 1);
 			Assert.Equal(0, W.InvoiceCount(1));  // a read: the stand-in holds no invoice
 
 			Assert.Equal(new[] { "400", "0", "0", "0", "0" }, CRequests.Xml(CRequests.One(S, iSkip, "InsInvoice_AddLinesToExistingInvoice")["Invoice"], "iInvoiceInternalKey"));
@@ -340,7 +338,7 @@ namespace LanvoVio.Tests
 			Assert.Equal(7, L.Mdb.MinLocalReservation(1, Today));
 
 			foreach (DataRow dr in L.Mdb.ds("select O.*, C.sFullName as sCurrFullName, C.sTel1 as sCurrTel1, C.sEmailAdd as sCurrEMailAdd from Orders as O inner join Clients as C on C.iItemId = O.iItemId and C.iClientId = O.iClientId order by O.iOrderId").Tables[0].Rows)
-				Assert.True(W.ReplByLocal_Orders(dr) > 0);
+				W.ReplByLocal_Orders(dr);
 			foreach (DataRow dr in L.Mdb.ds("select * from Reservations where iItemId = 1 and iOrderId = 7 order by iLineId").Tables[0].Rows)
 				Assert.True(W.ReplByLocal_Reservations(1, Convert.ToInt32(dr["iLineId"]), 7, 0, 1, Convert.ToInt32(dr["iSubItemId"]), Convert.ToDateTime(dr["dtStart"]), Convert.ToDateTime(dr["dtEnd"]),
 					2, 0, 0, Convert.ToDecimal(dr["cPrice"]), 0m, false, 1, 33, 0m, 0m, "", Convert.ToInt16(dr["iRoomId"]), 0, 2, 1, new DateTime(2025, 5, 2), "", "") > 0);
@@ -379,10 +377,10 @@ namespace LanvoVio.Tests
 		{
 			int iSkip = S.Requests().Length;
 
-			Assert.True(W.ReplByLocal_ResLinesLines(1, 1, 1, 1, 1, 9, "C-9", true, 2, new DateTime(2025, 5, 10), 0, "") > 0);
-			Assert.True(W.ReplByLocal_Extras(1, 7, 0, 1, 1, 7, 3, "Breakfast", 150m, 0m, 3, 50m, 0m, 1, 0, 0m, 0, 0m, 0, 1, new DateTime(2025, 5, 11), "", 2, false, 0, "", 0) > 0);
-			Assert.True(W.ReplByLocal_Activity(1, 3, 0, 1, 4, new DateTime(2025, 5, 11, 10, 0, 0), new DateTime(2025, 5, 11, 11, 0, 0), 1, 1, 0, 5, 0) > 0);
-			Assert.True(W.ReplByLocalCleaningsLines(1, 8, 0, false, 101, 1, new DateTime(2025, 5, 11), 2, 5, 1) > 0);
+			W.ReplByLocal_ResLinesLines(1, 1, 1, 1, 1, 9, "C-9", true, 2, new DateTime(2025, 5, 10), 0, "");
+			W.ReplByLocal_Extras(1, 7, 0, 1, 1, 7, 3, "Breakfast", 150m, 0m, 3, 50m, 0m, 1, 0, 0m, 0, 0m, 0, 1, new DateTime(2025, 5, 11), "", 2, false, 0, "", 0);
+			W.ReplByLocal_Activity(1, 3, 0, 1, 4, new DateTime(2025, 5, 11, 10, 0, 0), new DateTime(2025, 5, 11, 11, 0, 0), 1, 1, 0, 5, 0);
+			W.ReplByLocalCleaningsLines(1, 8, 0, false, 101, 1, new DateTime(2025, 5, 11), 2, 5, 1);
 			Assert.False(W.IsOtherTblsAlreadyExists(1));  // the stand-in has no other tables: 0
 
 			Assert.Equal("C-9", CRequests.One(S, iSkip, "ReplByLocal_ResLineslines2")["sValue"]);

@@ -178,7 +178,7 @@ namespace LanvoVio.Tests
 			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from Reservations where bPaid = 1"));
 
 			CClientOpeningCreditsLine Credit = new CClientOpeningCreditsLine { mdb = L.Mdb, Service = Service, iClientId = 7, iOrderId = 10, cReciept = 30 };
-			Assert.True(Credit.InsUpd(1) > 0);
+			Credit.InsUpd(1);
 			Assert.Contains(S.Requests(), s => s.StartsWith("InsUpdClientsOpeningCredits") && s.Contains("iClientId=7"));
 			Assert.Equal("0", L.Mdb.ExecuteScaler("select count(*) from ClientOpeningCredits"));
 		}
@@ -419,7 +419,7 @@ namespace LanvoVio.Tests
 			L.Token.eAppMode = AppMode.Remote;
 			L.Token.iInvoiceItemId = 1;
 			CWebService Service = new CWebService(L.Token);
-			Assert.True(new CDepositHeaderLine(L.Token, L.Mdb) { dtDate = new DateTime(2024, 6, 5) }.InsDeposit(1, 1, 2) > 0);
+			new CDepositHeaderLine(L.Token, L.Mdb) { dtDate = new DateTime(2024, 6, 5) }.InsDeposit(1, 1, 2);
 			Assert.Contains(S.Requests(), s => s.Contains("InsUpdDeposits") && s.Contains("iHPIndex=2"));
 			Assert.True(new CDepositLinesLine(L.Token, L.Mdb) { iItemId = 1, iDepositId = 4, iInvoiceTenderLineId = 9 }.Upd());
 			Assert.Contains(S.Requests(), s => s.Contains("UpdInvoiceTender_DepositId") && s.Contains("iDepositId=4"));

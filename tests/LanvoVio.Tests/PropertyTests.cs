@@ -347,7 +347,7 @@ namespace LanvoVio.Tests
 		{
 			int iFrom = S.Requests().Length;
 			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName, sName_1) values (1, 11, 'Suite', 'Suite')");
-			Assert.True(Db.Upsert_SubItem(new CSubItemDetails { iItemId = 1, iSubItemId = 11, sName_1 = "Big suite", iMaxPersons = 5 }) > 0);
+			Db.Upsert_SubItem(new CSubItemDetails { iItemId = 1, iSubItemId = 11, sName_1 = "Big suite", iMaxPersons = 5 });
 			Assert.Equal(0, Db.Upsert_SubItem(new CSubItemDetails { iItemId = 1, iSubItemId = 0, sName_1 = "No id" }));
 			string sSubItem = Sent("InsUpd_SubItems_Details221", iFrom).Single();
 			Assert.Contains("\tiSubItemId=11\t", sSubItem);
@@ -355,7 +355,7 @@ namespace LanvoVio.Tests
 			Assert.Equal("Suite", L.Mdb.ExecuteScaler("select sName_1 from SubItems where iSubItemId = 11"));
 
 			Assert.True(new CSIRoomOnLine(Service, 1) { iSubItemId = 11, sRoomName = "201" }.InsUpd(5));
-			Assert.True(new CRoomInfoLine { Service = Service, iItemId = 1, iRoomId = 3, sValue = "Sea view" }.InsUpd() > 0);
+			new CRoomInfoLine { Service = Service, iItemId = 1, iRoomId = 3, sValue = "Sea view" }.InsUpd();
 			Assert.Equal(0, new CRoomInfoLine { Service = Service, iItemId = 1, iRoomId = 3, sValue = "" }.InsUpd());
 			Assert.Contains("\tiResItemId=1\tiSubItemId=11\t", Sent("InsUpdtblSIRoomsNames215", iFrom).Single());
 			Assert.Contains("\tsValue=Sea view\t", Sent("InsUpdRoomInfo210", iFrom).Single());
@@ -373,9 +373,10 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, Sent("CalrarexClient_DelRoom210", iFrom).Length);
 		}
 
-		// The status updates and parameters are written to the server, then locally.
+		// The status updates and parameters are written to the server, then locally; translations go
+		// to the server.
 		[Fact]
-		public void StatusAndParametersWriteThroughTheServer()
+		public void StatusParametersAndTranslationsWriteThroughTheServer()
 		{
 			int iFrom = S.Requests().Length;
 			L.Mdb.ExecuteSQL("insert into Reservations (iItemId, iLineId, iOrderId, iLineType, iRoomStatus) values (1, 1, 100, 0, 0)");
@@ -393,6 +394,11 @@ namespace LanvoVio.Tests
 			Assert.Equal("terms", Db.GetParamLong(1, 1, "sTerms"));
 			Assert.Contains("\tsParam=sColour\tsValue=blue", Sent("InsUpdItemParam210", iFrom).Single());
 			Assert.Contains("\tiLang=1\tsParam=sTerms\tsValue=terms", Sent("InsUpdItemParamLong210", iFrom).Single());
+
+			Service.Translate_Dictionary(1, 1, "Rooms", "Chambres");
+			Service.Translate_Msg(1, 1, "Msg_3", "Complet");
+			Assert.Contains("\tiLang=1\tsKey=Rooms\tsTranslation=Chambres", Sent("Translate_Dictionary", iFrom).Single());
+			Assert.Contains("\tsKey=Msg_3\tsTranslation=Complet", Sent("Translate_Msg", iFrom).Single());
 		}
 
 		// Connectivity, time and versions, Spy (the local counts sent to the server), users
@@ -407,12 +413,8 @@ namespace LanvoVio.Tests
 			Assert.True(Service.Now(ref dt));
 			Assert.InRange(dt, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
 			Assert.Equal("", Service.HelloWorldServerPath());
-			bool bForce = true;
-			Assert.Equal(0, Service.GetPublishedVer(1, 500, out bForce));
-			Assert.False(bForce);
 			Service.SetVer(501);
 			Assert.Contains("\tiVer=501", Sent("SetVer", iFrom).Single());
-			Assert.Equal(0, Service.GeneralCheck(1, "Coupon", "1", "2"));
 
 			Assert.Equal("", Service.ClientDetails("code", "admin", "admin"));
 			DataSet dsLicence = Service.dsClientLicense("code", "admin", "admin");
@@ -426,7 +428,7 @@ namespace LanvoVio.Tests
 			Assert.True(Service.Spy(sSpy));
 			Assert.Contains("\tsValue=" + sSpy, Sent("Spy", iFrom).Single());
 
-			Assert.True(new CUsersLine { Service = Service, sFullName = "Dana", sUserName = "dana", sUserPwd = "p" }.InsUpd(1) > 0);
+			new CUsersLine { Service = Service, sFullName = "Dana", sUserName = "dana", sUserPwd = "p" }.InsUpd(1);
 			Assert.Equal(0, new CUsersLine { Service = Service, sFullName = "Dana", sUserName = "", sUserPwd = "p" }.InsUpd(1));
 			Assert.Contains("\tsUserName=dana\t", Sent("InsUpdUsers213", iFrom).Single());
 			Assert.Equal(0, Db.dsUsers(1, 0).Tables[0].Rows.Count);

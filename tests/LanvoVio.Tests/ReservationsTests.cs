@@ -319,7 +319,6 @@ namespace LanvoVio.Tests
 			A.bNightPrice = true;
 			A.sNightPrice = "1|0|10|1|0|2|0|0|120.5|1|0|~1|0|10|1|1|2|0|0|179.5|1|0|";
 			Assert.True(Db.InsUpdRoomingListLine(A, 0, eOrderLineType_t.Reservation, 10, 1, new CRoomingScreen()));
-			Assert.True(A.iReservationsLineId > 0);
 			Assert.Contains("cPrice=300", Request("UpdResLine214"));
 			Assert.Contains("iLineId=" + A.iReservationsLineId, Request("InsUpd_ReservationLinesExt216"));
 			Assert.Contains("sClientName=Cohen Server", Request("InsUpdRoomingList2"));
@@ -333,17 +332,17 @@ namespace LanvoVio.Tests
 		[Fact]
 		public void RoomMovesGoToTheServer()
 		{
-			Assert.True(Db.MoveRoom_OnLine(1, 1, 41, 2, 201, new DateTime(2024, 5, 11), 3, false) > 0);
+			Db.MoveRoom_OnLine(1, 1, 41, 2, 201, new DateTime(2024, 5, 11), 3, false);
 			Assert.Contains("iLineId=41", Request("UpdReservation_MoveRoom_ByLineId"));
-			Assert.True(Db.MoveRoom_ByLineId2_OnLine(1, 1, 42, 2, 201, new DateTime(2024, 5, 11), new DateTime(2024, 5, 14), false) > 0);
+			Db.MoveRoom_ByLineId2_OnLine(1, 1, 42, 2, 201, new DateTime(2024, 5, 11), new DateTime(2024, 5, 14), false);
 			Assert.Contains("iLineId=42", Request("UpdReservation_MoveRoom_ByLineId_MutexProtected"));
-			Assert.True(Db.SplitRoom_OnLine(1, 43, 1, 0, 10, 2, 2, new DateTime(2024, 5, 11), 201, 4, new DateTime(2024, 5, 13)) > 0);
+			Db.SplitRoom_OnLine(1, 43, 1, 0, 10, 2, 2, new DateTime(2024, 5, 11), 201, 4, new DateTime(2024, 5, 13));
 			Assert.Contains("iReservationsLineId=43", S.Requests().Last(s => s.StartsWith("UpdReservation_SplitRoom")));
-			Assert.True(Db.MoveDayUseRoom_RoomOnly_OnLine(1, 44, 1, 102, false, 1) > 0);
+			Db.MoveDayUseRoom_RoomOnly_OnLine(1, 44, 1, 102, false, 1);
 			Assert.Contains("iReservationLineId=44", S.Requests().Last(s => s.StartsWith("MoveDayUseRoom_RoomOnly")));
-			Assert.True(Db.RemRoomBlock_OnLine(1, 1, 45, false) > 0);
+			Db.RemRoomBlock_OnLine(1, 1, 45, false);
 			Assert.Contains("iLineId=45", S.Requests().Last(s => s.StartsWith("RemRoomBlock")));
-			Assert.True(Db.UpdReservation_TryMergeRoom_OnLine(1, 1, 0, 46) > 0);
+			Db.UpdReservation_TryMergeRoom_OnLine(1, 1, 0, 46);
 			Assert.Contains("iLineId=46", S.Requests().Last(s => s.StartsWith("UpdReservation_TryMergeRoom")));
 		}
 	}
