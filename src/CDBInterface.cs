@@ -79,7 +79,7 @@ namespace LanvoVio
                break;
 
             case "Sum_PackageLines":
-               short iPackageId = 0;
+               short iPackageId = Convert.ToInt16(Args[1]);
                sQuery = string.Format("select sum(cPrice) from PackageLines where iItemId = {0} and iPackageId = {1} and bActive = 1", iItemId, iPackageId);
                break;
          }
@@ -453,7 +453,7 @@ namespace LanvoVio
 
       public override DataSet dsResLinesLines(short iItemId, int iReservationsLineId, short iRLLLineType)
       {
-         string sQuery = string.Format("select * from ResLinesLines where iItemId = {0} and iLineType = 1 and iReservationLineId = {1} and iLineType = {2}", iItemId, iReservationsLineId, iRLLLineType);
+         string sQuery = string.Format("select * from ResLinesLines where iItemId = {0} and iReservationLineId = {1} and iLineType = {2}", iItemId, iReservationsLineId, iRLLLineType);
          return _mdb.ds(sQuery);
       }
 
@@ -1538,7 +1538,7 @@ namespace LanvoVio
          {
             try
             {
-               sSQL = "update tblJoins set bActive = 0, dtRepl = '@dtRepl' where iItemId = @iItemId and iJoinType = @iJoinType and iRightId = @iRightId";
+               sSQL = "update tblJoins set bActive = 0, dtRepl = '@dtRepl' where iItemId = @iItemId and iJoinType = @iJoinType and iLeftId = @iLeftId and iRightId = @iRightId";
                sSQL = sSQL.Replace("@iItemId", iItemId.ToString());
                sSQL = sSQL.Replace("@iJoinType", ((int)eJoinType).ToString());
                sSQL = sSQL.Replace("@iLeftId", iLeftId.ToString());
@@ -2902,7 +2902,7 @@ namespace LanvoVio
                   {
                      try
                      {
-                        DateTime dtRowCheckout = Convert.ToDateTime(dr["sText"].ToString().Split(',')[2]);
+                        DateTime dtRowCheckout = DateTime.ParseExact(dr["sText"].ToString().Split(',')[2], "dd/MM/yyyy", null);
                         dtRowCheckout = new DateTime(dtRowCheckout.Year, dtRowCheckout.Month, dtRowCheckout.Day, 20, 0, 0);
                         if (dtRowCheckout < DateTime.Now) // Check OUT
                         {
@@ -2956,7 +2956,7 @@ namespace LanvoVio
                   DataSet ds = _mdb.Fill(sQuery, paramList.ToArray());
                   foreach (DataRow dr in ds.Tables[0].Rows)
                   {
-                     DateTime dtRowCheckout = Convert.ToDateTime(dr["sText"].ToString().Split(',')[2]);
+                     DateTime dtRowCheckout = DateTime.ParseExact(dr["sText"].ToString().Split(',')[2], "dd/MM/yyyy", null);
                      dtRowCheckout = new DateTime(dtRowCheckout.Year, dtRowCheckout.Month, dtRowCheckout.Day, 20, 0, 0);
                      if (dtRowCheckout >= DateTime.Now) // Check OUT
                      {

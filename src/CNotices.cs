@@ -199,6 +199,7 @@ namespace LanvoVio
                 // Online deletion goes through the same service call as saving, with empty order
                 // and text values.
                 iNoticeId = WebService.InsUpdNotice(iItemId, iNoticeId, 0, 0, 0, 0, 0, dt.Now(), "", false, "", false);
+                bOUT = iNoticeId > 0;
                 if (iNoticeId > 0)
                 {
                     CDoRepl.ReplOnDiferentThread(_Token);

@@ -482,7 +482,7 @@ namespace LanvoVio.Tests
 		}
 
 		[Fact]
-		public void JoinsAreReadBySideAndTakenOffByTheRightId()
+		public void JoinsAreReadBySideAndTakenOffByBothIds()
 		{
 			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 50, "a", true));
 			Assert.True(L.Db.tblJoinLine_InsUpd(1, eJoinType_t.Client2Contact, 5, 51, "b", true));
@@ -499,11 +499,11 @@ namespace LanvoVio.Tests
 			Assert.Empty(L.Db.dsTblJoin_ByLeftId(1, eJoinType_t.EXTRAS_AVAILABILITY, 5).Tables[0].Rows);
 
 			Assert.True(L.Db.tblJoinLine_Del(1, eJoinType_t.Client2Contact, 5, 50, ""));
-			Assert.Single(L.Db.dsTblJoin_ByLeftId_n_RightId(1, eJoinType_t.Client2Contact, 0, 0).Tables[0].Rows);
-			Assert.Empty(L.Db.dvTblJoin_ByRightId(1, eJoinType_t.Client2Contact, 50));
+			Assert.Equal(2, L.Db.dsTblJoin_ByLeftId_n_RightId(1, eJoinType_t.Client2Contact, 0, 0).Tables[0].Rows.Count);
+			Assert.Equal("c", L.Db.dvTblJoin_ByRightId(1, eJoinType_t.Client2Contact, 50).Cast<DataRowView>().Single()["sText"]);
 			// The plain by-left read keeps the joins taken off.
 			Assert.Equal(2, L.Db.dsTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5).Tables[0].Rows.Count);
-			Assert.Equal(51, Convert.ToInt32(CActivityData.Rows(L.Db.dstblJoins_BydtRepl(1, eJoinType_t.Client2Contact, DateTime.Today.AddDays(-1))).Single()["iRightId"]));
+			Assert.Equal(new[] { 50, 51 }, CActivityData.Rows(L.Db.dstblJoins_BydtRepl(1, eJoinType_t.Client2Contact, DateTime.Today.AddDays(-1))).Select(r => Convert.ToInt32(r["iRightId"])).OrderBy(i => i));
 			Assert.Single(L.Db.dvTblJoin_ByLeftId(1, eJoinType_t.Client2Contact, 5, DateTime.Now.AddMinutes(-5)));
 		}
 	}
@@ -517,17 +517,7 @@ namespace LanvoVio.Tests
 		readonly CultureInfo Culture = Thread.CurrentThread.CurrentCulture;
 		const eJoinType_t Lockers = (eJoinType_t)20;
 
-		public LockersTests()
-		{
-			// The checkout date is kept as dd/MM/yyyy and read back with the culture's parser.
-			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-		}
-
-		public void Dispose()
-		{
-			Thread.CurrentThread.CurrentCulture = Culture;
-			L.Dispose();
-		}
+		public void Dispose() { L.Dispose(); }
 
 		CtblJoinLine Card(int iCardNo, int iLocker = 0)
 		{
@@ -557,6 +547,22 @@ namespace LanvoVio.Tests
 			Release.bActive = false;
 			Assert.Equal(1, L.Db.Locker_Release(Release));
 			Assert.Equal(2, L.Db.Locker_Hold("1-2", dtCheckout, Card(906)));
+		}
+
+		[Fact]
+		public void HeldLockersAreNotHandedOutAgainInAMonthFirstCulture()
+		{
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try
+			{
+				DateTime dtCheckout = new DateTime(DateTime.Today.Year + 1, 1, 25);
+				Assert.Equal(new[] { 10, 11, 12, 13, 14 }, new[] { 900, 901, 902, 903, 904 }.Select(i => L.Db.Locker_Hold("10-14", dtCheckout, Card(i))).ToArray());
+				Assert.Equal(0, L.Db.Locker_Hold("", dtCheckout, Card(905, 10)));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = Culture;
+			}
 		}
 	}
 

@@ -407,6 +407,15 @@ namespace LanvoVio.Tests
 			Assert.Single(L.Db.dsSales(1).Tables[0].Rows);
 			Assert.Equal(2, L.Db.dsSales(0).Tables[0].Rows.Count);
 		}
+
+		[Fact]
+		public void PackageLinesAreSummedForThePackageAsked()
+		{
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 5, 1, 1, 1, 300, 1)");
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 5, 2, 2, 1, 91, 1)");
+			L.Mdb.ExecuteSQL("insert into PackageLines (iItemId, iPackageId, iIndex, iExtraId, iQty, cPrice, bActive) values (1, 6, 1, 1, 1, 40, 1)");
+			Assert.Equal(391m, Convert.ToDecimal(L.Db.dsSwitch(1, "Sum_PackageLines", new[] { "iPackageId", "5" }).Tables[0].Rows[0][0]));
+		}
 	}
 	/// <summary>Coupon types, coupons used on room lines and extras, invoice links, reports.</summary>
 	public class CouponsTests : IDisposable

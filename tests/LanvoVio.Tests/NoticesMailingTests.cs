@@ -77,6 +77,14 @@ namespace LanvoVio.Tests
 		}
 
 		[Fact]
+		public void OnLineDeleteTheServerTakesReturnsTrue()
+		{
+			L.Token.eAppMode = AppMode.OnLine;
+			Assert.True(new CNotices(L.Token, L.Mdb).DelNotice(1, 3));
+			Assert.Contains("iNoticeId=3", S.Requests().Last(s => s.StartsWith("InsUpdNotice")));
+		}
+
+		[Fact]
 		public void SmsCreditSmtpAndDisclaimersGoThroughTheServer()
 		{
 			CWebService Service = new CWebService(L.Token) { Token = L.Token };

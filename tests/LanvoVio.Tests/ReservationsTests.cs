@@ -113,6 +113,15 @@ namespace LanvoVio.Tests
 			Assert.Null(L.Db.dsOrder_SubInfo("OTHER", 1, 10, 0));
 			Assert.Equal(Tuple.Create((short)0, (short)0), L.Mdb.GetOrderPersons(1, 99, 0));
 		}
+
+		[Fact]
+		public void LineDetailsAreReadByTheTypeAsked()
+		{
+			L.Mdb.ExecuteSQL("insert into ResLinesLines (iItemId, iLineId, iReservationLineId, iLineType, iValue, sValue) values (1, 1, 1, 1, 7, 'A1')");
+			L.Mdb.ExecuteSQL("insert into ResLinesLines (iItemId, iLineId, iReservationLineId, iLineType, iValue, sValue) values (1, 2, 1, 2, 8, 'B2')");
+			Assert.Equal("B2", L.Db.dsResLinesLines(1, 1, 2).Tables[0].Rows.Cast<DataRow>().Single()["sValue"]);
+			Assert.Equal("A1", L.Db.dsResLinesLines(1, 1, 1).Tables[0].Rows.Cast<DataRow>().Single()["sValue"]);
+		}
 	}
 
 	/// <summary>Per-line edits, locally.</summary>
