@@ -1093,7 +1093,7 @@ CREATE TABLE tblSIRoomsNames (
     sRoomName nvarchar(100) COLLATE NOCASE,
     iSort smallint,
     iBlockSort smallint,
-    iCategories smallint,
+    iCategories smallint DEFAULT 0,
     cPropertyOwnerPercent money,
     cManagementFee money,
     iSonRoomId smallint,

@@ -49,9 +49,9 @@ namespace EZBrain
             {
                 DataSet dsRoomExtras = _DBInterface.dsRptIncome_RoomExtras(iItemId, false, eReportType, dtStart, dtEnd, dtNoTimePoint, false, false, false, 0, iOrderId);
                 DataSet dsResExtras = _DBInterface.dsRptIncome_ResExtras(iItemId, false, eReportType, dtStart, dtEnd, dtNoTimePoint, false, false, false, 0, iOrderId);
-                if (dsRoomExtras != null && dsRoomExtras.Tables.Count > 0)
+                if (dsRoomExtras != null && dsRoomExtras.Tables.Count > 0 && dsRoomExtras.Tables[0].Rows.Count > 0)
                     tbl.Merge(dsRoomExtras.Tables[0], false, MissingSchemaAction.Add);
-                if (dsResExtras != null && dsResExtras.Tables.Count > 0)
+                if (dsResExtras != null && dsResExtras.Tables.Count > 0 && dsResExtras.Tables[0].Rows.Count > 0)
                     tbl.Merge(dsResExtras.Tables[0], false, MissingSchemaAction.Add);
             }
             catch (Exception ex)

@@ -45,12 +45,17 @@ namespace EZCommon
         #endregion
 
         /// <summary>
-        /// All currencies (iCurrency = 0) or one currency. The base interface knows no item, so it
-        /// reads the currencies kept under item 0, as GetParam(string) reads item 0's parameters.
+        /// All currencies (iCurrency = 0) or one currency. The base interface knows no item, and
+        /// replication keeps the currencies under the station's invoice item, so when item 0 has
+        /// none they are read under the invoice item (WhoAmI) of the items that have room types.
         /// </summary>
         public DataSet dsCurrency(short iCurrency)
         {
-            return dsCurrency(0, iCurrency);
+            DataSet ds = dsCurrency(0, iCurrency);
+            foreach (DataRow dr in dsSubItems(0, 0, 0).Tables[0].DefaultView.ToTable(true, "iItemId").Rows)
+                if (ds.Tables[0].Rows.Count == 0)
+                    ds = dsCurrency(dsWhoAmI(Convert.ToInt16(dr["iItemId"])).iInvoiceItemId, iCurrency);
+            return ds;
         }
 
         /// <summary>The room names of all the item's rooms.</summary>

@@ -82,11 +82,19 @@ namespace EZCommon
             lock (_dic) _dic[Tuple.Create(iItemId, iLineId)] = Line;
         }
 
-        /// <summary>The cached line, or null when the line is not in the cache.</summary>
+        /// <summary>
+        /// The cached line; for a line not in the cache, a new entry of that line, and the cache is
+        /// no longer trusted, so the next read goes to the database.
+        /// </summary>
         public bxReservations Get(short iItemId, int iLineId)
         {
             bxReservations Line;
             lock (_dic) _dic.TryGetValue(Tuple.Create(iItemId, iLineId), out Line);
+            if (Line == null)
+            {
+                Line = new bxReservations { iLineId = iLineId };
+                bTrustCache = false;
+            }
             return Line;
         }
     }

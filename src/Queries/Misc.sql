@@ -93,7 +93,7 @@ WHERE (@bHeadOffice = 1 OR O.iItemId = @iItemId) AND O.iLineType = @iLineType
 ~
 SELECT IH.iInvoiceInternalKey, IH.cAmount AS cTotal
 FROM InvoiceHeader AS IH INNER JOIN InvoiceTender AS IT ON IT.iItemId = IH.iItemId AND IT.iInvoiceInternalKey = IH.iInvoiceInternalKey
-WHERE IH.iItemId = @iItemId AND IH.iHPIndex = @iHPIndex AND IH.dtCreated >= '@dtStart' AND IH.dtCreated < '@dtEnd'
+WHERE IH.iItemId = @iItemId AND IH.iInvoiceType <> 2 AND IH.iHPIndex = @iHPIndex AND IH.dtCreated >= '@dtStart' AND IH.dtCreated < '@dtEnd'
 ORDER BY IH.iInvoiceInternalKey
 ~
 SELECT IL.*, IH.iHPIndex, IH.iInvoiceType, IH.iInvoiceId, IH.iClientId, IH.iOrderId, IH.iRoomId, IH.iAttribution, IH.bPrint, IH.dtCreated, IH.dtValue, IH.dtPayment, IH.cAdvance, IH.bClientNoVat, IH.bPriceWithNoVat, IH.iTenderCurrency, IH.iReservationsLineId, IH.iCashRegistrNo, IH.sRemark, IH.sInvFixedDetails

@@ -277,12 +277,25 @@ namespace LanvoVio.Tests
 			x.LoadXml(L.Mdb.xmlInvoicesPelet(Item, 0, 1, "Lines", new DateTime(2023, 1, 1), new DateTime(2023, 1, 31)));
 			Assert.Null(x.SelectSingleNode("/NewDataSet/Table"));
 
-			// Totals: the invoice (305); receipt 400 less the receipt counted with tender (Misc[49]); deposits (420).
+			// Totals: the invoice (305); the receipt (400), counted once though it has tenders; deposits (420).
 			x.LoadXml(L.Mdb.xmlPeletDocsTotal(1, 0, "Totals", d1, d2));
 			Func<int, string> Total = i => x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/iCount").InnerText + ":" + CPaymentData.Dec(x.SelectSingleNode("/NewDataSet/Table[iDocId=" + i + "]/cTotal").InnerText);
 			Assert.Equal("1:450", Total(305));
-			Assert.Equal("2:0", Total(400));
+			Assert.Equal("1:350", Total(400));
 			Assert.Equal("1:0", Total(420));
+		}
+
+		[Fact]
+		public void DocumentTotalsTakeTenderedDocumentsOtherThanReceipts()
+		{
+			CPaymentData.Header(L, 1, 2, 10, "2024-05-03 12:00:00", 300);
+			CPaymentData.Header(L, 2, 3, 10, "2024-05-04 09:00:00", 250);
+			CPaymentData.Tender(L, 1, 1, 1, 0, 1, 300, "");
+			CPaymentData.Tender(L, 2, 2, 1, 0, 1, 250, "");
+			XmlDocument x = new XmlDocument();
+			x.LoadXml(L.Mdb.xmlPeletDocsTotal(1, 0, "Totals", new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
+			Assert.Equal("2", x.SelectSingleNode("/NewDataSet/Table[iDocId=400]/iCount").InnerText);
+			Assert.Equal(50m, CPaymentData.Dec(x.SelectSingleNode("/NewDataSet/Table[iDocId=400]/cTotal").InnerText));
 		}
 	}
 
@@ -519,6 +532,15 @@ namespace LanvoVio.Tests
 			Assert.Equal(2, L.Db.dsCurrency(0, 0).Tables[0].Rows.Count);
 			Assert.Equal("CHF", L.Db.dsCurrency(0, 5).Tables[0].Rows.Cast<DataRow>().Single()["sShortDesc"]);
 			Assert.Equal(new[] { "₪", "$", "€", "£", "Fr", "¥", "" }, new short[] { 0, 1, 2, 3, 5, 6, 7 }.Select(i => L.Db.GetCurrencySymbol(i)));
+		}
+
+		[Fact]
+		public void CurrencySymbolIsReadUnderTheInvoiceItem()
+		{
+			L.Mdb.ExecuteSQL("insert into Items (iItemId, sName, iParentItemId, iRealParentItemId, iInvoiceItemId) values (1, 'Hotel', 1, 1, 3)");
+			L.Mdb.ExecuteSQL("insert into SubItems (iItemId, iSubItemId, sName) values (1, 1, 'Double')");
+			L.Mdb.ExecuteSQL("insert into Currencies (iItemId, iCurrencyId, sShortDesc, sCurrencySymbol) values (3, 5, 'CHF', 'Fr')");
+			Assert.Equal("Fr", L.Db.GetCurrencySymbol(5));
 		}
 	}
 

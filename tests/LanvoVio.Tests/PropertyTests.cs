@@ -154,6 +154,14 @@ namespace LanvoVio.Tests
 			Assert.Equal(new[] { "102", "101A" }, arr[0].lstRooms.Cast<CSIRoom>().Select(x => x.sRoomName));
 		}
 
+		[Fact]
+		public void RoomWrittenOfflineIsListedWithNoCategories()
+		{
+			Property();
+			Assert.True(new CSIRoomOffLine(L.Mdb) { iSubItemId = 10, sRoomName = "101" }.InsUpd(1));
+			Assert.Equal(0, L.Mdb.dicRoomsList(true, 1, 0).Values.Single().iCategories);
+		}
+
 		// Room-info lines: new lines get the next ids, an empty value marks an existing line
 		// deleted, and a new line with no value is not written.
 		[Fact]

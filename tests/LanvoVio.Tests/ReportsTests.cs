@@ -215,6 +215,15 @@ namespace LanvoVio.Tests
 		}
 
 		[Fact]
+		public void DailyServicesListOrderExtrasOnADayWithoutRoomExtras()
+		{
+			L.Mdb.ExecuteSQL("delete from Adds where iLineId = 1");
+			System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+			x.LoadXml(L.Mdb.xmlRptDailyServices(false, 1, "", "Services", May1.AddDays(1), May1.AddDays(2), 1));
+			Assert.Equal("101", x.SelectSingleNode("/NewDataSet/Day/Lines/Table/iOrderId").InnerText);
+		}
+
+		[Fact]
 		public void StatisticsIncomeAndOccupancyPerMonth()
 		{
 			L.Mdb.ExecuteSQL("insert into RoomMaintenance (iItemId, iLineId, iRoomId, dtStart, dtEnd, bDeleted) values (1, 1, 102, '2024-05-01', '2024-05-03', 0)");

@@ -280,6 +280,15 @@ namespace LanvoVio.Tests
 		}
 
 		[Fact]
+		public void MergeAndParkWithNoLinesInTheCache()
+		{
+			Assert.Equal(3, L.Db.SplitRoom_OffLine(1, 10, 2, 2, new DateTime(2024, 5, 11), 4, 201, new DateTime(2024, 5, 13)));
+			Assert.Equal(2, L.Db.TryMergeRoom_OffLine(1, 3));
+			Assert.Equal(new DateTime(2024, 5, 14), Line(2)["dtEnd"]);
+			Assert.Equal(1, L.Mdb.ParkRoom(1, 1));
+		}
+
+		[Fact]
 		public void ALineNotFoundOrWithoutPartnerIsNotMoved()
 		{
 			// No line of order 10 has room type 2 with reservation line 7: nothing is moved.
