@@ -721,8 +721,7 @@ namespace LanvoVio {
             Q = Q.Replace("@dtNow", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm"));
             bool bRetVal = ExecuteSQL(Q);
 
-            // The cache entry is marked dirty even when the update fails. A missing cache entry
-            // would throw here.
+            // The cache entry is marked dirty even when the update fails.
             bxReservations rl = _Token.Cache.ResLines.Get(iItemId, iLineId);
             _Token.Cache.ResLines.MarkDirty(iItemId, iLineId, rl.iLineStatus, rl.dtStart, rl.dtEnd);
 
