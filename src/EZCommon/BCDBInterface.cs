@@ -52,9 +52,14 @@ namespace EZCommon
         public DataSet dsCurrency(short iCurrency)
         {
             DataSet ds = dsCurrency(0, iCurrency);
+            if (ds.Tables[0].Rows.Count > 0)
+                return ds;
             foreach (DataRow dr in dsSubItems(0, 0, 0).Tables[0].DefaultView.ToTable(true, "iItemId").Rows)
-                if (ds.Tables[0].Rows.Count == 0)
-                    ds = dsCurrency(dsWhoAmI(Convert.ToInt16(dr["iItemId"])).iInvoiceItemId, iCurrency);
+            {
+                ds = dsCurrency(dsWhoAmI(Convert.ToInt16(dr["iItemId"])).iInvoiceItemId, iCurrency);
+                if (ds.Tables[0].Rows.Count > 0)
+                    break;
+            }
             return ds;
         }
 
