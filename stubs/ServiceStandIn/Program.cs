@@ -1,7 +1,8 @@
 // ServiceStandIn - a stand-in for the central SOAP server, NOT the server's logic.
 //
 // The real server is not available here. This console program answers the web methods of the two
-// generated proxies (LanvoVio.solribex.Service and LanvoVio.localhost.Service) on 127.0.0.1 so that
+// generated proxies (LanvoVio.solribex.Service and LanvoVio.localhost.Service), and GetDisclaimerFile
+// as the library's disclaimer client (MidaLia) declares it, on 127.0.0.1 so that
 // tests and tries can run the library's jobs that go through the server:
 //  - the shape of each method (SOAP action, parameters, return type, out parameters) is read off the
 //    proxy classes by reflection, and requests and answers are (de)serialised with XmlSerializer
@@ -91,9 +92,11 @@ namespace ServiceStandIn
 				Environment.Exit(2);
 			}
 			_Data = new CDataFolder(args[1]);
-			// solribex last: where an action is in both proxies its shape wins (the library uses it).
+			// solribex after localhost: where an action is in both proxies its shape wins (the library uses it).
 			AddActions(typeof(LanvoVio.localhost.Service));
 			AddActions(typeof(LanvoVio.solribex.Service));
+			// The disclaimer client's own GetDisclaimerFile (bytes back) wins over solribex's void one.
+			AddActions(typeof(EzCore.External.Services.MidaLia.MidaLia).GetNestedType("CDisclaimerService", BindingFlags.NonPublic));
 
 			HttpListener Listener = new HttpListener();
 			Listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[0]) + "/");

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using EZCommon;
 using Xunit;
@@ -89,9 +90,14 @@ namespace LanvoVio.Tests
 			CWebService Service = new CWebService(L.Token) { Token = L.Token };
 			Service.DecreaseSmsCredit(1, 3);
 			Assert.Contains("iSmsCount=3", S.Requests().Last(s => s.StartsWith("DecreaseSmsCredit")));
-			// The stand-in serves no disclaimer file: nothing is written and the failure is logged.
-			Assert.Null(Service.GetDisclaimerPdfFile(1, 5, "form.pdf"));
-			Assert.Contains("GetDisclaimerFile", L.Log());
+			// The signed disclaimer is saved under the token's DocsDir, a name leading out of it is refused.
+			S.WriteAnswer("GetDisclaimerFile", new byte[] { 37, 80, 68, 70 });
+			L.Token.DocsDir = Path.Combine(L.sDir, "docs");
+			string sFile = Service.GetDisclaimerPdfFile(1, 5, "form.pdf");
+			Assert.Equal(Path.Combine(L.Token.DocsDir, "1", "5", "form.pdf"), sFile);
+			Assert.Equal(new byte[] { 37, 80, 68, 70 }, File.ReadAllBytes(sFile));
+			Assert.Null(Service.GetDisclaimerPdfFile(1, 5, "../../x.pdf"));
+			Assert.Contains("invalid file name ../../x.pdf", L.Log());
 		}
 	}
 
