@@ -256,16 +256,7 @@ namespace LanvoVio
             Dictionary<string, CCouponType> dic = new Dictionary<string, CCouponType>();
             foreach (DataRow dr in dsCouponTypes(bHeadOffice, iItemId, iCouponId).Tables[0].Rows)
             {
-                CCouponType ct = new CCouponType();
-                ct.bActive = Convert.ToBoolean(dr["bActive"]);
-                ct.bMyCoupons = Convert.ToBoolean(dr["bMyCoupon"]);
-                ct.cCouponValue = Convert.ToDecimal(dr["cCouponValue"]);
-                ct.iCouponCompanyId = Convert.ToInt32(dr["iCouponCompanyId"]);
-                ct.iCouponId = Convert.ToInt32(dr["iCouponId"]);
-                ct.iItemId = Convert.ToInt16(dr["iItemId"]);
-                ct.sDesc = Convert.ToString(dr["sDesc"]);
-                ct.iFlag = Convert.ToInt32(dr["iFlag"]);
-                ct.iCouponType = Convert.ToInt16(dr["iCouponType"]);
+                CCouponType ct = CCouponType.FromRow(dr);
                 // The dictionary is keyed by sKey. Two coupon types with the same sKey make Add
                 // throw.
                 dic.Add(ct.sKey, ct);

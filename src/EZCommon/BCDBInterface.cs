@@ -99,20 +99,11 @@ namespace EZCommon
         /// </summary>
         public CCouponType CouponType(short iItemId, short iCouponId)
         {
-            CCouponType ct = new CCouponType();
             DataSet ds = dsCouponTypes(iItemId, iCouponId);
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
-                return ct;
+                return new CCouponType();
             DataRow dr = ds.Tables[0].Rows[0];
-            ct.bActive = Convert.ToBoolean(dr["bActive"]);
-            ct.bMyCoupons = Convert.ToBoolean(dr["bMyCoupon"]);
-            ct.cCouponValue = Convert.ToDecimal(dr["cCouponValue"]);
-            ct.iCouponCompanyId = Convert.ToInt32(dr["iCouponCompanyId"]);
-            ct.iCouponId = Convert.ToInt32(dr["iCouponId"]);
-            ct.iItemId = Convert.ToInt16(dr["iItemId"]);
-            ct.sDesc = Convert.ToString(dr["sDesc"]);
-            ct.iFlag = Convert.ToInt32(dr["iFlag"]);
-            ct.iCouponType = Convert.ToInt16(dr["iCouponType"]);
+            CCouponType ct = CCouponType.FromRow(dr);
             // The validity dates and codes are taken when the query returns them.
             DataColumnCollection cols = dr.Table.Columns;
             if (cols.Contains("dtStart") && !dr.IsNull("dtStart")) ct.dtStart = Convert.ToDateTime(dr["dtStart"]);

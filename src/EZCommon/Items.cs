@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Xml;
 
 namespace EZCommon
@@ -101,6 +102,22 @@ namespace EZCommon
         public string sKey
         {
             get { return iItemId.ToString() + "_" + iCouponId.ToString(); }
+        }
+
+        /// <summary>A coupon type from a CouponTypes row (dates and codes are left to the caller).</summary>
+        public static CCouponType FromRow(DataRow dr)
+        {
+            CCouponType ct = new CCouponType();
+            ct.bActive = Convert.ToBoolean(dr["bActive"]);
+            ct.bMyCoupons = Convert.ToBoolean(dr["bMyCoupon"]);
+            ct.cCouponValue = Convert.ToDecimal(dr["cCouponValue"]);
+            ct.iCouponCompanyId = Convert.ToInt32(dr["iCouponCompanyId"]);
+            ct.iCouponId = Convert.ToInt32(dr["iCouponId"]);
+            ct.iItemId = Convert.ToInt16(dr["iItemId"]);
+            ct.sDesc = Convert.ToString(dr["sDesc"]);
+            ct.iFlag = Convert.ToInt32(dr["iFlag"]);
+            ct.iCouponType = Convert.ToInt16(dr["iCouponType"]);
+            return ct;
         }
     }
 
