@@ -55,6 +55,7 @@ namespace LanvoVio
                     {
                         DataRow row = ds.Tables[0].Rows[0];
                         this.sDesc = row["sDesc"].ToString();
+                        this.iDeptId = Convert.ToInt16(row["iDeptId"]);
                         this.bActive = Convert.ToBoolean(row["bActive"]);
                         this.iActivityType = Convert.ToInt16(row["iType"]);
                         this.iQty = Convert.ToInt16(row["iQty"]);

@@ -75,6 +75,12 @@ namespace LanvoVio.Tests
 			Assert.Equal("Yoga's", Type.sDesc);
 			Assert.Equal(10, Type.iQty);
 			Assert.Equal(3, Type.iDefaultCleanId);
+			// A type filled back and saved again keeps its department.
+			L.Mdb.ExecuteSQL("update ActivitiesTypes set iDeptId = 7 where iActivityId = 2");
+			Type = new CActivityType { mdb = L.Mdb, iActivityItemId = 1, iActivityId = 2 };
+			Type.Fill();
+			Assert.Equal(2, Type.InsUpd());
+			Assert.Equal("7", L.Mdb.ExecuteScaler("select iDeptId from ActivitiesTypes where iActivityId = 2"));
 			Assert.Equal(2, L.Db.dsActivitiesTypes(1, 0).Tables[0].Rows.Count);
 			Assert.Equal(4, L.Db.iActvQty(1, 1));
 
