@@ -85,6 +85,10 @@ namespace LanvoVio
 				// bActive is written as "True" or "False", not as 1 or 0 like the other classes.
 				sSQL = sSQL.Replace ("@bActive", this.bActive.ToString());
 				bStatus = _mdb.ExecuteSQL (sSQL);
+				if (!bStatus)
+				{
+					iLineId = -1;
+				}
 			}
 			else
 			{
