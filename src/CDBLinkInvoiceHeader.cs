@@ -56,7 +56,7 @@ namespace LanvoVio
                 ";" + cAdvance.ToString() +
                 ";" + iOrderId.ToString() + 
                 ";" + iRoomId.ToString() + 
-                ";" + sRemark.ToString() +
+                ";" + sRemark +
                 ";" + iCurrency.ToString() +
                 ";" + cExchangeRate.ToString() +
                 ";" + bClientNoVat.ToString() +
@@ -67,7 +67,7 @@ namespace LanvoVio
                 ";" + cNikuyMasBaMakor.ToString() +
                 ";" + dtPayment.ToString() +
                 ";" + dtValue.ToString() +
-                ";" + sInvFixedDetails.ToString() +
+                ";" + sInvFixedDetails +
                 ";" + iReservationsLineId.ToString() + 
                 ";" + iCashRegistrNo.ToString()+
                 ";" + iUpdateBy.ToString()+
