@@ -357,10 +357,10 @@ namespace LanvoVio
             dv1.RowFilter = "iAgentType = 1";
             dv1.Sort = "iItemId, iAgentId, iOrderId";
 
-            // This is a forward-only merge. For each extra-amount row, the view cursor i advances
+            // For each extra-amount row, the view cursor i starts again at the top and advances
             // until all four keys match, and then that row's cAmount is added. An extra row with
-            // no match runs i to the end and stops the merge for every later row.
-            for (int i = 0, i1 = 0; i < dv1.Count && i1 < ds1.Tables[0].Rows.Count; i1++)
+            // no match adds nothing and does not affect later rows.
+            for (int i = 0, i1 = 0; i1 < ds1.Tables[0].Rows.Count; i1++, i = 0)
             {
                 short iItemId_Pay = System.Convert.ToInt16(ds1.Tables[0].Rows[i1]["iItemId"]);
                 short iCurrency_Pay = System.Convert.ToInt16(ds1.Tables[0].Rows[i1]["iCurrency"]);
@@ -388,8 +388,8 @@ namespace LanvoVio
                 if (bFoundMatching == true)
                 {
                     dv1[i]["cAmount"] = System.Convert.ToDecimal(dv1[i]["cAmount"]) + System.Convert.ToDecimal(ds1.Tables[0].Rows[i1]["cAmount"]);
-                    // The cursor moves past a matched order, so two extra rows for the same order
-                    // only add once. The second one is compared with the next order.
+                    // The cursor moves past the matched order. It starts again at the top for the
+                    // next extra row.
                     i++;
                 }
             }
@@ -579,9 +579,9 @@ namespace LanvoVio
 
             ds1 = ds(asSQL[3]);
 
-            // When the counts match, rows are added by position. This assumes part 3 comes back in
-            // the same iItemId, iAgentId, iOrderId order with exactly one row per order.
-            if (dv1.Count == ds1.Tables[0].Rows.Count)
+            // When the counts match and every position holds the same iItemId and iOrderId on
+            // both sides, rows are added by position.
+            if (dv1.Count == ds1.Tables[0].Rows.Count && SameOrderKeys(dv1, ds1.Tables[0]))
             {
                 for (int i1 = 0; i1 < ds1.Tables[0].Rows.Count; i1++)
                 {
@@ -592,10 +592,11 @@ namespace LanvoVio
             }
             else
             {
-                // Otherwise both sides are walked by iItemId and iOrderId. The view advances every
-                // step, and the extra row only advances on a match, so an unmatched extra row
-                // absorbs no amounts and blocks every row after it.
-                for (int i1 = 0, i = 0; i1 < ds1.Tables[0].Rows.Count && i < dv1.Count; i++)
+                // Otherwise each extra row is looked up in the view by iItemId and iOrderId, and
+                // its amounts are added to the first matching order. An unmatched extra row
+                // absorbs no amounts.
+                for (int i1 = 0; i1 < ds1.Tables[0].Rows.Count; i1++)
+                for (int i = 0; i < dv1.Count; i++)
                 {
                     DataRowView drv = dv1[i];
                     DataRow dr = ds1.Tables[0].Rows[i1];
@@ -606,7 +607,7 @@ namespace LanvoVio
                     {
                         drv["cAmount"] = System.Convert.ToDecimal(drv["cAmount"]) + System.Convert.ToDecimal(dr["cAmount"]);
                         drv["cAgentPrice"] = System.Convert.ToDecimal(drv["cAgentPrice"]) + System.Convert.ToDecimal(dr["cAgentPrice"]);
-                        i1++;
+                        break;
                     }
                 }
             }
@@ -721,6 +722,17 @@ namespace LanvoVio
             sbXML.Append("</NewDataSet>");
 
             return sbXML.ToString();
+        }
+
+        private static bool SameOrderKeys(DataView dv, DataTable dt)
+        {
+            for (int i = 0; i < dv.Count; i++)
+            {
+                if (System.Convert.ToInt16(dv[i]["iItemId"]) != System.Convert.ToInt16(dt.Rows[i]["iItemId"])
+                    || System.Convert.ToInt32(dv[i]["iOrderId"]) != System.Convert.ToInt32(dt.Rows[i]["iOrderId"]))
+                    return false;
+            }
+            return true;
         }
 
         /// <summary>
