@@ -355,8 +355,8 @@ namespace LanvoVio
 			sb.Append("<dtNow>" + EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss") + "</dtNow>");
 			sb.Append("<bRptsWithNoVat>" + (bRptsWithNoVat ? "1" : "0") + "</bRptsWithNoVat>");
 			// Only the opening root tag is removed, so GetXml's closing tag closes the root opened
-			// above.
-			sb.Append(ds.GetXml().Replace("<NewDataSet>", ""));
+			// above. A self-closing root from an empty result becomes that closing tag.
+			sb.Append(ds.GetXml().Replace("<NewDataSet>", "").Replace("<NewDataSet />", "</NewDataSet>"));
 
 			return sb.ToString();
 		}
@@ -495,6 +495,7 @@ namespace LanvoVio
 					// Both ends are inclusive. For example, dtMin of May 1 and dtMax of May 3 give
 					// 3 slots.
 					int iCount = oTimeSpan.Days + 1; 
+					if(iCount <= 0) continue;
 
 					iItemId = Convert.ToInt16(iItemIds[i]);
 					System.Array aTemp6;
@@ -624,6 +625,7 @@ namespace LanvoVio
 			}
 			catch(System.Exception ex)
 			{
+				bRet = false;
 				EZCommon.CLogger.LogErr("Upd_tblCalendar ",ex);
 			}
 			finally

@@ -276,6 +276,8 @@ namespace LanvoVio.Tests
 			x.LoadXml(L.Mdb.xmlRptMonthStatisticsGroupByOrder(false, 1, 1, "G", May1, May1.AddMonths(1)));
 			Assert.Equal(340m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/Table[iOrderId=100]/cPrice").InnerText), 2);
 			Assert.Equal(525m, Convert.ToDecimal(x.SelectSingleNode("/NewDataSet/Table[iOrderId=101]/cPrice").InnerText), 2);
+			x.LoadXml(L.Mdb.xmlRptMonthStatisticsGroupByOrder(false, 1, 1, "G", May1.AddMonths(2), May1.AddMonths(3)));
+			Assert.Null(x.SelectSingleNode("/NewDataSet/Table"));
 		}
 
 		[Fact]
