@@ -194,9 +194,12 @@ namespace LanvoVio
                 sSql = sSql.Replace("@iExtraType", Convert.ToInt16(Extra.eExtraType).ToString());
                 // Undoing doubled quotes before doubling them again keeps the escaping idempotent:
                 // "O''Hara" and "O'Hara" both end up as "O''Hara". The extra's own sDesc is
-                // changed in place, and sDesc must not be null here.
-                Extra.sDesc = Extra.sDesc.Replace("''", "'");
-                Extra.sDesc = Extra.sDesc.Replace("'", "''");
+                // changed in place, and a null sDesc is left as it is.
+                if(Extra.sDesc != null)
+                {
+                    Extra.sDesc = Extra.sDesc.Replace("''", "'");
+                    Extra.sDesc = Extra.sDesc.Replace("'", "''");
+                }
                 sSql = sSql.Replace("@sDesc", Extra.sDesc);
                 sSql = sSql.Replace("@iDebitType", Convert.ToInt16(Extra.eDebitType).ToString());
                 // Money values go through CMisc.ToString rather than decimal.ToString, so the
@@ -223,6 +226,9 @@ namespace LanvoVio
                 sSql = sSql.Replace("@iDefaultQty", Extra.iDefaultQty.ToString());
                 sSql = sSql.Replace("@iPack_ExtraId", Extra.iPack_ExtraId.ToString());
                 sSql = sSql.Replace("@iPack_Qty", Extra.iPack_Qty.ToString());
+                sSql = sSql.Replace("@bByCouponOnly", Extra.bByCouponOnly ? "1" : "0");
+                sSql = sSql.Replace("@iDeptId", Extra.iDeptId.ToString());
+                sSql = sSql.Replace("@sRemark", EscapeSqlText(Extra.sRemark));
                 // The UPDATE path names this placeholder @sBonCookOptions, while the INSERT path
                 // uses @sCookOptions. Both are filled from the same member.
                 sSql = sSql.Replace("@sBonCookOptions", EscapeSqlText(Extra.sBonCookOptions));
@@ -288,10 +294,9 @@ namespace LanvoVio
             {
                 const string sInsert = "INSERT INTO CouponTypes (iItemId, iCouponId, iCouponCompanyId, sDesc, cCouponValue, bMyCoupon, bActive, iCouponType, iFlag, dtStart, dtEnd, sCouponCode, sBenefitId) VALUES(@iItemId, @iCouponId, @iCouponCompanyId, '@sDesc', @cCouponValue, @bMyCoupon, @bActive, @iCouponType, @iFlag, '@dtStart', '@dtEnd', '@sCouponCode', '@sBenefitId')";
                 const string sUpdate = "UPDATE CouponTypes SET iCouponCompanyId = @iCouponCompanyId, sDesc = '@sDesc', cCouponValue = @cCouponValue, bActive = @bActive, iCouponType = @iCouponType, iFlag = @iFlag, dtStart = '@dtStart', dtEnd = '@dtEnd', sCouponCode = '@sCouponCode', sBenefitId = '@sBenefitId' WHERE iItemId = @iItemId and iCouponId = @iCouponId";
-                // The next id is taken from the max among coupon types of this item that are
-                // joined to Items through iParentItemId. A NULL max falls into the catch below and
-                // yields id 1.
-                const string sSqlMaxId = "SELECT MAX(T.iCouponId) FROM Items as I inner join CouponTypes as T on I.iParentItemId = T.iItemId WHERE T.iItemId = @iItemId";
+                // The next id is taken from the max among coupon types of this item. A NULL max
+                // falls into the catch below and yields id 1.
+                const string sSqlMaxId = "SELECT MAX(T.iCouponId) FROM CouponTypes as T WHERE T.iItemId = @iItemId";
                 if(CouponType.iCouponId == 0)
                 {
                     sSql = sSqlMaxId;

@@ -519,6 +519,9 @@ CREATE TABLE ItemExtrasPriceList (
     bIsJoinActivity bit,
     dtRepl datetime,
     bTiming bit,
+    iDeptId smallint,
+    bByCouponOnly bit,
+    sRemark nvarchar(4000) COLLATE NOCASE,
     PRIMARY KEY (iItemId, iExtraId)
 );
 

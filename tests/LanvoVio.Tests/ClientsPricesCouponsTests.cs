@@ -351,6 +351,8 @@ namespace LanvoVio.Tests
 			Assert.Equal(1, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, iExtraId = 1, sDesc = "", cBasePrice = 55.5m, bActive = true }));
 			Assert.Equal(2, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, iExtraId = 2, bActive = false }));
 			Assert.Equal(0, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, sDesc = "Never", bActive = false }));
+			Assert.Equal(1, L.Db.InsUpdExtra(new BCExtra { iItemId = 1, iExtraId = 1, bActive = true, iDeptId = 10, sRemark = "Bar's", bByCouponOnly = true }));
+			Assert.Equal("10 Bar's", L.Mdb.ExecuteScaler("select iDeptId || ' ' || sRemark from ItemExtrasPriceList where iExtraId = 1"));
 
 			DataTable t = L.Db.dsItemExtrasPriceList(1).Tables[0];
 			Assert.Equal(2, t.Rows.Count);
