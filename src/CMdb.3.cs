@@ -27,6 +27,7 @@ namespace LanvoVio
             DataSet dsPayClient;
             bool bShowOnStay;
             short iItemBranchId = 0;
+            short iParamItemId = iItemId;
 
             bShowOnStay = GetParam("bShow_OnStay") == true.ToString();
             try
@@ -116,7 +117,7 @@ namespace LanvoVio
                                     sRet.Append("<sAdds>" + CStr.ParseXmlCompitible(drAdd["sAdds"].ToString()) + "</sAdds>");
                                     sRet.Append("<iQty>" + drAdd["iQty1"].ToString() + "</iQty>");
                                     sRet.Append("<iChildsQty>" + drAdd["iChildsQty"].ToString() + "</iChildsQty>");
-                                    sRet.Append("<sRemark>" + drAdd["sRemark"].ToString() + "</sRemark>");
+                                    sRet.Append("<sRemark>" + CStr.ParseXmlCompitible(drAdd["sRemark"].ToString()) + "</sRemark>");
                                     sRet.Append("<dtValue>" + drAdd["dtValue"].ToString() + "</dtValue>");
                                     sRet.Append("</Add>");
                                 }
@@ -131,7 +132,7 @@ namespace LanvoVio
                             sSql1 += " case when A.dtValue = '2000-01-01' then convert(nvarchar(30), O.dtStart, 103) else convert(nvarchar(30), A.dtValue, 103) end as dtValue";
                             sSql1 += " FROM Adds as A inner join Orders as O on O.iItemId = A.iItemId and O.iOrderId = A.iOrderId and O.iLineType = A.iLineType";
                             sSql1 += " WHERE A.iItemId = @iItemId AND A.iLineType = 0 AND A.iOrderId = @iOrderId AND (A.iResLineId = 99 OR A.iResLineId is null) AND A.iLineStatus = 1";
-                            sSql1 = sSql1.Replace("@iItemId", _iItemId.ToString());
+                            sSql1 = sSql1.Replace("@iItemId", iItemId.ToString());
                             sSql1 = sSql1.Replace("@iOrderId", iOrderId.ToString());
                             dsAdds = ds(sSql1);
 
@@ -147,7 +148,7 @@ namespace LanvoVio
                                     sRet.Append("<sAdds>" + CStr.ParseXmlCompitible(drAdd["sAdds"].ToString()) + "</sAdds>");
                                     sRet.Append("<iQty>" + drAdd["iQty1"].ToString() + "</iQty>");
                                     sRet.Append("<iChildsQty>" + drAdd["iChildsQty"].ToString() + "</iChildsQty>");
-                                    sRet.Append("<sRemark>" + drAdd["sRemark"].ToString() + "</sRemark>");
+                                    sRet.Append("<sRemark>" + CStr.ParseXmlCompitible(drAdd["sRemark"].ToString()) + "</sRemark>");
                                     sRet.Append("<dtValue>" + drAdd["dtValue"].ToString() + "</dtValue>");
                                     sRet.Append("</Add>");
                                 }
@@ -185,7 +186,7 @@ namespace LanvoVio
 
                 sRet.Append("</CheckIn>");
 
-                dsRpt = dsDailyRpt_CheckOutList(bHeadOffice, iItemId, iItemBranchId, dtDate);
+                dsRpt = dsDailyRpt_CheckOutList(bHeadOffice, iParamItemId, iItemBranchId, dtDate);
                 sRet.Append(dsRpt.GetXml().Replace("NewDataSet", "CheckOut"));
 
                 if (bShowOnStay)
@@ -194,7 +195,7 @@ namespace LanvoVio
                     sSql = RemoveRemarks(sSql);
                     sSql = sSql.Split('~')[1];
                     sSql = sSql.Replace("@bHeadOffice", (bHeadOffice ? "1" : "0"));
-                    sSql = sSql.Replace("@iItemId", iItemId.ToString());
+                    sSql = sSql.Replace("@iItemId", iParamItemId.ToString());
                     sSql = sSql.Replace("@iItemBranchId", iItemBranchId.ToString());
                     sSql = sSql.Replace("@dtDate", dtDate.ToString("yyyy-MM-dd"));
                     dsRpt = ds(sSql);
@@ -235,7 +236,7 @@ namespace LanvoVio
                         sRet.Append("<Notice>");
                         sRet.Append("<iItemId>" + drAdd["iItemId"].ToString() + "</iItemId>");
                         sRet.Append("<iNoticeId>" + drAdd["iNoticeId"].ToString() + "</iNoticeId>");
-                        sRet.Append("<sText>" + drAdd["sText"].ToString() + "</sText>");
+                        sRet.Append("<sText>" + CStr.ParseXmlCompitible(drAdd["sText"].ToString()) + "</sText>");
                         sRet.Append("<iOrderId>" + drAdd["iOrderId"].ToString() + "</iOrderId>");
                         sRet.Append("<iOrderType>" + drAdd["iOrderType"].ToString() + "</iOrderType>");
                         sRet.Append("<iClientId>" + drAdd["iClientId"].ToString() + "</iClientId>");
@@ -496,7 +497,7 @@ namespace LanvoVio
         {
             if (sTel.Length == 0) return (0);
             sTel = sTel.Replace("'", "''");
-            string sSQL = "SELECT min(C.iClientId) FROM Items as I inner join Clients as C on I.iParentItemId = C.iItemId WHERE C.iItemId = " + iItemId.ToString() + " AND (C.sTel1 = '" + sTel + "' or C.sTel2 = '" + sTel + "')";
+            string sSQL = "SELECT min(C.iClientId) FROM Items as I inner join Clients as C on I.iParentItemId = C.iItemId WHERE I.iItemId = " + iItemId.ToString() + " AND (C.sTel1 = '" + sTel + "' or C.sTel2 = '" + sTel + "')";
             string sRes = ExecuteScaler(sSQL);
             if (sRes.Length > 0)
             {
@@ -534,7 +535,7 @@ namespace LanvoVio
                 string[] sSQLs;
                 bool ClientExists = false;
                 Client.sFullName = Client.sFullName.Replace("''", "'");
-                Client.sFullName = Client.sFullName.Replace("'", "''");
+                string sFullName = Client.sFullName.Replace("'", "''");
                 Client.sEmailAdd = Client.sEmailAdd.Replace("'", "");
                 Client.sEmailAdd = Client.sEmailAdd.Replace(" ", "");
                 Client.sEmailAdd = Client.sEmailAdd.Replace("<", "");
@@ -572,7 +573,7 @@ namespace LanvoVio
                     sSQL = SQLQuery("UpdClient");
                 }
                 sSQL = sSQL.Replace("@iItemId", Client.iItemId.ToString());
-                sSQL = sSQL.Replace("@sFullName", Client.sFullName.ToString());
+                sSQL = sSQL.Replace("@sFullName", sFullName);
                 sSQL = sSQL.Replace("@sTel1", Client.sTel1);
                 sSQL = sSQL.Replace("@sTel2", (Client.sTel2 ?? "").Replace("'", "''"));
                 sSQL = sSQL.Replace("@sFax", Client.sFax);
