@@ -65,15 +65,16 @@ namespace LanvoVio
 
                 foreach (DataRow row in ds(sSQL).Tables[0].Rows)
                 {
-                    // The first row only supplies a client id. Its row and the table layout come
-                    // from dsClientLight, and later rows are copied into that table by column
+                    // The first row only supplies a client id and the item id that owns it. Its
+                    // row and the table layout come from dsClientLight, and later rows are copied
+                    // into that table by column
                     // position. All these selects must therefore list the same columns in the same
                     // order. A client found in both orders and agents, or in several orders, is
                     // added more than once.
                     if (dsRet == null)
                     {
                         iClientId = Convert.ToInt32(row["iClientId"]);
-                        dsRet = dsClientLight(iItemId, iClientId);
+                        dsRet = dsClientLight(Convert.ToInt16(row["iItemId"]), iClientId);
                     }
                     else
                     {
