@@ -217,6 +217,7 @@ namespace LanvoVio
             catch (Exception e)
             {
                 CLogger.LogErr("xmlClientGreetingsList - sXML: " + sXML + " sTmp:" + sTmp, e);
+                sb.Length = 0;
                 sXML = "";
             }
             // Collapses ampersands that were escaped twice, so that an "&" in the data appears as
@@ -531,6 +532,7 @@ namespace LanvoVio
             catch (Exception e)
             {
                 CLogger.LogErr("xmlStatistics", e);
+                sb.Length = 0;
             }
             finally
             {
@@ -765,9 +767,9 @@ namespace LanvoVio
                 drRpt = dtRpt.Rows[iCntR1];
                 dtRptDate = Convert.ToDateTime(drRpt["dtDate"]);
                 iMonth1 = 0;
-                // Consumes days for as long as the report date stays in the current month. Each
-                // day takes as many rows as there are sub-items.
-                while (dtRptDate.Month == dtStart.Month)
+                // Consumes days for as long as the report date stays in the current month and
+                // before dtEnd. Each day takes as many rows as there are sub-items.
+                while (dtRptDate.Month == dtStart.Month && dtRptDate < dtEnd)
                 {
                     if (iMonth1++ == 0)
                     {
@@ -795,7 +797,7 @@ namespace LanvoVio
                     dtRptDate = dtRptDate.AddDays(1);
                 }
                 sXML += "</Month>";
-                dtStart = dtStart.AddMonths(1);
+                dtStart = new DateTime(dtStart.Year, dtStart.Month, 1).AddMonths(1);
             }
             sXML += "</Root>";
             return sXML;

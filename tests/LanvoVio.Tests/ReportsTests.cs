@@ -254,6 +254,9 @@ namespace LanvoVio.Tests
 			Assert.Equal(31, Days.Count);
 			Assert.Equal("1", Days[0].SelectSingleNode("SubItem[iSubItemId=1]/iVacancy").InnerText);
 			Assert.Equal("0", Days[1].SelectSingleNode("SubItem[iSubItemId=2]/iVacancy").InnerText);
+			// A range from mid-May to mid-June lists each of its days once.
+			x.LoadXml(L.Mdb.xmlVacancyRpt(false, 1, May1.AddDays(19), May1.AddDays(40)));
+			Assert.Equal(21, x.SelectNodes("/Root/Month/Day").Count);
 			DataTable t = L.Mdb.xlsVacancyRpt(false, 1, May1, May1.AddDays(2)).Tables[0];
 			Assert.Equal(3, t.Rows.Count);
 			Assert.Equal(new[] { 1, 1, 1 }, t.Rows.Cast<DataRow>().Select(r => (int)r["Double"]));
