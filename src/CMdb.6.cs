@@ -12,8 +12,8 @@ namespace LanvoVio {
 
         public short iCurrencyByOrderId(short iItemId, int iOrderId, eOrderLineType_t eOrderLineType) {
             short iCurrency;
-            // A missing order or NULL currency gives 0. iItemId is not part of the filter.
-            string Q = "SELECT case when iCurrency  is null then 0 else iCurrency  end as iCurrency FROM Orders WHERE iOrderId = " + iOrderId.ToString()
+            // A missing order or NULL currency gives 0. The order is looked up within iItemId.
+            string Q = "SELECT case when iCurrency  is null then 0 else iCurrency  end as iCurrency FROM Orders WHERE iItemId = " + iItemId.ToString() + " AND iOrderId = " + iOrderId.ToString()
                 + " AND iLineType = " + (int)eOrderLineType;
             try {
                 iCurrency = Convert.ToInt16(ExecuteScaler(Q));
@@ -145,9 +145,8 @@ namespace LanvoVio {
                     Q = "SELECT MIN(iSubItemId) FROM tmpMailingList WHERE iItemId = @iItemId and bSend = 0 and iEmailType = " + iEmailType.ToString() + " and iLang = " + iLang.ToString();
                     Q = Q.Replace("@iItemId", iItemId.ToString());
                     try {
-                        // iEntityId is an int but goes through Convert.ToInt16, so an id above
-                        // 32767 throws and falls back to -1.
-                        iEntityId = Convert.ToInt16(ExecuteScaler(Q));
+                        // A conversion failure falls back to -1.
+                        iEntityId = Convert.ToInt32(ExecuteScaler(Q));
                     } catch {
                         iEntityId = -1;
                     }
@@ -155,7 +154,7 @@ namespace LanvoVio {
                     Q = "SELECT MIN(iAgentId) FROM tmpMailingList WHERE iItemId = @iItemId and bSend = 0 and iEmailType = " + iEmailType.ToString() + " and iLang = " + iLang.ToString();
                     Q = Q.Replace("@iItemId", iItemId.ToString());
                     try {
-                        iEntityId = Convert.ToInt16(ExecuteScaler(Q));
+                        iEntityId = Convert.ToInt32(ExecuteScaler(Q));
                     } catch {
                         iEntityId = -1;
                     }
@@ -704,7 +703,7 @@ namespace LanvoVio {
                     Q = Q.Replace("@dtEnd", dtEnd.AddDays(-1).ToString("yyyy-MM-dd"));
                     Q = Q.Replace("@sCheckinTime", In.ToString());
                     Q = Q.Replace("@sCheckOutTime", Out.ToString());
-                    ExecuteSQL(Q);
+                    if (ExecuteSQL(Q) && iSubItemId_Source == iSubItemId_New && iRoomId_Source == iRoomId_New) iNewLineId = iLineId;
                 }
             }
             return iNewLineId;

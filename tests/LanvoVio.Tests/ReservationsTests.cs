@@ -282,6 +282,8 @@ namespace LanvoVio.Tests
 
 			Assert.Equal(2, L.Db.MoveDayUseRoom_OffLine(1, 2, 1, 102));
 			Assert.Equal(102, Convert.ToInt32(Line(2)["iRoomId"]));
+			// A day-use line moved to another hour in the same room keeps its id.
+			Assert.Equal(2, L.Mdb.MoveDayUseRoom(1, 2, 10, 1, 2, new DateTime(2024, 5, 11), 1, 102, 102, 10, 0, 12, 30, 60, false));
 
 			Cache(1);
 			Assert.Equal(1, L.Mdb.ParkRoom(1, 1));
