@@ -453,13 +453,14 @@ namespace LanvoVio
                     }
 
 
-                    Q = "update Reservations set iSubItemId = @iSubItemId, iRoomId = @iRoomId, dtUpdate  = '@dtUpdate', iUpdateBy = @iUpdateBy where iItemId = @iItemId and iLineId = @iLineId";
+                    Q = "update Reservations set iSubItemId = @iSubItemId, iRoomId = @iRoomId, dtUpdate  = '@dtUpdate', iUpdateBy = @iUpdateBy, dtRepl = '@dtRepl' where iItemId = @iItemId and iLineId = @iLineId";
                     Q = Q.Replace("@iItemId", iItemId.ToString());
                     Q = Q.Replace("@iLineId", iLineId_Dest.ToString());
                     Q = Q.Replace("@iSubItemId", iSubItemId_Source.ToString());
                     Q = Q.Replace("@iRoomId", iRoomId_Source.ToString());
                     Q = Q.Replace("@dtUpdate", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
                     Q = Q.Replace("@iUpdateBy", _Token.iCurrUserId.ToString());
+                    Q = Q.Replace("@dtRepl", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
                     D = ExecuteSQL(Q);
 
                     if (bSaveHistory && D)
