@@ -140,13 +140,13 @@ namespace LanvoVio
 
                 // The line with the higher iResLineId is deactivated (status 0). The other line
                 // keeps the merged data, so the lower number survives. If both numbers are equal,
-                // iRetLineId is picked both here and below, so it is deactivated and then updated.
+                // the original line is deactivated and iRetLineId keeps the merged data.
                 sQuery = "update Reservations " +
                 "set iLineStatus = 0, dtRepl = '@dtRepl' where iItemId = @iItemId and iLineId = @iLineId";
 
                 ss = sQuery;
                 ss = ss.Replace("@iItemId", iItemId.ToString());
-                ss = ss.Replace("@iLineId", (iResLineId1 > iResLineId2 ? iLineId : iRetLineId).ToString());
+                ss = ss.Replace("@iLineId", (iResLineId1 >= iResLineId2 ? iLineId : iRetLineId).ToString());
                 // dtRepl is stamped on every write so that replication can pick up the changed
                 // rows.
                 ss = ss.Replace("@dtRepl", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
@@ -154,7 +154,7 @@ namespace LanvoVio
 
                 // The cache entry is marked dirty after the database write, so the cache reloads
                 // the new status and dates.
-                EZCommon.Cache.bxReservations bxTemp = _Token.Cache.ResLines.Get(iItemId, iResLineId1 > iResLineId2 ? iLineId : iRetLineId);
+                EZCommon.Cache.bxReservations bxTemp = _Token.Cache.ResLines.Get(iItemId, iResLineId1 >= iResLineId2 ? iLineId : iRetLineId);
                 _Token.Cache.ResLines.MarkDirty(iItemId, bxTemp.iLineId, bxTemp.iLineStatus, bxTemp.dtStart, bxTemp.dtEnd);
 
 
@@ -167,13 +167,13 @@ namespace LanvoVio
                 ss = sQuery;
                 ss = ss.Replace("@iItemId", iItemId.ToString());
                 // Strict <, so when the two iResLineId values are equal, iRetLineId is chosen
-                // here, the same as in the deactivation above.
+                // here, the line the deactivation above left active.
                 ss = ss.Replace("@iLineId", (iResLineId1 < iResLineId2 ? iLineId : iRetLineId).ToString());
                 ss = ss.Replace("@dtStart", dtStart1 < dtStart2 ? dtStart1.ToString("yyyy-MM-dd") : dtStart2.ToString("yyyy-MM-dd"));
                 ss = ss.Replace("@dtEnd", dtEnd1 > dtEnd2 ? dtEnd1.ToString("yyyy-MM-dd") : dtEnd2.ToString("yyyy-MM-dd"));
-                ss = ss.Replace("@cPrice", (cPrice1 + cPrice2).ToString());
-                ss = ss.Replace("@cUnitPrice", (cUnitPrice1 + cUnitPrice2).ToString());
-                ss = ss.Replace("@cDiscount", (cDiscount1 + cDiscount2).ToString());
+                ss = ss.Replace("@cPrice", (cPrice1 + cPrice2).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                ss = ss.Replace("@cUnitPrice", (cUnitPrice1 + cUnitPrice2).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                ss = ss.Replace("@cDiscount", (cDiscount1 + cDiscount2).ToString(System.Globalization.CultureInfo.InvariantCulture));
                 ss = ss.Replace("@dtRepl", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
                 this.ExecuteSQL(ss);
 
@@ -207,6 +207,7 @@ namespace LanvoVio
                 // nothing is moved.
                 if (iMaxResLineId > iResLineId1 && iMaxResLineId > iResLineId2)
                 {
+                    int iMaxLineId = ExecuteIntScalar("select iLineId from Reservations where iItemId = " + iItemId.ToString() + " and iOrderId = " + iOrderId1.ToString() + " and iLineStatus = 1 and iLineType = 0 and iResLineId = " + iMaxResLineId.ToString());
                     sQuery = "update Reservations " +
                     "set iResLineId = @iResLineId, dtRepl = '@dtRepl' where iItemId = @iItemId and iOrderId = @iOrderId and iLineStatus = 1 and iLineType = 0 " +
                     "and iResLineId = @iMaxResLineId";
@@ -219,9 +220,9 @@ namespace LanvoVio
                     ss = ss.Replace("@dtRepl", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
                     this.ExecuteSQL(ss);
 
-                    // The cache is looked up by iMaxResLineId used as a line id. The calls above
+                    // The cache is looked up by the line id of the renumbered line. The calls above
                     // pass line ids in this position.
-                    bxTemp = _Token.Cache.ResLines.Get(iItemId, iMaxResLineId);
+                    bxTemp = _Token.Cache.ResLines.Get(iItemId, iMaxLineId);
                     _Token.Cache.ResLines.MarkDirty(iItemId, bxTemp.iLineId, bxTemp.iLineStatus, bxTemp.dtStart, bxTemp.dtEnd);
                 }
             }
