@@ -612,18 +612,17 @@ namespace LanvoVio
                         {
                             // The header row's quantities are raised to the largest among its
                             // package members. The adult and child checks compare against the
-                            // member's total iQty, not against its adult or child count. Only
-                            // headers seen earlier in the sort can be matched, which is why the
-                            // view is sorted headers first.
+                            // member's adult and child counts. Only headers seen earlier in the
+                            // sort can be matched, which is why the view is sorted headers first.
                             if (Convert.ToInt16(dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty"]) < iQty)
                             {
                                 dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty"] = iQty;
                             }
-                            if (Convert.ToInt16(dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Adult"]) < iQty)
+                            if (Convert.ToInt16(dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Adult"]) < iQty_Adult)
                             {
                                 dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Adult"] = iQty_Adult;
                             }
-                            if (Convert.ToInt16(dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Child"]) < iQty)
+                            if (Convert.ToInt16(dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Child"]) < iQty_Child)
                             {
                                 dv[dic_iLineId2iRowIndex[iPackageParentLineId]]["iQty_Child"] = iQty_Child;
                             }
@@ -946,11 +945,10 @@ namespace LanvoVio
                             for (int i = 0; i < aDetails.Length; i++)
                             {
                                 sDetails = aDetails[i];
-                                // Only the first segment's pass masks the card field, and index 5
-                                // must exist whenever the tender is Visa. With fewer than six
-                                // segments the IndexOutOfRange lands in the catch, which logs and
-                                // returns the whole original XML unmasked.
-                                if (i == 0 && iTenderId == Convert.ToInt32(EZCommon.eTenderType_t.Visa) && aDetails[5].Length > 4)
+                                // Only the first segment's pass masks the card field, and only
+                                // when index 5 exists. With fewer than six segments the details
+                                // are left as they are.
+                                if (i == 0 && iTenderId == Convert.ToInt32(EZCommon.eTenderType_t.Visa) && aDetails.Length > 5 && aDetails[5].Length > 4)
                                 {
                                     aDetails[5] = aDetails[5].Substring(aDetails[5].Length - 4);
                                 }
