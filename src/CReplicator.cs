@@ -246,6 +246,10 @@ namespace LanvoVio
                                     }
                                 }
                             }
+                            else
+                            {
+                                bStatus = bReplStatus = false;
+                            }
                         }
                         #endregion
                     }
@@ -2426,15 +2430,15 @@ namespace LanvoVio
 
                             case "Decimal":
                                 dc = reader.GetDecimal(icol);
-                                sExists = sExists.Replace("@" + sColName, dc.ToString());
+                                sExists = sExists.Replace("@" + sColName, CMisc.ToString(dc));
                                 sIns = sIns.Replace("@" + sColName, CMisc.ToString(dc));
                                 sUpd = sUpd.Replace("@" + sColName, CMisc.ToString(dc));
                                 break;
                             case "Double":
                                 db = reader.GetDouble(icol);
-                                sExists = sExists.Replace("@" + sColName, db.ToString());
-                                sIns = sIns.Replace("@" + sColName, db.ToString());
-                                sUpd = sUpd.Replace("@" + sColName, db.ToString());
+                                sExists = sExists.Replace("@" + sColName, db.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                                sIns = sIns.Replace("@" + sColName, db.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                                sUpd = sUpd.Replace("@" + sColName, db.ToString(System.Globalization.CultureInfo.InvariantCulture));
                                 break;
                             case "Boolean":
                                 b = reader.GetBoolean(icol);
@@ -2510,13 +2514,15 @@ namespace LanvoVio
 
                     if (iInTran > 1000)
                     {
-                        bStatus = _mdb.ExecInsUpd(Commands);
+                        if (bStatus)
+                            bStatus = _mdb.ExecInsUpd(Commands);
                         Commands.Clear();
                         iInTran = 0;
                     }
                 }
 
-                bStatus = _mdb.ExecInsUpd(Commands);
+                if (bStatus)
+                    bStatus = _mdb.ExecInsUpd(Commands);
 
             }
             catch (Exception ex)
@@ -2992,7 +2998,7 @@ namespace LanvoVio
             int iOrderId = 0;
             int iClientId = 0;
             int iNoticeID = 0;
-            bool bStatus = false;
+            bool bStatus = true;
             int iEntityId2 = 0;
             ds = _Service.dstblRepl(sTblName, sdtStart, iClientVer, iBranchItemId);
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -3029,27 +3035,27 @@ namespace LanvoVio
                             DT.SetDate(sdtStart);
                             string sSQL = "insert into tmpDeletedReservationLines (iItemId, dtStart, dtEnd, dtRepl)";
                             sSQL += "  select iItemId, dtStart, dtEnd, '" + DT.dtDate.ToString("yyyy-MM-dd") + "' from Reservations where iLineType = " + iEntityId2.ToString() + " and iOrderId = " + iOrderId.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sSQL);
+                            bStatus &= _mdb.ExecuteSQL(sSQL);
                         }
                         string sQ1 = "DELETE FROM Orders WHERE iLineType = " + iEntityId2.ToString() + " and iOrderId = " + iOrderId.ToString() + " AND iItemId = " + iItemId.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ1);
+                        bStatus &= _mdb.ExecuteSQL(sQ1);
 
                         string sQ2 = "DELETE FROM Reservations WHERE iLineType = " + iEntityId2.ToString() + " and iOrderId = " + iOrderId.ToString() + " AND iItemId = " + iItemId.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ2);
+                        bStatus &= _mdb.ExecuteSQL(sQ2);
 
                         string sQ3 = "DELETE FROM Adds WHERE iLineType = " + iEntityId2.ToString() + " and iOrderId = " + iOrderId.ToString() + " AND iItemId = " + iItemId.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ3);
+                        bStatus &= _mdb.ExecuteSQL(sQ3);
                     }
                     else if (iEntityType == 2) // Clients
                     {
                         if (iClientId > 0 || iClientId == -1)
                         {
                             string sQ = "DELETE FROM Clients WHERE iClientId = " + iClientId.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sQ);
+                            bStatus &= _mdb.ExecuteSQL(sQ);
                             if (_iItemId == iItemId)
                             {
                                 string sSQL = "DELETE FROM MailsLog where iClientId = " + iClientId.ToString();
-                                bStatus = _mdb.ExecuteSQL(sSQL);
+                                bStatus &= _mdb.ExecuteSQL(sSQL);
                             }
                         }
                     }
@@ -3058,7 +3064,7 @@ namespace LanvoVio
                         if (iNoticeID > 0)
                         {
                             string sQ = "DELETE FROM Notices WHERE iNoticeId = " + iNoticeID.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sQ);
+                            bStatus &= _mdb.ExecuteSQL(sQ);
                         }
                     }
                     else if (iEntityType == 4) // ItemExtrasPriceList
@@ -3066,7 +3072,7 @@ namespace LanvoVio
                         if (iPKEntity > 0)
                         {
                             string sQ = "DELETE FROM ItemExtrasPriceList WHERE iExtraId = " + iPKEntity.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sQ);
+                            bStatus &= _mdb.ExecuteSQL(sQ);
                         }
                     }
                     else if (iEntityType == 6)
@@ -3074,7 +3080,7 @@ namespace LanvoVio
                         if (iPKEntity > 0)
                         {
                             string sQ = "DELETE FROM Reservations WHERE iLineId = " + iPKEntity.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sQ);
+                            bStatus &= _mdb.ExecuteSQL(sQ);
                         }
                     }
                     else if (iEntityType == 7) // Adds
@@ -3082,41 +3088,42 @@ namespace LanvoVio
                         if (iPKEntity > 0)
                         {
                             string sQ = "DELETE FROM Adds WHERE iLineId = " + iPKEntity.ToString() + " AND iItemId = " + iItemId.ToString();
-                            bStatus = _mdb.ExecuteSQL(sQ);
+                            bStatus &= _mdb.ExecuteSQL(sQ);
                         }
                     }
                     else if (iEntityType == 8 && iPKEntity > 0 && iEntityId2 > 0) // tblSIRoomsNames
                     {
                         string sQ = "DELETE FROM tblSIRoomsNames WHERE iSubItemId = " + iPKEntity.ToString() + " AND iRoomId = " + iEntityId2.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ);
+                        bStatus &= _mdb.ExecuteSQL(sQ);
                     }
                     else if (iEntityType == 9 && iPKEntity > 0) // tblExpenses
                     {
                         string sQ = "DELETE FROM tblExpenses WHERE (iLineId = " + iPKEntity.ToString() + " OR iParentLineId = " + iPKEntity.ToString() + ") AND iItemId = " + iItemId.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ);
+                        bStatus &= _mdb.ExecuteSQL(sQ);
                     }
                     else if (iEntityType == 10 && iPKEntity > 0) // ItemPrice
                     {
                         iEntityId2 = Convert.ToInt32(row["iEntityId2"]);
                         string sQ = "DELETE FROM ItemPrice WHERE iSubItemId = " + iPKEntity.ToString() + " AND iLineId = " + iEntityId2.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ);
+                        bStatus &= _mdb.ExecuteSQL(sQ);
                     }
                     else if (iEntityType == 11 && iPKEntity > 0) // ResTerms
                     {
                         iEntityId2 = Convert.ToInt32(row["iEntityId2"]);
                         string sQ = "DELETE FROM ResTerms WHERE iLineId = " + iPKEntity.ToString() + " AND iItemId = " + iItemId.ToString();
-                        bStatus = _mdb.ExecuteSQL(sQ);
+                        bStatus &= _mdb.ExecuteSQL(sQ);
                     }
                     else if (iEntityType == 12)
                     {
-                            bStatus = new EZBrain.CPaidProcs(new CDBInterface(_mdb, _Service)).Upd_Paid_Marks(_Token.GetItem(iItemId).iInvoiceItemId, iItemId, iPKEntity, EZBrain.eResPaidMark_WhatChanged_t.None, 0);
-                            if(bStatus)
+                            bool bPaidMarks = new EZBrain.CPaidProcs(new CDBInterface(_mdb, _Service)).Upd_Paid_Marks(_Token.GetItem(iItemId).iInvoiceItemId, iItemId, iPKEntity, EZBrain.eResPaidMark_WhatChanged_t.None, 0);
+                            if(bPaidMarks)
                                 _Service.GeneralCheck(iItemId, "UsSetPaidMark", iPKEntity.ToString(), "");
+                            bStatus &= bPaidMarks;
                     }
                     else if (iEntityType == 13 && iPKEntity > 0) // ItemBranches
                     {
                         string sQ = string.Format("DELETE from ItemBranches where iItemId = {0}", _Token.iItemId);
-                        bStatus = _mdb.ExecuteSQL(sQ);
+                        bStatus &= _mdb.ExecuteSQL(sQ);
 
                         iReplicateTable("ItemBranches", "2001-01-01", iClientVer, eTblType_t.PerItem);
                     }

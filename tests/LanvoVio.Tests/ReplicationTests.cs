@@ -139,6 +139,10 @@ namespace LanvoVio.Tests
 			Assert.Equal("8", Rows("select iOrderId from Orders"));
 			Assert.Equal("80", Rows("select iLineId from Reservations"));
 			Assert.Equal("1,2024-06-01,2024-06-03,2024-08-01", Rows("select iItemId, strftime('%Y-%m-%d', dtStart), strftime('%Y-%m-%d', dtEnd), strftime('%Y-%m-%d', dtRepl) from tmpDeletedReservationLines"));
+
+			// An entry with no order id deletes nothing, and nothing failed.
+			S.WriteTable(CTable.Make("DeleteRows", "iItemId, iEntityType, iEntityId, iEntityId2", new object[] { 1, 1, 0, 0 }));
+			Assert.True(CDoRepl.ReplOneTbl_OnDiferentThread(L.Token, "DeleteRows", new DateTime(2024, 8, 2)));
 		}
 
 		[Fact]
