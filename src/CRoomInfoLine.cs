@@ -57,7 +57,7 @@ namespace LanvoVio
 				{
 	                // A new line with an empty value is not inserted: sSQL stays empty and the
 	                // method returns 0.
-	                if (sValue.Length > 0)
+	                if (!string.IsNullOrEmpty(sValue))
 	                {
 						sSQL = "select max(iLineId) from RoomInfo where iItemId = @iItemId";
 						sSQL = sSQL.Replace ("@iItemId", iItemId.ToString());
