@@ -76,7 +76,7 @@ namespace LanvoVio
                     iLineId = iLineId + 1;
                     sSQL = sInsert;
                 }
-                else if ((iLineId != 0) && sDesc.Length == 0)
+                else if ((iLineId != 0) && sDesc != null && sDesc.Length == 0)
                 {
                     sSQL = sDelete;
                 }
@@ -101,7 +101,7 @@ namespace LanvoVio
 	                sSQL = sSQL.Replace("@dtEnd", dtEnd.ToString("yyyy-MM-dd"));
 	                sSQL = sSQL.Replace("@iOrderId", iOrderId.ToString());
 	                sSQL = sSQL.Replace("@bStatus", bStatus ? "1" : "0");
-                    sSQL = sSQL.Replace("@cCost", cCost.ToString());
+                    sSQL = sSQL.Replace("@cCost", cCost.ToString(System.Globalization.CultureInfo.InvariantCulture));
 	                if (_mdb.ExecuteSQL(sSQL))
 	                {				
 						return iLineId;
