@@ -95,9 +95,9 @@ namespace LanvoVio
 	                sSQL = sSQL.Replace("@iSubItemId", iSubItemId.ToString());
 	                sSQL = sSQL.Replace("@iRoomId", iRoomId.ToString());
 	                sSQL = sSQL.Replace("@iCleanId", iCleanId.ToString());
-	                // dTime uses the current culture's decimal format, so the text written depends
+	                // dTime uses the invariant decimal format, so the text written does not depend
 	                // on the machine's locale.
-	                sSQL = sSQL.Replace("@dTime", dTime.ToString());
+	                sSQL = sSQL.Replace("@dTime", dTime.ToString(System.Globalization.CultureInfo.InvariantCulture));
 					sSQL = sSQL.Replace ("@dtRepl", dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
 	                if (_mdb.ExecuteSQL(sSQL))
 	                {
