@@ -53,7 +53,7 @@ namespace LanvoVio
                 iReservationsLineId,
                 iColsChanged,
                 (sValue ?? "").Replace("'", "''"),
-                _Token.iCurrUserId,
+                iUpdateBy,
                 dtUpdate.ToString("yyyy-MM-dd HH:mm"));
 
             bRetVal = _mdb.ExecuteSQL(sSQLCommand);
