@@ -209,8 +209,11 @@ namespace LanvoVio
 					bReturn = _LocalHostService.InsInvoice_AddLinesToExistingInvoice(_bLocalHost, _iItemId, EZCommon.CSecretCode.CreateToken(_iItemId, System.Convert.ToBoolean(_eAppMode), _sUsrName, _sPwd, "InsInvoice_AddLinesToExistingInvoice"), stInv.Header.iResItemId, stInv);
 				}
 			}
-			catch
-			{}
+			catch (Exception e)
+			{
+				CLogger.LogErr("Service Failed: InsInvoice_AddLinesToExistingInvoice", e);
+				bReturn = false;
+			}
 
 			return bReturn;
 		}
