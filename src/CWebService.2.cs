@@ -42,11 +42,11 @@ namespace LanvoVio
                         // The ampersand in these five text fields is replaced with "&amp;" before
                         // the values are copied into Source. Only these fields are changed; the
                         // others keep their text as given.
-                        oClient.sFullName = oClient.sFullName.Replace("&", "&amp;");
-                        oClient.sRemark = oClient.sRemark.Replace("&", "&amp;");
-                        oClient.sRemark2 = oClient.sRemark2.Replace("&", "&amp;");
-                        oClient.sAddress = oClient.sAddress.Replace("&", "&amp;");
-                        oClient.sAddress2 = oClient.sAddress2.Replace("&", "&amp;");
+                        string sEscFullName = oClient.sFullName.Replace("&", "&amp;");
+                        string sEscRemark = oClient.sRemark.Replace("&", "&amp;");
+                        string sEscRemark2 = oClient.sRemark2.Replace("&", "&amp;");
+                        string sEscAddress = oClient.sAddress.Replace("&", "&amp;");
+                        string sEscAddress2 = oClient.sAddress2.Replace("&", "&amp;");
 
                         Source = new wsCalrarexClient_Client();
 
@@ -62,7 +62,7 @@ namespace LanvoVio
                         // The full name is always sent and always marked as set, unlike the other
                         // fields, which go across only when the caller's matching bSet_ flag is
                         // true.
-                        Source.sFullName = oClient.sFullName;
+                        Source.sFullName = sEscFullName;
                         Source.bSet_sFullName = true;
                         // Each optional field follows the same rule: copy the value and raise the
                         // matching bSet_ flag only when the caller flagged it. A field left
@@ -139,12 +139,12 @@ namespace LanvoVio
                         }
                         if (oClient.bSet_sAddress)
                         {
-                            Source.sAddress = oClient.sAddress;
+                            Source.sAddress = sEscAddress;
                             Source.bSet_sAddress = true;
                         }
                         if (oClient.bSet_sAddress2)
                         {
-                            Source.sAddress2 = oClient.sAddress2;
+                            Source.sAddress2 = sEscAddress2;
                             Source.bSet_sAddress2 = true;
                         }
                         if (oClient.bSet_sEmailAdd)
@@ -169,12 +169,12 @@ namespace LanvoVio
                         }
                         if (oClient.bSet_sRemark)
                         {
-                            Source.sRemark = oClient.sRemark;
+                            Source.sRemark = sEscRemark;
                             Source.bSet_sRemark = true;
                         }
                         if (oClient.bSet_sRemark2)
                         {
-                            Source.sRemark2 = oClient.sRemark2;
+                            Source.sRemark2 = sEscRemark2;
                             Source.bSet_sRemark2 = true;
                         }
                         if (oClient.bSet_sTel1)
