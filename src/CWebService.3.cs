@@ -654,12 +654,12 @@ namespace LanvoVio
                     if (_bOnLineService)
                     {
                         // Argument order differs from the other wrappers: token first, then
-                        // _iItemId, then iOrderId.
-                        return _Service.Init_iOrderId(_bLocalHost, CSecretCode.CreateToken(_iItemId, Convert.ToBoolean(_eAppMode), _sUsrName, _sPwd, "Init_iOrderId"), _iItemId, iOrderId);
+                        // iItemId, then iOrderId.
+                        return _Service.Init_iOrderId(_bLocalHost, CSecretCode.CreateToken(_iItemId, Convert.ToBoolean(_eAppMode), _sUsrName, _sPwd, "Init_iOrderId"), iItemId, iOrderId);
                     }
                     else
                     {
-                        return _LocalHostService.Init_iOrderId(_bLocalHost, CSecretCode.CreateToken(_iItemId, Convert.ToBoolean(_eAppMode), _sUsrName, _sPwd, "Init_iOrderId"), _iItemId, iOrderId);
+                        return _LocalHostService.Init_iOrderId(_bLocalHost, CSecretCode.CreateToken(_iItemId, Convert.ToBoolean(_eAppMode), _sUsrName, _sPwd, "Init_iOrderId"), iItemId, iOrderId);
                     }
                 }
 
@@ -669,7 +669,7 @@ namespace LanvoVio
                 }
 
                 // -2 is the failure value here, so a caller can tell it apart from any id the
-                // service returns; the online call passes the token before _iItemId, unlike most
+                // service returns; the online call passes the token before iItemId, unlike most
                 // other wrappers.
                 return -2;
             }
