@@ -45,7 +45,8 @@ namespace LanvoVio
                 else { wbProxy.Credentials = null; wbProxy.UseDefaultCredentials = true; }
                 // Requests to local addresses skip the proxy.
                 wbProxy.BypassProxyOnLocal = true;
-                _Service.Proxy = wbProxy;
+                if (_bOnLineService) { _Service.Proxy = wbProxy; }
+                else { _LocalHostService.Proxy = wbProxy; }
 
                 // Expect100Continue is a process-wide static on ServicePointManager. Turning it
                 // off here affects every HTTP request in the application, not just this service.
@@ -480,15 +481,14 @@ namespace LanvoVio
                     CDateTime.SetDate(Client.dtBirth2);
                     CDateTime.SetDate(Client.dtMarriage);
 
-                    // The caller's Client object is changed in place. Each "&" becomes "&amp;", so
-                    // passing the same object a second time escapes it twice: "a&b" becomes
-                    // "a&amp;b" and then "a&amp;amp;b". A null in any of these five strings
+                    // Each "&" becomes "&amp;" in local copies, so the caller's Client object keeps
+                    // its original text. A null in any of these five strings
                     // throws, which is caught below and returns 0.
-                    Client.sFullName=Client.sFullName.Replace("&", "&amp;");
-                    Client.sRemark = Client.sRemark.Replace("&", "&amp;");
-                    Client.sRemark2 = Client.sRemark2.Replace("&", "&amp;");
-                    Client.sAddress = Client.sAddress.Replace("&", "&amp;");
-                    Client.sAddress2 = Client.sAddress2.Replace("&", "&amp;");
+                    String sFullName = Client.sFullName.Replace("&", "&amp;");
+                    String sRemark = Client.sRemark.Replace("&", "&amp;");
+                    String sRemark2 = Client.sRemark2.Replace("&", "&amp;");
+                    String sAddress = Client.sAddress.Replace("&", "&amp;");
+                    String sAddress2 = Client.sAddress2.Replace("&", "&amp;");
                     
                     if (_Service != null && _Service.Proxy != null) { System.Net.ServicePointManager.Expect100Continue = false; }
 
@@ -511,7 +511,7 @@ namespace LanvoVio
                         // copied, and its bSet flag raised, only when the caller's own bSet flag
                         // is true, so only flagged fields are marked as set on the outgoing
                         // record.
-                        cClient.sFullName = Client.sFullName; cClient.bSet_sFullName = true;
+                        cClient.sFullName = sFullName; cClient.bSet_sFullName = true;
 
                         if (Client.bSet_bActive) { cClient.bActive = Client.bActive; cClient.bSet_bActive = true; }
                         if (Client.bSet_bBlackList) { cClient.bBlackList = Client.bBlackList; cClient.bSet_bBlackList = true; }
@@ -527,14 +527,14 @@ namespace LanvoVio
                         if (Client.bSet_iFlag) { cClient.iFlag = Client.iFlag; cClient.bSet_iFlag = true; }
                         if (Client.bSet_iLang) { cClient.iLang = Client.iLang; cClient.bSet_iLang = true; }
                         if (Client.bSet_iStatus) { cClient.iStatus = Client.iStatus; cClient.bSet_iStatus = true; }
-                        if (Client.bSet_sAddress) { cClient.sAddress = Client.sAddress; cClient.bSet_sAddress = true; }
-                        if (Client.bSet_sAddress2) { cClient.sAddress2 = Client.sAddress2; cClient.bSet_sAddress2 = true; }
+                        if (Client.bSet_sAddress) { cClient.sAddress = sAddress; cClient.bSet_sAddress = true; }
+                        if (Client.bSet_sAddress2) { cClient.sAddress2 = sAddress2; cClient.bSet_sAddress2 = true; }
                         if (Client.bSet_sEmailAdd) { cClient.sEmailAdd = Client.sEmailAdd; cClient.bSet_sEmailAdd = true; }
                         if (Client.bSet_sFax) { cClient.sFax = Client.sFax; cClient.bSet_sFax = true; }
                         if (Client.bSet_sHashClientId) { cClient.sHashClientId = Client.sHashClientId; cClient.bSet_sHashClientId = true; }
                         if (Client.bSet_sID) { cClient.sID = Client.sID; cClient.bSet_sID = true; }
-                        if (Client.bSet_sRemark) { cClient.sRemark = Client.sRemark; cClient.bSet_sRemark = true; }
-                        if (Client.bSet_sRemark2) { cClient.sRemark2 = Client.sRemark2; cClient.bSet_sRemark2 = true; }
+                        if (Client.bSet_sRemark) { cClient.sRemark = sRemark; cClient.bSet_sRemark = true; }
+                        if (Client.bSet_sRemark2) { cClient.sRemark2 = sRemark2; cClient.bSet_sRemark2 = true; }
                         if (Client.bSet_sTel1) { cClient.sTel1 = Client.sTel1; cClient.bSet_sTel1 = true; }
                         if (Client.bSet_sTel2) { cClient.sTel2 = Client.sTel2; cClient.bSet_sTel2 = true; }
                         if (Client.bSet_sTitle) { cClient.sTitle = Client.sTitle; cClient.bSet_sTitle = true; }
@@ -566,7 +566,7 @@ namespace LanvoVio
                         
                         cClient.iItemId = iItemId;
                         cClient.iClientId = Client.iClientId;
-                        cClient.sFullName = Client.sFullName; cClient.bSet_sFullName = true;
+                        cClient.sFullName = sFullName; cClient.bSet_sFullName = true;
 
                         if (Client.bSet_bActive) { cClient.bActive = Client.bActive; cClient.bSet_bActive = true; }
                         if (Client.bSet_bBlackList) { cClient.bBlackList = Client.bBlackList; cClient.bSet_bBlackList = true; }
@@ -582,14 +582,14 @@ namespace LanvoVio
                         if (Client.bSet_iFlag) { cClient.iFlag = Client.iFlag; cClient.bSet_iFlag = true; }
                         if (Client.bSet_iLang) { cClient.iLang = Client.iLang; cClient.bSet_iLang = true; }
                         if (Client.bSet_iStatus) { cClient.iStatus = Client.iStatus; cClient.bSet_iStatus = true; }
-                        if (Client.bSet_sAddress) { cClient.sAddress = Client.sAddress; cClient.bSet_sAddress = true; }
-                        if (Client.bSet_sAddress2) { cClient.sAddress2 = Client.sAddress2; cClient.bSet_sAddress2 = true; }
+                        if (Client.bSet_sAddress) { cClient.sAddress = sAddress; cClient.bSet_sAddress = true; }
+                        if (Client.bSet_sAddress2) { cClient.sAddress2 = sAddress2; cClient.bSet_sAddress2 = true; }
                         if (Client.bSet_sEmailAdd) { cClient.sEmailAdd = Client.sEmailAdd; cClient.bSet_sEmailAdd = true; }
                         if (Client.bSet_sFax) { cClient.sFax = Client.sFax; cClient.bSet_sFax = true; }
                         if (Client.bSet_sHashClientId) { cClient.sHashClientId = Client.sHashClientId; cClient.bSet_sHashClientId = true; }
                         if (Client.bSet_sID) { cClient.sID = Client.sID; cClient.bSet_sID = true; }
-                        if (Client.bSet_sRemark) { cClient.sRemark = Client.sRemark; cClient.bSet_sRemark = true; }
-                        if (Client.bSet_sRemark2) { cClient.sRemark2 = Client.sRemark2; cClient.bSet_sRemark2 = true; }
+                        if (Client.bSet_sRemark) { cClient.sRemark = sRemark; cClient.bSet_sRemark = true; }
+                        if (Client.bSet_sRemark2) { cClient.sRemark2 = sRemark2; cClient.bSet_sRemark2 = true; }
                         if (Client.bSet_sTel1) { cClient.sTel1 = Client.sTel1; cClient.bSet_sTel1 = true; }
                         if (Client.bSet_sTel2) { cClient.sTel2 = Client.sTel2; cClient.bSet_sTel2 = true; }
                         if (Client.bSet_sTitle) { cClient.sTitle = Client.sTitle; cClient.bSet_sTitle = true; }
