@@ -327,16 +327,16 @@ namespace LanvoVio
 				sSQL2 = sSQL2.Replace("@iItemId", pricesDs.Tables[0].Rows[i]["iItemId"].ToString());
 				sSQL2 = sSQL2.Replace("@iOrderId", pricesDs.Tables[0].Rows[i]["iOrderId"].ToString());
 				sSQL2 = sSQL2.Replace("@iCurrency", pricesDs.Tables[0].Rows[i]["iCurrency"].ToString());
-				sSQL2 = sSQL2.Replace("@cExchangeRate", pricesDs.Tables[0].Rows[i]["cExchangeRate"].ToString());
+				sSQL2 = sSQL2.Replace("@cExchangeRate", Convert.ToString(pricesDs.Tables[0].Rows[i]["cExchangeRate"], System.Globalization.CultureInfo.InvariantCulture));
 
 				decimal cNights = Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["iNights"]);
 				decimal cMonthOccupation = Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["iMonthOcuupation"]);
 				// An add-on is prorated by the nights falling in the range. For example, 3 of 6
 				// nights with cAdds of 600 gives 300.
-				sSQL2 = sSQL2.Replace("@cPriceNoVat", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])).ToString());
+				sSQL2 = sSQL2.Replace("@cPriceNoVat", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
 				// @cPriceNoVat must be replaced before @cPrice, because "@cPrice" is a prefix of
 				// it and would otherwise corrupt that token.
-				sSQL2 = sSQL2.Replace("@cPrice", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])).ToString());
+				sSQL2 = sSQL2.Replace("@cPrice", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
 				ExecuteSQL(sSQL2);
 			}
 
