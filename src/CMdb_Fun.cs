@@ -278,14 +278,14 @@ namespace LanvoVio
             bool bResult = true;
             #region telQry
             // The join through Items on iParentItemId limits the lookup to clients stored under
-            // the current token's item. A client that is not found gives a null result, which the
+            // the current token's parent item. A client that is not found gives a null result, which the
             // Trim comparison below does not allow for.
-            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where C.iItemId = @iItemId and C.iClientId = @iClientId";
+            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where I.iItemId = @iItemId and C.iClientId = @iClientId";
             telQry = telQry.Replace("@iItemId", _Token.iItemId.ToString());
             telQry = telQry.Replace("@iClientId", iClientId1.ToString());
             string tel1 = ExecuteScaler(telQry);
 
-            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where C.iItemId = @iItemId and C.iClientId = @iClientId";
+            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where I.iItemId = @iItemId and C.iClientId = @iClientId";
             telQry = telQry.Replace("@iItemId", _Token.iItemId.ToString());
             telQry = telQry.Replace("@iClientId", iClientId2.ToString());
             string tel2 = ExecuteScaler(telQry);
