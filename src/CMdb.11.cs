@@ -327,16 +327,16 @@ namespace LanvoVio
 				sSQL2 = sSQL2.Replace("@iItemId", pricesDs.Tables[0].Rows[i]["iItemId"].ToString());
 				sSQL2 = sSQL2.Replace("@iOrderId", pricesDs.Tables[0].Rows[i]["iOrderId"].ToString());
 				sSQL2 = sSQL2.Replace("@iCurrency", pricesDs.Tables[0].Rows[i]["iCurrency"].ToString());
-				sSQL2 = sSQL2.Replace("@cExchangeRate", pricesDs.Tables[0].Rows[i]["cExchangeRate"].ToString());
+				sSQL2 = sSQL2.Replace("@cExchangeRate", Convert.ToString(pricesDs.Tables[0].Rows[i]["cExchangeRate"], System.Globalization.CultureInfo.InvariantCulture));
 
 				decimal cNights = Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["iNights"]);
 				decimal cMonthOccupation = Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["iMonthOcuupation"]);
 				// An add-on is prorated by the nights falling in the range. For example, 3 of 6
 				// nights with cAdds of 600 gives 300.
-				sSQL2 = sSQL2.Replace("@cPriceNoVat", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])).ToString());
+				sSQL2 = sSQL2.Replace("@cPriceNoVat", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
 				// @cPriceNoVat must be replaced before @cPrice, because "@cPrice" is a prefix of
 				// it and would otherwise corrupt that token.
-				sSQL2 = sSQL2.Replace("@cPrice", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])).ToString());
+				sSQL2 = sSQL2.Replace("@cPrice", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
 				ExecuteSQL(sSQL2);
 			}
 
@@ -355,8 +355,8 @@ namespace LanvoVio
 			sb.Append("<dtNow>" + EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss") + "</dtNow>");
 			sb.Append("<bRptsWithNoVat>" + (bRptsWithNoVat ? "1" : "0") + "</bRptsWithNoVat>");
 			// Only the opening root tag is removed, so GetXml's closing tag closes the root opened
-			// above.
-			sb.Append(ds.GetXml().Replace("<NewDataSet>", ""));
+			// above. A self-closing root from an empty result becomes that closing tag.
+			sb.Append(ds.GetXml().Replace("<NewDataSet>", "").Replace("<NewDataSet />", "</NewDataSet>"));
 
 			return sb.ToString();
 		}
@@ -495,6 +495,7 @@ namespace LanvoVio
 					// Both ends are inclusive. For example, dtMin of May 1 and dtMax of May 3 give
 					// 3 slots.
 					int iCount = oTimeSpan.Days + 1; 
+					if(iCount <= 0) continue;
 
 					iItemId = Convert.ToInt16(iItemIds[i]);
 					System.Array aTemp6;
@@ -624,6 +625,7 @@ namespace LanvoVio
 			}
 			catch(System.Exception ex)
 			{
+				bRet = false;
 				EZCommon.CLogger.LogErr("Upd_tblCalendar ",ex);
 			}
 			finally

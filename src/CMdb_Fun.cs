@@ -278,14 +278,14 @@ namespace LanvoVio
             bool bResult = true;
             #region telQry
             // The join through Items on iParentItemId limits the lookup to clients stored under
-            // the current token's item. A client that is not found gives a null result, which the
+            // the current token's parent item. A client that is not found gives a null result, which the
             // Trim comparison below does not allow for.
-            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where C.iItemId = @iItemId and C.iClientId = @iClientId";
+            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where I.iItemId = @iItemId and C.iClientId = @iClientId";
             telQry = telQry.Replace("@iItemId", _Token.iItemId.ToString());
             telQry = telQry.Replace("@iClientId", iClientId1.ToString());
             string tel1 = ExecuteScaler(telQry);
 
-            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where C.iItemId = @iItemId and C.iClientId = @iClientId";
+            telQry = "select C.sTel1 from Items as I inner join Clients as C on I.iParentItemId = C.iItemId where I.iItemId = @iItemId and C.iClientId = @iClientId";
             telQry = telQry.Replace("@iItemId", _Token.iItemId.ToString());
             telQry = telQry.Replace("@iClientId", iClientId2.ToString());
             string tel2 = ExecuteScaler(telQry);
@@ -586,7 +586,7 @@ namespace LanvoVio
                         NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                         sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                         sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                        sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString());
+                        sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
                         //ExecSQL
                         ExecuteSQL(sSQL);
                     }
@@ -712,7 +712,7 @@ namespace LanvoVio
                                 NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                                 sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                                 sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString());
+                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
                                 //ExecSQL
                                 ExecuteSQL(sSQL);
                             }
@@ -814,7 +814,7 @@ namespace LanvoVio
                                 NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                                 sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                                 sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString());
+                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
                                 //ExecSQL
                                 ExecuteSQL(sSQL);
                             }
