@@ -171,7 +171,7 @@ namespace EZCommon
         Mobile = 3
     }
 
-    /// <summary>Items.iItemType (2 = joint, CMdb.12.cs).</summary>
+    /// <summary>Items.iItemType (2 = joint, CMdb.ReservationForm.cs).</summary>
     public enum eItemType_t
     {
         Single = 1,

@@ -127,7 +127,7 @@ namespace EZCommon
 
     /// <summary>
     /// The business details printed at the top of an invoice, read from the invoice item's
-    /// parameters (the same parameters CMdb.8 prints: InvoiceBusinessName, InvoiceSelfAddress,
+    /// parameters (the same parameters CMdb.Invoices.cs prints: InvoiceBusinessName, InvoiceSelfAddress,
     /// eBussinessType, sHPNumber, WebSite).
     /// </summary>
     public class CInvoiceBusinessHeader
