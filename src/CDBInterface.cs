@@ -2799,9 +2799,9 @@ namespace LanvoVio
                   LineDS = _mdb.ds(sQuery);
                   dr = LineDS.Tables[0].Rows[0];
 
-                  string sGarbageXor = _mdb.ResLine_ToString(dr, iEditType);
+                  string sResLineText = _mdb.ResLine_ToString(dr, iEditType);
 
-                  bOK = User.ResLinesHistory_Log(iItemId, SI.iLineId, iEditType, sGarbageXor);
+                  bOK = User.ResLinesHistory_Log(iItemId, SI.iLineId, iEditType, sResLineText);
                }
             }
 

@@ -115,13 +115,13 @@ namespace LanvoVio {
             short iLang;
             int iEntityId;
             string Q;
-            string iTake;
+            string sBccBulk;
 
             DataSet dsAll = null;
             DataSet dsClone = null;
             try {
                 EZCommon.dt.Now();
-                iTake = GetParam("Mails_Bcc_Bulk");
+                sBccBulk = GetParam("Mails_Bcc_Bulk");
 
                 Q = "SELECT MIN(iEmailType) FROM tmpMailingList WHERE iItemId = @iItemId and bSend = 0";
                 Q = Q.Replace("@iItemId", iItemId.ToString());
@@ -184,7 +184,7 @@ namespace LanvoVio {
 
                 // This throws when Mails_Bcc_Bulk is missing or not a number, and the method then
                 // returns null.
-                int iRec = Convert.ToInt32(iTake);
+                int iRec = Convert.ToInt32(sBccBulk);
                 for (int i = 0; i < iRec; i++)
                     if ((i < dsAll.Tables[0].Rows.Count)) {
                         dsClone.Tables[0].ImportRow(dsAll.Tables[0].Rows[i]);

@@ -346,7 +346,7 @@ namespace LanvoVio
         /// </summary>
         public EZCommon.eOverBooking_t GeteOverBookingStatus(short iItemId, int iSubItemId, DateTime dtCheckIn, DateTime dtCheckOut, bool bAllowOverBooking)
         {
-            EZCommon.eOverBooking_t bOUT = EZCommon.eOverBooking_t.None;
+            EZCommon.eOverBooking_t eOUT = EZCommon.eOverBooking_t.None;
             string Query;
 
             Dictionary<DateTime, int> DatesWithStatus = new Dictionary<DateTime, int>();
@@ -393,7 +393,7 @@ namespace LanvoVio
                 // AutoApproval.
                 if (Dates.Values.ToList()[i] == EZCommon.eOverBooking_t.BelowMinimum)
                 {
-                    bOUT = EZCommon.eOverBooking_t.BelowMinimum;
+                    eOUT = EZCommon.eOverBooking_t.BelowMinimum;
                 }
                 else if (Dates.Values.ToList()[i] == EZCommon.eOverBooking_t.AutoApproval)
                 {
@@ -404,25 +404,25 @@ namespace LanvoVio
             // With no nights, the count of 0 equals Dates.Count, so the result is AutoApproval.
             if (AutoApprovalCount == Dates.Count)
             {
-                bOUT = EZCommon.eOverBooking_t.AutoApproval;
+                eOUT = EZCommon.eOverBooking_t.AutoApproval;
             }
 
             // Auto-approval still needs the sub-item to allow overbooking; a sub-item missing from
             // the list keeps AutoApproval.
-            if (bOUT == EZCommon.eOverBooking_t.AutoApproval)
+            if (eOUT == EZCommon.eOverBooking_t.AutoApproval)
             {
                 Dictionary<int, bxSubItems> SubItem = SubItems(iItemId, iSubItemId);
                 if (SubItem.ContainsKey(iSubItemId))
                 {
                     if (!SubItem[iSubItemId].bAllowOverBooking)
                     {
-                        bOUT = EZCommon.eOverBooking_t.None;
+                        eOUT = EZCommon.eOverBooking_t.None;
                     }
                 }
 
             }
 
-            return bOUT;
+            return eOUT;
 
         }
     }

@@ -806,7 +806,7 @@ namespace LanvoVio
         public DataSet xlsVacancyRpt(bool bHeadOffice,short iItemId, DateTime dtStart, DateTime dtEnd)
         {
             DataSet dsRpt = new DataSet();
-            DataTable drSubItems = dsSubItemList(bHeadOffice,iItemId).Tables[0];
+            DataTable dtSubItems = dsSubItemList(bHeadOffice,iItemId).Tables[0];
             DataRow dr, dr1;
             DataTable dtRpt;
             // dtEnd is extended by one day because dsVacancyRpt excludes its end date, while this
@@ -816,9 +816,9 @@ namespace LanvoVio
             dtRpt = dsRpt.Tables.Add("tblRpt");
             dtRpt.Columns.Add("dtDate", typeof(DateTime));
 
-            for (int r = 0; r < drSubItems.Rows.Count; r++)
+            for (int r = 0; r < dtSubItems.Rows.Count; r++)
             {
-                dr = drSubItems.Rows[r];
+                dr = dtSubItems.Rows[r];
                 // One integer column per sub-item, named after the sub-item's sName. Duplicate
                 // names would make Columns.Add throw.
                 dtRpt.Columns.Add(Convert.ToString(dr["sName"]), typeof(int));
@@ -828,7 +828,7 @@ namespace LanvoVio
             {
                 drNew = dtRpt.NewRow();
                 drNew["dtDate"] = dtDate;
-                for (int r = 0; r < drSubItems.Rows.Count; r++)
+                for (int r = 0; r < dtSubItems.Rows.Count; r++)
                 {
                     // Consumes report rows in sequence, one per sub-item per day. The row's own
                     // sName selects the column.

@@ -617,12 +617,12 @@ namespace LanvoVio
                 bool bWeekEnd_7 = false;
                 try
                 {
-                    bool bWeekEnd_7_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
+                    bool bWeekEnd_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
                     bWeekEnd_5 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_5"));
                     bWeekEnd_6 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_6"));
                     bWeekEnd_7 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_7"));
 
-                    if (bWeekEnd_7_1)
+                    if (bWeekEnd_1)
                         iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(0)));
                     if (bWeekEnd_5)
                         iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(4)));
@@ -727,12 +727,12 @@ namespace LanvoVio
                         iWeekEnds = 0;
                         try
                         {
-                            bool bWeekEnd_7_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
+                            bool bWeekEnd_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
                             bWeekEnd_5 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_5"));
                             bWeekEnd_6 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_6"));
                             bWeekEnd_7 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_7"));
 
-                            if (bWeekEnd_7_1)
+                            if (bWeekEnd_1)
                                 iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(0)));
                             if (bWeekEnd_5)
                                 iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(4)));
@@ -829,12 +829,12 @@ namespace LanvoVio
                         iWeekEnds = 0;
                         try
                         {
-                            bool bWeekEnd_7_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
+                            bool bWeekEnd_1 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_1"));
                             bWeekEnd_5 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_5"));
                             bWeekEnd_6 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_6"));
                             bWeekEnd_7 = Convert.ToBoolean(GetParam(_Token.iParentItemId, "bWeekEnd_7"));
 
-                            if (bWeekEnd_7_1)
+                            if (bWeekEnd_1)
                                 iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(0)));
                             if (bWeekEnd_5)
                                 iWeekEnds += Convert.ToInt32(Math.Pow(2, Convert.ToDouble(4)));

@@ -88,11 +88,11 @@ namespace LanvoVio
                     for (int iCnt = 0; iCnt < aRooms.Length; iCnt++)
                     {
                         wsRes_Room rm = aRooms[iCnt];
-                        solribex.wsRes_Room rm__ = new solribex.wsRes_Room();
+                        solribex.wsRes_Room wsRoom = new solribex.wsRes_Room();
                         // CopyResStruct.Copy fills the new proxy object from the client struct,
                         // and a new target is created for every room.
-                        LanvoVio.CopyResStruct.Copy(rm, rm__);
-                        mlst.Add(rm__);
+                        LanvoVio.CopyResStruct.Copy(rm, wsRoom);
+                        mlst.Add(wsRoom);
                     }
 
                     solribex.wsRes_Room[] ws = mlst.ToArray();
@@ -112,9 +112,9 @@ namespace LanvoVio
                     for (int iCnt = 0; iCnt < aRooms.Length; iCnt++)
                     {
                         wsRes_Room rm = aRooms[iCnt];
-                        localhost.wsRes_Room rm__ = new localhost.wsRes_Room();
-                        LanvoVio.CopyResStruct.Copy(rm, rm__);
-                        mlst.Add(rm__);
+                        localhost.wsRes_Room wsRoom = new localhost.wsRes_Room();
+                        LanvoVio.CopyResStruct.Copy(rm, wsRoom);
+                        mlst.Add(wsRoom);
                     }
 
                     localhost.wsRes_Room[] ws = mlst.ToArray();
