@@ -18,37 +18,37 @@ namespace LanvoVio
             Res2.Header = CopyResStruct.Copy(Res.Header, new localhost.wsRes_Header_2());
 
             // The untyped Array and the typed cast below refer to one single-dimensional,
-            // zero-based array. Filling it through AC therefore fills Res2.aLines too. An empty
+            // zero-based array. Filling it through aLines therefore fills Res2.aLines too. An empty
             // source gives an empty array, not null.
-            Array AC = Array.CreateInstance(typeof(localhost.wsRes_Room), Res.aLines.Length);
+            Array aLines = Array.CreateInstance(typeof(localhost.wsRes_Room), Res.aLines.Length);
 
-            Res2.aLines = (localhost.wsRes_Room[])AC;
-            for (int A = 0; A < Res.aLines.Length; A++)
+            Res2.aLines = (localhost.wsRes_Room[])aLines;
+            for (int i = 0; i < Res.aLines.Length; i++)
             {
                 // A null element in the source reaches the room overload, which reads its fields
                 // at once and throws. Each index keeps its position, so order is preserved.
-                AC.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aLines.GetValue(A), new localhost.wsRes_Room()), A);
+                aLines.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aLines.GetValue(i), new localhost.wsRes_Room()), i);
             }
 
             // Not null-checked, unlike the extras and deletion lists below. A reservation with no
             // grouping must still carry an empty array.
-            Array A0 = Array.CreateInstance(typeof(localhost.wsRes_RoomGroupBy), Res.aLinesGroupBy.Length);
+            Array aLinesGroupBy = Array.CreateInstance(typeof(localhost.wsRes_RoomGroupBy), Res.aLinesGroupBy.Length);
 
-            Res2.aLinesGroupBy = (localhost.wsRes_RoomGroupBy[])A0;
-            for (int A = 0; A < Res.aLinesGroupBy.Length; A++)
+            Res2.aLinesGroupBy = (localhost.wsRes_RoomGroupBy[])aLinesGroupBy;
+            for (int i = 0; i < Res.aLinesGroupBy.Length; i++)
             {
-                A0.SetValue(CopyResStruct.Copy((wsRes_RoomGroupBy)Res.aLinesGroupBy.GetValue(A), new localhost.wsRes_RoomGroupBy()), A);
+                aLinesGroupBy.SetValue(CopyResStruct.Copy((wsRes_RoomGroupBy)Res.aLinesGroupBy.GetValue(i), new localhost.wsRes_RoomGroupBy()), i);
             }
 
             // When the source list is null, Res2.aResExtras is not assigned and keeps whatever
             // value it already had.
             if (Res.aResExtras != null)
             {
-                Array A1 = Array.CreateInstance(typeof(localhost.wsRes_Extra), Res.aResExtras.Length);
-                Res2.aResExtras = (localhost.wsRes_Extra[])A1;
-                for (int A = 0; A < Res.aResExtras.Length; A++)
+                Array aResExtras = Array.CreateInstance(typeof(localhost.wsRes_Extra), Res.aResExtras.Length);
+                Res2.aResExtras = (localhost.wsRes_Extra[])aResExtras;
+                for (int i = 0; i < Res.aResExtras.Length; i++)
                 {
-                    A1.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aResExtras.GetValue(A), new localhost.wsRes_Extra()), A);
+                    aResExtras.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aResExtras.GetValue(i), new localhost.wsRes_Extra()), i);
                 }
             }
 
@@ -56,22 +56,22 @@ namespace LanvoVio
             // extras, night prices and line details.
             if (Res.aRoomsToDelete != null)
             {
-                Array A2 = Array.CreateInstance(typeof(localhost.wsRes_Room), Res.aRoomsToDelete.Length);
-                Res2.aRoomsToDelete = (localhost.wsRes_Room[])A2;
-                for (int A = 0; A < Res.aRoomsToDelete.Length; A++)
+                Array aRoomsToDelete = Array.CreateInstance(typeof(localhost.wsRes_Room), Res.aRoomsToDelete.Length);
+                Res2.aRoomsToDelete = (localhost.wsRes_Room[])aRoomsToDelete;
+                for (int i = 0; i < Res.aRoomsToDelete.Length; i++)
                 {
-                    A2.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aRoomsToDelete.GetValue(A), new localhost.wsRes_Room()), A);
+                    aRoomsToDelete.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aRoomsToDelete.GetValue(i), new localhost.wsRes_Room()), i);
                 }
             }
 
             // Deleted extras are mapped in full, nested meal timings and activity lines included.
             if (Res.aExtrasToDelete != null)
             {
-                Array A3 = Array.CreateInstance(typeof(localhost.wsRes_Extra), Res.aExtrasToDelete.Length);
-                Res2.aExtrasToDelete = (localhost.wsRes_Extra[])A3;
-                for (int A = 0; A < Res.aExtrasToDelete.Length; A++)
+                Array aExtrasToDelete = Array.CreateInstance(typeof(localhost.wsRes_Extra), Res.aExtrasToDelete.Length);
+                Res2.aExtrasToDelete = (localhost.wsRes_Extra[])aExtrasToDelete;
+                for (int i = 0; i < Res.aExtrasToDelete.Length; i++)
                 {
-                    A3.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aExtrasToDelete.GetValue(A), new localhost.wsRes_Extra()), A);
+                    aExtrasToDelete.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aExtrasToDelete.GetValue(i), new localhost.wsRes_Extra()), i);
                 }
             }
 
@@ -104,8 +104,7 @@ namespace LanvoVio
 
             // Goes through int so the value maps by number, not by name. A source value with no
             // matching member in the target enum is still assigned, as an unnamed value.
-            int E0 = (int)Header.eLineType;
-            Header2.eLineType = (localhost.eOrderLineType_t)E0;
+            Header2.eLineType = (localhost.eOrderLineType_t)(int)Header.eLineType;
 
             Header2.eOTH_HU = Header.eOTH_HU;
             Header2.eResMode = Header.eResMode;
@@ -187,54 +186,54 @@ namespace LanvoVio
 
             if (Line.aRoomExtras != null)
             {
-                Array AC = Array.CreateInstance(typeof(localhost.wsRes_Extra), Line.aRoomExtras.Length);
-                Line2.aRoomExtras = (localhost.wsRes_Extra[])AC;
-                for (int A = 0; A < Line.aRoomExtras.Length; A++)
+                Array aRoomExtras = Array.CreateInstance(typeof(localhost.wsRes_Extra), Line.aRoomExtras.Length);
+                Line2.aRoomExtras = (localhost.wsRes_Extra[])aRoomExtras;
+                for (int i = 0; i < Line.aRoomExtras.Length; i++)
                 {
                     // Room extras reuse the extra overload, so meal timings and activity lines
                     // inside them are copied as well.
-                    AC.SetValue(CopyResStruct.Copy((wsRes_Extra)Line.aRoomExtras.GetValue(A), new localhost.wsRes_Extra()), A);
+                    aRoomExtras.SetValue(CopyResStruct.Copy((wsRes_Extra)Line.aRoomExtras.GetValue(i), new localhost.wsRes_Extra()), i);
                 }
             }
 
             if (Line.aNightPrices != null)
             {
-                Array A0 = Array.CreateInstance(typeof(localhost.wsRes_NightPrice), Line.aNightPrices.Length);
-                Line2.aNightPrices = (localhost.wsRes_NightPrice[])A0;
-                for (int A = 0; A < Line.aNightPrices.Length; A++)
+                Array aNightPrices = Array.CreateInstance(typeof(localhost.wsRes_NightPrice), Line.aNightPrices.Length);
+                Line2.aNightPrices = (localhost.wsRes_NightPrice[])aNightPrices;
+                for (int i = 0; i < Line.aNightPrices.Length; i++)
                 {
                     // The target element is placed in the array before its fields are set. This is
                     // fine because the array holds a reference to the same object.
-                    wsRes_NightPrice localwsRes_NightPrice = (wsRes_NightPrice)Line.aNightPrices.GetValue(A);
-                    localhost.wsRes_NightPrice localwsRes_NightPrice1 = new localhost.wsRes_NightPrice();
-                    A0.SetValue(localwsRes_NightPrice1, A);
+                    wsRes_NightPrice NightPrice = (wsRes_NightPrice)Line.aNightPrices.GetValue(i);
+                    localhost.wsRes_NightPrice NightPrice2 = new localhost.wsRes_NightPrice();
+                    aNightPrices.SetValue(NightPrice2, i);
 
-                    localwsRes_NightPrice1.bActive = localwsRes_NightPrice.bActive;
-                    localwsRes_NightPrice1.cPrice = localwsRes_NightPrice.cPrice;
-                    localwsRes_NightPrice1.eBoardBase = localwsRes_NightPrice.eBoardBase;
-                    localwsRes_NightPrice1.iAdults = localwsRes_NightPrice.iAdults;
-                    localwsRes_NightPrice1.iChilds = localwsRes_NightPrice.iChilds;
-                    localwsRes_NightPrice1.iInfants = localwsRes_NightPrice.iInfants;
-                    localwsRes_NightPrice1.iIndex = localwsRes_NightPrice.iIndex;
+                    NightPrice2.bActive = NightPrice.bActive;
+                    NightPrice2.cPrice = NightPrice.cPrice;
+                    NightPrice2.eBoardBase = NightPrice.eBoardBase;
+                    NightPrice2.iAdults = NightPrice.iAdults;
+                    NightPrice2.iChilds = NightPrice.iChilds;
+                    NightPrice2.iInfants = NightPrice.iInfants;
+                    NightPrice2.iIndex = NightPrice.iIndex;
                 }
             }
 
             if (Line.aResLinesLines != null)
             {
-                Array A1 = Array.CreateInstance(typeof(localhost.wsRes_ResLinesLines), Line.aResLinesLines.Length);
-                Line2.aResLinesLines = (localhost.wsRes_ResLinesLines[])A1;
-                for (int A = 0; A < Line.aResLinesLines.Length; A++)
+                Array aResLinesLines = Array.CreateInstance(typeof(localhost.wsRes_ResLinesLines), Line.aResLinesLines.Length);
+                Line2.aResLinesLines = (localhost.wsRes_ResLinesLines[])aResLinesLines;
+                for (int i = 0; i < Line.aResLinesLines.Length; i++)
                 {
-                    wsRes_ResLinesLines localwsRes_ResLinesLines = (wsRes_ResLinesLines)Line.aResLinesLines.GetValue(A);
-                    localhost.wsRes_ResLinesLines localwsRes_ResLinesLines1 = new localhost.wsRes_ResLinesLines();
-                    A1.SetValue(localwsRes_ResLinesLines1, A);
+                    wsRes_ResLinesLines ResLinesLine = (wsRes_ResLinesLines)Line.aResLinesLines.GetValue(i);
+                    localhost.wsRes_ResLinesLines ResLinesLine2 = new localhost.wsRes_ResLinesLines();
+                    aResLinesLines.SetValue(ResLinesLine2, i);
 
-                    localwsRes_ResLinesLines1.iCouponItemId = localwsRes_ResLinesLines.iCouponItemId;
-                    localwsRes_ResLinesLines1.iLineId = localwsRes_ResLinesLines.iLineId;
-                    localwsRes_ResLinesLines1.iLineType = localwsRes_ResLinesLines.iLineType;
-                    localwsRes_ResLinesLines1.iValue = localwsRes_ResLinesLines.iValue;
-                    localwsRes_ResLinesLines1.sValue = localwsRes_ResLinesLines.sValue;
-                    localwsRes_ResLinesLines1.sValue2 = localwsRes_ResLinesLines.sValue2;
+                    ResLinesLine2.iCouponItemId = ResLinesLine.iCouponItemId;
+                    ResLinesLine2.iLineId = ResLinesLine.iLineId;
+                    ResLinesLine2.iLineType = ResLinesLine.iLineType;
+                    ResLinesLine2.iValue = ResLinesLine.iValue;
+                    ResLinesLine2.sValue = ResLinesLine.sValue;
+                    ResLinesLine2.sValue2 = ResLinesLine.sValue2;
                 }
             }
             return Line2;
@@ -294,50 +293,49 @@ namespace LanvoVio
 
             if (Line.aMealTiming != null)
             {
-                Array AC = Array.CreateInstance(typeof(localhost.wsRes_MealTimingLine), Line.aMealTiming.Length);
-                Line2.aMealTiming = (localhost.wsRes_MealTimingLine[])AC;
-                for (int A = 0; A < Line.aMealTiming.Length; A++)
+                Array aMealTiming = Array.CreateInstance(typeof(localhost.wsRes_MealTimingLine), Line.aMealTiming.Length);
+                Line2.aMealTiming = (localhost.wsRes_MealTimingLine[])aMealTiming;
+                for (int i = 0; i < Line.aMealTiming.Length; i++)
                 {
-                    wsRes_MealTimingLine localwsRes_MealTimingLine = (wsRes_MealTimingLine)Line.aMealTiming.GetValue(A);
-                    localhost.wsRes_MealTimingLine localwsRes_MealTimingLine1 = new localhost.wsRes_MealTimingLine();
-                    // Writes through Line2.aMealTiming, which is the same array object as AC.
-                    Line2.aMealTiming.SetValue(localwsRes_MealTimingLine1, A);
+                    wsRes_MealTimingLine MealTiming = (wsRes_MealTimingLine)Line.aMealTiming.GetValue(i);
+                    localhost.wsRes_MealTimingLine MealTiming2 = new localhost.wsRes_MealTimingLine();
+                    // Writes through Line2.aMealTiming, which is the same array object as aMealTiming.
+                    Line2.aMealTiming.SetValue(MealTiming2, i);
 
-                    localwsRes_MealTimingLine1.dtDate = localwsRes_MealTimingLine.dtDate;
-                    localwsRes_MealTimingLine1.iAdults = localwsRes_MealTimingLine.iAdults;
-                    localwsRes_MealTimingLine1.iChilds = localwsRes_MealTimingLine.iChilds;
+                    MealTiming2.dtDate = MealTiming.dtDate;
+                    MealTiming2.iAdults = MealTiming.iAdults;
+                    MealTiming2.iChilds = MealTiming.iChilds;
                 }
             }
 
             if (Line.aActivityLines != null)
             {
-                Array A0 = Array.CreateInstance(typeof(localhost.wsRes_ActivityLine), Line.aActivityLines.Length);
-                Line2.aActivityLines = (localhost.wsRes_ActivityLine[])A0;
-                for (int A = 0; A < Line.aActivityLines.Length; A++)
+                Array aActivityLines = Array.CreateInstance(typeof(localhost.wsRes_ActivityLine), Line.aActivityLines.Length);
+                Line2.aActivityLines = (localhost.wsRes_ActivityLine[])aActivityLines;
+                for (int i = 0; i < Line.aActivityLines.Length; i++)
                 {
-                    wsRes_ActivityLine localwsRes_ActivityLine1 = (wsRes_ActivityLine)Line.aActivityLines.GetValue(A);
-                    localhost.wsRes_ActivityLine localwsRes_ActivityLine2 = new localhost.wsRes_ActivityLine();
-                    Line2.aActivityLines.SetValue(localwsRes_ActivityLine2, A);
+                    wsRes_ActivityLine ActivityLine = (wsRes_ActivityLine)Line.aActivityLines.GetValue(i);
+                    localhost.wsRes_ActivityLine ActivityLine2 = new localhost.wsRes_ActivityLine();
+                    Line2.aActivityLines.SetValue(ActivityLine2, i);
 
-                    localwsRes_ActivityLine2.dtEnd = localwsRes_ActivityLine1.dtEnd;
-                    localwsRes_ActivityLine2.dtStart = localwsRes_ActivityLine1.dtStart;
-                    localwsRes_ActivityLine2.iActivityId = localwsRes_ActivityLine1.iActivityId;
-                    localwsRes_ActivityLine2.iActivityItemId = localwsRes_ActivityLine1.iActivityItemId;
-                    localwsRes_ActivityLine2.iChangeLevel = localwsRes_ActivityLine1.iChangeLevel;
-                    localwsRes_ActivityLine2.iExtraId = localwsRes_ActivityLine1.iExtraId;
-                    localwsRes_ActivityLine2.iIndex = localwsRes_ActivityLine1.iIndex;
-                    localwsRes_ActivityLine2.iQty = localwsRes_ActivityLine1.iQty;
-                    localwsRes_ActivityLine2.iRoomStatus = localwsRes_ActivityLine1.iRoomStatus;
+                    ActivityLine2.dtEnd = ActivityLine.dtEnd;
+                    ActivityLine2.dtStart = ActivityLine.dtStart;
+                    ActivityLine2.iActivityId = ActivityLine.iActivityId;
+                    ActivityLine2.iActivityItemId = ActivityLine.iActivityItemId;
+                    ActivityLine2.iChangeLevel = ActivityLine.iChangeLevel;
+                    ActivityLine2.iExtraId = ActivityLine.iExtraId;
+                    ActivityLine2.iIndex = ActivityLine.iIndex;
+                    ActivityLine2.iQty = ActivityLine.iQty;
+                    ActivityLine2.iRoomStatus = ActivityLine.iRoomStatus;
 
                     // The source id is 64-bit and the target 32-bit. The cast is unchecked by
                     // default, so a value outside the Int32 range keeps only its low 32 bits, and
                     // the sign may change. For example, 4294967297 becomes 1.
-                    Int64 l1 = localwsRes_ActivityLine1.iTreatId;
-                    localwsRes_ActivityLine2.iTreatId = (Int32)l1;
+                    ActivityLine2.iTreatId = (Int32)ActivityLine.iTreatId;
 
-                    localwsRes_ActivityLine2.iWorkerId = localwsRes_ActivityLine1.iWorkerId;
-                    localwsRes_ActivityLine2.sRemark = localwsRes_ActivityLine1.sRemark;
-                    localwsRes_ActivityLine2.sGuestName = localwsRes_ActivityLine1.sGuestName;
+                    ActivityLine2.iWorkerId = ActivityLine.iWorkerId;
+                    ActivityLine2.sRemark = ActivityLine.sRemark;
+                    ActivityLine2.sGuestName = ActivityLine.sGuestName;
                 }
             }
             return Line2;
@@ -354,51 +352,51 @@ namespace LanvoVio
             Res2.Header = CopyResStruct.Copy(Res.Header, new solribex.wsRes_Header_2());
 
             // Res.aLines must not be null. A null element throws inside the room copy.
-            Array AC = Array.CreateInstance(typeof(solribex.wsRes_Room), Res.aLines.Length);
+            Array aLines = Array.CreateInstance(typeof(solribex.wsRes_Room), Res.aLines.Length);
 
-            Res2.aLines = (solribex.wsRes_Room[])AC;
-            for (int A = 0; A < Res.aLines.Length; A++)
+            Res2.aLines = (solribex.wsRes_Room[])aLines;
+            for (int i = 0; i < Res.aLines.Length; i++)
             {
-                AC.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aLines.GetValue(A), new solribex.wsRes_Room()), A);
+                aLines.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aLines.GetValue(i), new solribex.wsRes_Room()), i);
             }
 
             // Must be at least an empty array. Null throws here.
-            Array A0 = Array.CreateInstance(typeof(solribex.wsRes_RoomGroupBy), Res.aLinesGroupBy.Length);
+            Array aLinesGroupBy = Array.CreateInstance(typeof(solribex.wsRes_RoomGroupBy), Res.aLinesGroupBy.Length);
 
-            Res2.aLinesGroupBy = (solribex.wsRes_RoomGroupBy[])A0;
-            for (int A = 0; A < Res.aLinesGroupBy.Length; A++)
+            Res2.aLinesGroupBy = (solribex.wsRes_RoomGroupBy[])aLinesGroupBy;
+            for (int i = 0; i < Res.aLinesGroupBy.Length; i++)
             {
-                A0.SetValue(CopyResStruct.Copy((wsRes_RoomGroupBy)Res.aLinesGroupBy.GetValue(A), new solribex.wsRes_RoomGroupBy()), A);
+                aLinesGroupBy.SetValue(CopyResStruct.Copy((wsRes_RoomGroupBy)Res.aLinesGroupBy.GetValue(i), new solribex.wsRes_RoomGroupBy()), i);
             }
 
             // A null source leaves Res2.aResExtras as it was.
             if (Res.aResExtras != null)
             {
-                Array A1 = Array.CreateInstance(typeof(solribex.wsRes_Extra), Res.aResExtras.Length);
-                Res2.aResExtras = (solribex.wsRes_Extra[])A1;
-                for (int A = 0; A < Res.aResExtras.Length; A++)
+                Array aResExtras = Array.CreateInstance(typeof(solribex.wsRes_Extra), Res.aResExtras.Length);
+                Res2.aResExtras = (solribex.wsRes_Extra[])aResExtras;
+                for (int i = 0; i < Res.aResExtras.Length; i++)
                 {
-                    A1.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aResExtras.GetValue(A), new solribex.wsRes_Extra()), A);
+                    aResExtras.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aResExtras.GetValue(i), new solribex.wsRes_Extra()), i);
                 }
             }
 
             if (Res.aRoomsToDelete != null)
             {
-                Array A2 = Array.CreateInstance(typeof(solribex.wsRes_Room), Res.aRoomsToDelete.Length);
-                Res2.aRoomsToDelete = (solribex.wsRes_Room[])A2;
-                for (int A = 0; A < Res.aRoomsToDelete.Length; A++)
+                Array aRoomsToDelete = Array.CreateInstance(typeof(solribex.wsRes_Room), Res.aRoomsToDelete.Length);
+                Res2.aRoomsToDelete = (solribex.wsRes_Room[])aRoomsToDelete;
+                for (int i = 0; i < Res.aRoomsToDelete.Length; i++)
                 {
-                    A2.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aRoomsToDelete.GetValue(A), new solribex.wsRes_Room()), A);
+                    aRoomsToDelete.SetValue(CopyResStruct.Copy((wsRes_Room)Res.aRoomsToDelete.GetValue(i), new solribex.wsRes_Room()), i);
                 }
             }
 
             if (Res.aExtrasToDelete != null)
             {
-                Array A3 = Array.CreateInstance(typeof(solribex.wsRes_Extra), Res.aExtrasToDelete.Length);
-                Res2.aExtrasToDelete = (solribex.wsRes_Extra[])A3;
-                for (int A = 0; A < Res.aExtrasToDelete.Length; A++)
+                Array aExtrasToDelete = Array.CreateInstance(typeof(solribex.wsRes_Extra), Res.aExtrasToDelete.Length);
+                Res2.aExtrasToDelete = (solribex.wsRes_Extra[])aExtrasToDelete;
+                for (int i = 0; i < Res.aExtrasToDelete.Length; i++)
                 {
-                    A3.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aExtrasToDelete.GetValue(A), new solribex.wsRes_Extra()), A);
+                    aExtrasToDelete.SetValue(CopyResStruct.Copy((wsRes_Extra)Res.aExtrasToDelete.GetValue(i), new solribex.wsRes_Extra()), i);
                 }
             }
 
@@ -462,8 +460,7 @@ namespace LanvoVio
 
             // Maps by numeric value through int. Values unknown to the target enum pass through
             // unnamed.
-            int E0 = (int)Header.eLineType;
-            Header2.eLineType = (solribex.eOrderLineType_t)E0;
+            Header2.eLineType = (solribex.eOrderLineType_t)(int)Header.eLineType;
 
             Header2.eOTH_HU = Header.eOTH_HU;
             Header2.bSet_eOTH_HU = true;
@@ -584,56 +581,56 @@ namespace LanvoVio
 
             if (Line.aRoomExtras != null)
             {
-                Array AC = Array.CreateInstance(typeof(solribex.wsRes_Extra), Line.aRoomExtras.Length);
-                Line2.aRoomExtras = (solribex.wsRes_Extra[])AC;
-                for (int A = 0; A < Line.aRoomExtras.Length; A++)
+                Array aRoomExtras = Array.CreateInstance(typeof(solribex.wsRes_Extra), Line.aRoomExtras.Length);
+                Line2.aRoomExtras = (solribex.wsRes_Extra[])aRoomExtras;
+                for (int i = 0; i < Line.aRoomExtras.Length; i++)
                 {
                     // Nested extras go through the solribex extra overload, which copies its own
                     // nested lists.
-                    AC.SetValue(CopyResStruct.Copy((wsRes_Extra)Line.aRoomExtras.GetValue(A), new solribex.wsRes_Extra()), A);
+                    aRoomExtras.SetValue(CopyResStruct.Copy((wsRes_Extra)Line.aRoomExtras.GetValue(i), new solribex.wsRes_Extra()), i);
                 }
             }
 
             if (Line.aNightPrices != null)
             {
-                Array A0 = Array.CreateInstance(typeof(solribex.wsRes_NightPrice), Line.aNightPrices.Length);
-                Line2.aNightPrices = (solribex.wsRes_NightPrice[])A0;
-                for (int A = 0; A < Line.aNightPrices.Length; A++)
+                Array aNightPrices = Array.CreateInstance(typeof(solribex.wsRes_NightPrice), Line.aNightPrices.Length);
+                Line2.aNightPrices = (solribex.wsRes_NightPrice[])aNightPrices;
+                for (int i = 0; i < Line.aNightPrices.Length; i++)
                 {
                     // A null element in aNightPrices throws when its fields are read.
-                    wsRes_NightPrice localwsRes_NightPrice = (wsRes_NightPrice)Line.aNightPrices.GetValue(A);
-                    solribex.wsRes_NightPrice localwsRes_NightPrice1 = new solribex.wsRes_NightPrice();
-                    A0.SetValue(localwsRes_NightPrice1, A);
+                    wsRes_NightPrice NightPrice = (wsRes_NightPrice)Line.aNightPrices.GetValue(i);
+                    solribex.wsRes_NightPrice NightPrice2 = new solribex.wsRes_NightPrice();
+                    aNightPrices.SetValue(NightPrice2, i);
 
-                    localwsRes_NightPrice1.bActive = localwsRes_NightPrice.bActive;
-                    localwsRes_NightPrice1.cPrice = localwsRes_NightPrice.cPrice;
-                    localwsRes_NightPrice1.eBoardBase = localwsRes_NightPrice.eBoardBase;
-                    localwsRes_NightPrice1.iAdults = localwsRes_NightPrice.iAdults;
-                    localwsRes_NightPrice1.iChilds = localwsRes_NightPrice.iChilds;
-                    localwsRes_NightPrice1.iInfants = localwsRes_NightPrice.iInfants;
-                    localwsRes_NightPrice1.iIndex = localwsRes_NightPrice.iIndex;
+                    NightPrice2.bActive = NightPrice.bActive;
+                    NightPrice2.cPrice = NightPrice.cPrice;
+                    NightPrice2.eBoardBase = NightPrice.eBoardBase;
+                    NightPrice2.iAdults = NightPrice.iAdults;
+                    NightPrice2.iChilds = NightPrice.iChilds;
+                    NightPrice2.iInfants = NightPrice.iInfants;
+                    NightPrice2.iIndex = NightPrice.iIndex;
                     // Per-night seats exist only in this format.
-                    localwsRes_NightPrice1.sSeats = localwsRes_NightPrice.sSeats;
+                    NightPrice2.sSeats = NightPrice.sSeats;
                 }
             }
 
             if (Line.aResLinesLines != null)
             {
-                Array A1 = Array.CreateInstance(typeof(solribex.wsRes_ResLinesLines), Line.aResLinesLines.Length);
-                Line2.aResLinesLines = (solribex.wsRes_ResLinesLines[])A1;
-                for (int A = 0; A < Line.aResLinesLines.Length; A++)
+                Array aResLinesLines = Array.CreateInstance(typeof(solribex.wsRes_ResLinesLines), Line.aResLinesLines.Length);
+                Line2.aResLinesLines = (solribex.wsRes_ResLinesLines[])aResLinesLines;
+                for (int i = 0; i < Line.aResLinesLines.Length; i++)
                 {
                     // A null element in aResLinesLines throws when its fields are read.
-                    wsRes_ResLinesLines localwsRes_ResLinesLines = (wsRes_ResLinesLines)Line.aResLinesLines.GetValue(A);
-                    solribex.wsRes_ResLinesLines localwsRes_ResLinesLines1 = new solribex.wsRes_ResLinesLines();
-                    A1.SetValue(localwsRes_ResLinesLines1, A);
+                    wsRes_ResLinesLines ResLinesLine = (wsRes_ResLinesLines)Line.aResLinesLines.GetValue(i);
+                    solribex.wsRes_ResLinesLines ResLinesLine2 = new solribex.wsRes_ResLinesLines();
+                    aResLinesLines.SetValue(ResLinesLine2, i);
 
-                    localwsRes_ResLinesLines1.iCouponItemId = localwsRes_ResLinesLines.iCouponItemId;
-                    localwsRes_ResLinesLines1.iLineId = localwsRes_ResLinesLines.iLineId;
-                    localwsRes_ResLinesLines1.iLineType = localwsRes_ResLinesLines.iLineType;
-                    localwsRes_ResLinesLines1.iValue = localwsRes_ResLinesLines.iValue;
-                    localwsRes_ResLinesLines1.sValue = localwsRes_ResLinesLines.sValue;
-                    localwsRes_ResLinesLines1.sValue2 = localwsRes_ResLinesLines.sValue2;
+                    ResLinesLine2.iCouponItemId = ResLinesLine.iCouponItemId;
+                    ResLinesLine2.iLineId = ResLinesLine.iLineId;
+                    ResLinesLine2.iLineType = ResLinesLine.iLineType;
+                    ResLinesLine2.iValue = ResLinesLine.iValue;
+                    ResLinesLine2.sValue = ResLinesLine.sValue;
+                    ResLinesLine2.sValue2 = ResLinesLine.sValue2;
                 }
             }
             return Line2;
@@ -699,19 +696,19 @@ namespace LanvoVio
             // A null source list leaves Line2.aMealTiming unchanged.
             if (Line.aMealTiming != null)
             {
-                Array AC = Array.CreateInstance(typeof(solribex.wsRes_MealTimingLine), Line.aMealTiming.Length);
-                Line2.aMealTiming = (solribex.wsRes_MealTimingLine[])AC;
-                for (int A = 0; A < Line.aMealTiming.Length; A++)
+                Array aMealTiming = Array.CreateInstance(typeof(solribex.wsRes_MealTimingLine), Line.aMealTiming.Length);
+                Line2.aMealTiming = (solribex.wsRes_MealTimingLine[])aMealTiming;
+                for (int i = 0; i < Line.aMealTiming.Length; i++)
                 {
-                    wsRes_MealTimingLine localwsRes_MealTimingLine = (wsRes_MealTimingLine)Line.aMealTiming.GetValue(A);
-                    solribex.wsRes_MealTimingLine localwsRes_MealTimingLine1 = new solribex.wsRes_MealTimingLine();
-                    Line2.aMealTiming.SetValue(localwsRes_MealTimingLine1, A);
+                    wsRes_MealTimingLine MealTiming = (wsRes_MealTimingLine)Line.aMealTiming.GetValue(i);
+                    solribex.wsRes_MealTimingLine MealTiming2 = new solribex.wsRes_MealTimingLine();
+                    Line2.aMealTiming.SetValue(MealTiming2, i);
 
-                    localwsRes_MealTimingLine1.dtDate = localwsRes_MealTimingLine.dtDate;
-                    localwsRes_MealTimingLine1.iAdults = localwsRes_MealTimingLine.iAdults;
-                    localwsRes_MealTimingLine1.iChilds = localwsRes_MealTimingLine.iChilds;
+                    MealTiming2.dtDate = MealTiming.dtDate;
+                    MealTiming2.iAdults = MealTiming.iAdults;
+                    MealTiming2.iChilds = MealTiming.iChilds;
                     // Seat per meal timing exists only in this format.
-                    localwsRes_MealTimingLine1.iSeat = localwsRes_MealTimingLine.iSeat;
+                    MealTiming2.iSeat = MealTiming.iSeat;
 
                 }
             }
@@ -719,34 +716,33 @@ namespace LanvoVio
             // A null source list leaves Line2.aActivityLines unchanged.
             if (Line.aActivityLines != null)
             {
-                Array A0 = Array.CreateInstance(typeof(solribex.wsRes_ActivityLine), Line.aActivityLines.Length);
-                Line2.aActivityLines = (solribex.wsRes_ActivityLine[])A0;
-                for (int A = 0; A < Line.aActivityLines.Length; A++)
+                Array aActivityLines = Array.CreateInstance(typeof(solribex.wsRes_ActivityLine), Line.aActivityLines.Length);
+                Line2.aActivityLines = (solribex.wsRes_ActivityLine[])aActivityLines;
+                for (int i = 0; i < Line.aActivityLines.Length; i++)
                 {
-                    wsRes_ActivityLine localwsRes_ActivityLine1 = (wsRes_ActivityLine)Line.aActivityLines.GetValue(A);
-                    solribex.wsRes_ActivityLine localwsRes_ActivityLine2 = new solribex.wsRes_ActivityLine();
-                    Line2.aActivityLines.SetValue(localwsRes_ActivityLine2, A);
+                    wsRes_ActivityLine ActivityLine = (wsRes_ActivityLine)Line.aActivityLines.GetValue(i);
+                    solribex.wsRes_ActivityLine ActivityLine2 = new solribex.wsRes_ActivityLine();
+                    Line2.aActivityLines.SetValue(ActivityLine2, i);
 
-                    localwsRes_ActivityLine2.dtEnd = localwsRes_ActivityLine1.dtEnd;
-                    localwsRes_ActivityLine2.dtStart = localwsRes_ActivityLine1.dtStart;
-                    localwsRes_ActivityLine2.iActivityId = localwsRes_ActivityLine1.iActivityId;
-                    localwsRes_ActivityLine2.iActivityItemId = localwsRes_ActivityLine1.iActivityItemId;
-                    localwsRes_ActivityLine2.iChangeLevel = localwsRes_ActivityLine1.iChangeLevel;
-                    localwsRes_ActivityLine2.iExtraId = localwsRes_ActivityLine1.iExtraId;
-                    localwsRes_ActivityLine2.iIndex = localwsRes_ActivityLine1.iIndex;
-                    localwsRes_ActivityLine2.iQty = localwsRes_ActivityLine1.iQty;
-                    localwsRes_ActivityLine2.iRoomStatus = localwsRes_ActivityLine1.iRoomStatus;
+                    ActivityLine2.dtEnd = ActivityLine.dtEnd;
+                    ActivityLine2.dtStart = ActivityLine.dtStart;
+                    ActivityLine2.iActivityId = ActivityLine.iActivityId;
+                    ActivityLine2.iActivityItemId = ActivityLine.iActivityItemId;
+                    ActivityLine2.iChangeLevel = ActivityLine.iChangeLevel;
+                    ActivityLine2.iExtraId = ActivityLine.iExtraId;
+                    ActivityLine2.iIndex = ActivityLine.iIndex;
+                    ActivityLine2.iQty = ActivityLine.iQty;
+                    ActivityLine2.iRoomStatus = ActivityLine.iRoomStatus;
 
                     // The 64-bit id is narrowed by an unchecked cast. Values beyond Int32 keep
                     // only their low 32 bits, so 4294967297 arrives as 1.
-                    Int64 l1 = localwsRes_ActivityLine1.iTreatId;
-                    localwsRes_ActivityLine2.iTreatId = (Int32)l1;
+                    ActivityLine2.iTreatId = (Int32)ActivityLine.iTreatId;
 
-                    localwsRes_ActivityLine2.iWorkerId = localwsRes_ActivityLine1.iWorkerId;
-                    localwsRes_ActivityLine2.sRemark = localwsRes_ActivityLine1.sRemark;
-                    localwsRes_ActivityLine2.sGuestName = localwsRes_ActivityLine1.sGuestName;
+                    ActivityLine2.iWorkerId = ActivityLine.iWorkerId;
+                    ActivityLine2.sRemark = ActivityLine.sRemark;
+                    ActivityLine2.sGuestName = ActivityLine.sGuestName;
                     // Gender exists only in this format's activity line.
-                    localwsRes_ActivityLine2.iGender = localwsRes_ActivityLine1.iGender;
+                    ActivityLine2.iGender = ActivityLine.iGender;
                 }
             }
             return Line2;
