@@ -491,7 +491,7 @@ namespace LanvoVio
 
 					dtMin = Convert.ToDateTime(dtStarts[i]);
 					dtMax = Convert.ToDateTime(dtEnds[i]);
-					System.TimeSpan oTimeSpan = Convert.ToDateTime(dtMax) - Convert.ToDateTime(dtMin);
+					System.TimeSpan oTimeSpan = dtMax - dtMin;
 					// Both ends are inclusive. For example, dtMin of May 1 and dtMax of May 3 give
 					// 3 slots.
 					int iCount = oTimeSpan.Days + 1; 

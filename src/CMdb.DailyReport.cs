@@ -659,8 +659,7 @@ namespace LanvoVio
             string sSql = SQLQuery("ClientDetails");
             sSql = sSql.Replace("@iItemId", iItemId.ToString());
             sSql = sSql.Replace("@iClientId", iClientId.ToString());
-            DataSet dsRet = ds(sSql);
-            return dsRet;
+            return ds(sSql);
         }
 
 

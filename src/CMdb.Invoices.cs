@@ -314,7 +314,7 @@ namespace LanvoVio
             if (bByInvoiceType)
                 s = s.Replace("@iInvoiceType", "1");
             else
-                s = s.Replace("@iInvoiceType", ((short)iInvoiceType).ToString());
+                s = s.Replace("@iInvoiceType", iInvoiceType.ToString());
 
             s = s.Replace("@dtStart", dtStart.ToString("yyyy-MM-dd"));
             s = s.Replace("@dtEnd", dtEnd.ToString("yyyy-MM-dd"));
@@ -438,7 +438,7 @@ namespace LanvoVio
             // point so the value is a valid SQL number.
             s = s.Replace("@cExchangeRate_1", cExchangeRate_1.ToString().Replace(",", "."));
             s = s.Replace("@cExchangeRate_2", cExchangeRate_2.ToString().Replace(",", "."));
-            s = s.Replace("@bByInvoices", ((int)0).ToString());
+            s = s.Replace("@bByInvoices", "0");
             s = s.Replace("@cVat", cVat.ToString().Replace(",", "."));
             if (iPropertyOwnerId > 0)
             {
@@ -457,7 +457,7 @@ namespace LanvoVio
 
             s = SQLQuery("PropertyOwnerRpt2");
             s = s.Split(Convert.ToChar("~"))[10];
-            s = s.Replace("@bHeadOffice", ((int)0).ToString()); 
+            s = s.Replace("@bHeadOffice", "0"); 
             s = s.Replace("@iItemId", _iItemId.ToString());
             s = s.Replace("@dtStart", dtStart.ToString("yyyy-MM-dd"));
             s = s.Replace("@dtEnd", dtEnd.AddDays(-1).ToString("yyyy-MM-dd"));
@@ -465,7 +465,7 @@ namespace LanvoVio
 
             s = s.Replace("@cExchangeRate_1", cExchangeRate_1.ToString().Replace(",", "."));
             s = s.Replace("@cExchangeRate_2", cExchangeRate_2.ToString().Replace(",", "."));
-            s = s.Replace("@bByInvoices", ((int)0).ToString());
+            s = s.Replace("@bByInvoices", "0");
             s = s.Replace("@cVat", cVat.ToString().Replace(",", "."));
             if (iPropertyOwnerId > 0)
             {

@@ -977,8 +977,7 @@ namespace LanvoVio
         public void LogMailSend(EZMisc.CInfoToken Token, Int16 iItemId, int iClientId, string sEMailAdd, EZCommon.eMailType_t eMailType, int iEntitiyId, EZCommon.eSendMailStatus_t eSendMailStatus)
         {
             // This overload sends false for the final flag.
-            bool b = false;
-            this.LogMailSend(Token, iItemId, iClientId, sEMailAdd, eMailType, iEntitiyId, eSendMailStatus, b);
+            this.LogMailSend(Token, iItemId, iClientId, sEMailAdd, eMailType, iEntitiyId, eSendMailStatus, false);
         }
     }
 }

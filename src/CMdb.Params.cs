@@ -391,8 +391,7 @@ namespace LanvoVio
                     {
                         //0'd item
                         sSQL = "SELECT sValue FROM Params WHERE  iItemId = 0 and sParam = '" + sParamName + "'";
-                        string sRes = ExecuteScaler(sSQL);
-                        return sRes;
+                        return ExecuteScaler(sSQL);
                     }
 
                     sSQL = "SELECT count(sValue) FROM Params WHERE sParam = '" + sParamName + "'";
@@ -966,11 +965,11 @@ namespace LanvoVio
 
             string sRes = ExecuteScaler(sSQL);
             if (sRes == null)
-                return Convert.ToInt32("0");
+                return 0;
             else if (sRes.Length > 0)
                 return Convert.ToInt32(sRes);
 
-            return Convert.ToInt32("0");
+            return 0;
         }//FindNext
         #endregion
     }//CMdb

@@ -74,13 +74,13 @@ namespace LanvoVio
                         // zero arguments, 2001-01-01 and iDate_Q = 0, so the value sent is
                         // whatever those getters return for that fixed input, not a price for a
                         // chosen date.
-                        ExtraInfo.cChildPrice = Extra.GetChildPrice(Convert.ToInt16(0), Convert.ToInt16(0), Convert.ToDateTime("2001-01-01"), Convert.ToInt32(iDate_Q));
+                        ExtraInfo.cChildPrice = Extra.GetChildPrice(Convert.ToInt16(0), Convert.ToInt16(0), Convert.ToDateTime("2001-01-01"), iDate_Q);
                         ExtraInfo.bSet_cChildPrice = Extra.bSet_cChildPrice;
 
                         ExtraInfo.cCost = Extra.cCost;
                         ExtraInfo.bSet_cCost = Extra.bSet_cCost;
 
-                        ExtraInfo.cPrice = Extra.GetPrice((short)0, (short)0, Convert.ToDateTime("2001-01-01"), Convert.ToInt32(iDate_Q));
+                        ExtraInfo.cPrice = Extra.GetPrice((short)0, (short)0, Convert.ToDateTime("2001-01-01"), iDate_Q);
                         ExtraInfo.bSet_cPrice = Extra.bSet_cPrice;
 
                         ExtraInfo.cPropertyOwnerPercent = Extra.cPropertyOwnerPercent;
@@ -179,13 +179,13 @@ namespace LanvoVio
                         ExtraInfo.bTuristNoVat = Extra.bTuristNoVat;
                         ExtraInfo.bSet_bTuristNoVat = Extra.bSet_bTuristNoVat;
 
-                        ExtraInfo.cChildPrice = Extra.GetChildPrice(Convert.ToInt16(0), Convert.ToInt16(0), Convert.ToDateTime("2001-01-01"), Convert.ToInt32(iDate_Q));
+                        ExtraInfo.cChildPrice = Extra.GetChildPrice(Convert.ToInt16(0), Convert.ToInt16(0), Convert.ToDateTime("2001-01-01"), iDate_Q);
                         ExtraInfo.bSet_cChildPrice = Extra.bSet_cChildPrice;
 
                         ExtraInfo.cCost = Extra.cCost;
                         ExtraInfo.bSet_cCost = Extra.bSet_cCost;
 
-                        ExtraInfo.cPrice = Extra.GetPrice((short)0, (short)0, Convert.ToDateTime("2001-01-01"), Convert.ToInt32(iDate_Q));
+                        ExtraInfo.cPrice = Extra.GetPrice((short)0, (short)0, Convert.ToDateTime("2001-01-01"), iDate_Q);
                         ExtraInfo.bSet_cPrice = Extra.bSet_cPrice;
 
                         ExtraInfo.cPropertyOwnerPercent = Extra.cPropertyOwnerPercent;

@@ -33,9 +33,9 @@ namespace LanvoVio
                     // password, and an operation label. Convert.ToBoolean on the boxed _eAppMode
                     // enum converts its underlying value, so any non-zero mode counts as true and
                     // zero counts as false.
-                    return this._LocalHostService.InsInvoice_OffLineToOnLine(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsInvoice"), iInvoiceType, iInvoiceId, iInvoiceInternalKey, bStatus, bPrint, iIHLineId_OnTemp, iInvoiceLinesCount, iInvoiceTenderCount);
+                    return this._LocalHostService.InsInvoice_OffLineToOnLine(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsInvoice"), iInvoiceType, iInvoiceId, iInvoiceInternalKey, bStatus, bPrint, iIHLineId_OnTemp, iInvoiceLinesCount, iInvoiceTenderCount);
                 }
-                return this._Service.InsInvoice_OffLineToOnLine(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsInvoice"), iInvoiceType, iInvoiceId, iInvoiceInternalKey, bStatus, bPrint, iIHLineId_OnTemp, iInvoiceLinesCount, iInvoiceTenderCount);
+                return this._Service.InsInvoice_OffLineToOnLine(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsInvoice"), iInvoiceType, iInvoiceId, iInvoiceInternalKey, bStatus, bPrint, iIHLineId_OnTemp, iInvoiceLinesCount, iInvoiceTenderCount);
             }
             catch (Exception exception)
             {
@@ -63,9 +63,9 @@ namespace LanvoVio
                     // The parameters are passed positionally in the proxy's order. Many adjacent
                     // arguments share a type (short, decimal), so a reordering on the proxy side
                     // would still compile and silently send values to the wrong fields.
-                    return this._LocalHostService.InsUpd_ReservationExtras300(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationExtras"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iResLineId, sAdds, cAdds, iQty, cUnitPrice, cDiscount, bPaid, iQty_Adult, cUnitPrice_Adult, iQty_Child, cUnitPrice_Child, iDebitType, iExtraId, iChangeLevel, iCurrency, bCoupon, iCouponId, sCouponNo);
+                    return this._LocalHostService.InsUpd_ReservationExtras300(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationExtras"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iResLineId, sAdds, cAdds, iQty, cUnitPrice, cDiscount, bPaid, iQty_Adult, cUnitPrice_Adult, iQty_Child, cUnitPrice_Child, iDebitType, iExtraId, iChangeLevel, iCurrency, bCoupon, iCouponId, sCouponNo);
                 }
-                return this._Service.InsUpd_ReservationExtras300(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationExtras"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iResLineId, sAdds, cAdds, iQty, cUnitPrice, cDiscount, bPaid, iQty_Adult, cUnitPrice_Adult, iQty_Child, cUnitPrice_Child, iDebitType, iExtraId, iChangeLevel, iCurrency, bCoupon, iCouponId, sCouponNo);
+                return this._Service.InsUpd_ReservationExtras300(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationExtras"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iResLineId, sAdds, cAdds, iQty, cUnitPrice, cDiscount, bPaid, iQty_Adult, cUnitPrice_Adult, iQty_Child, cUnitPrice_Child, iDebitType, iExtraId, iChangeLevel, iCurrency, bCoupon, iCouponId, sCouponNo);
             }
             catch (Exception exception)
             {
@@ -90,9 +90,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_Reservation212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation"), iResItemId, iUserId, iHeaderLineId, iResLines, iResExtras, iGroupBys, iDelLines, iDelExtras, bSaveHistory, bOverBookingEnabled, bMnthlyPay_CoordinatePayments);
+                    return this._LocalHostService.InsUpd_Reservation212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation"), iResItemId, iUserId, iHeaderLineId, iResLines, iResExtras, iGroupBys, iDelLines, iDelExtras, bSaveHistory, bOverBookingEnabled, bMnthlyPay_CoordinatePayments);
                 }
-                return this._Service.InsUpd_Reservation212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation"), iResItemId, iUserId, iHeaderLineId, iResLines, iResExtras, iGroupBys, iDelLines, iDelExtras, bSaveHistory, bOverBookingEnabled, bMnthlyPay_CoordinatePayments);
+                return this._Service.InsUpd_Reservation212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation"), iResItemId, iUserId, iHeaderLineId, iResLines, iResExtras, iGroupBys, iDelLines, iDelExtras, bSaveHistory, bOverBookingEnabled, bMnthlyPay_CoordinatePayments);
             }
             catch (Exception exception)
             {
@@ -118,9 +118,9 @@ namespace LanvoVio
                     // eLineType is converted to a short through its boxed value. An enum value
                     // outside the Int16 range makes Convert.ToInt16 throw an OverflowException.
                     // That exception is caught below, so the call returns 0 and nothing is sent.
-                    return this._LocalHostService.InsUpd_ReservationHeader13211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationHeader"), iResItemId, iOrderId, Convert.ToInt16((object) eLineType), iUserId, iStatus, dtCreated, iUpdateBy, iItemClientId, iPayItemClientId, cPrice, cVat, cCommission, cDiscount, bIsManualOrder, dtStart, iRooms, sRemark, iPriceLevel, iAgentId, iClerkId, cAgent, cTax_0, cTax_1, cTax_2, bMonthly, iResMode, iCurrency, cExchangeRate, bPriceWithNoVat, sPrivateRemark, iAdvertiserId);
+                    return this._LocalHostService.InsUpd_ReservationHeader13211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationHeader"), iResItemId, iOrderId, Convert.ToInt16(eLineType), iUserId, iStatus, dtCreated, iUpdateBy, iItemClientId, iPayItemClientId, cPrice, cVat, cCommission, cDiscount, bIsManualOrder, dtStart, iRooms, sRemark, iPriceLevel, iAgentId, iClerkId, cAgent, cTax_0, cTax_1, cTax_2, bMonthly, iResMode, iCurrency, cExchangeRate, bPriceWithNoVat, sPrivateRemark, iAdvertiserId);
                 }
-                return this._Service.InsUpd_ReservationHeader13211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationHeader"), iResItemId, iOrderId, Convert.ToInt16((object) eLineType), iUserId, iStatus, dtCreated, iUpdateBy, iItemClientId, iPayItemClientId, cPrice, cVat, cCommission, cDiscount, bIsManualOrder, dtStart, iRooms, sRemark, iPriceLevel, iAgentId, iClerkId, cAgent, cTax_0, cTax_1, cTax_2, bMonthly, iResMode, iCurrency, cExchangeRate, bPriceWithNoVat, sPrivateRemark, iAdvertiserId);
+                return this._Service.InsUpd_ReservationHeader13211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationHeader"), iResItemId, iOrderId, Convert.ToInt16(eLineType), iUserId, iStatus, dtCreated, iUpdateBy, iItemClientId, iPayItemClientId, cPrice, cVat, cCommission, cDiscount, bIsManualOrder, dtStart, iRooms, sRemark, iPriceLevel, iAgentId, iClerkId, cAgent, cTax_0, cTax_1, cTax_2, bMonthly, iResMode, iCurrency, cExchangeRate, bPriceWithNoVat, sPrivateRemark, iAdvertiserId);
             }
             catch (Exception exception)
             {
@@ -144,9 +144,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_ReservationLines211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLines"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iSubItemId, dtStart, dtEnd, cPrice, iStatus, iAdults, iChilds, iInfants, bCoupon, iLineStatus, cMidaliaCommission, iResLineId, iClientId, sRemark, cUnitPrice, cDiscount, iRoomId, bPaid, iChangeLevel, iRoomStatus, sCheckInTime, sCheckOutTime);
+                    return this._LocalHostService.InsUpd_ReservationLines211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLines"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iSubItemId, dtStart, dtEnd, cPrice, iStatus, iAdults, iChilds, iInfants, bCoupon, iLineStatus, cMidaliaCommission, iResLineId, iClientId, sRemark, cUnitPrice, cDiscount, iRoomId, bPaid, iChangeLevel, iRoomStatus, sCheckInTime, sCheckOutTime);
                 }
-                return this._Service.InsUpd_ReservationLines211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLines"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iSubItemId, dtStart, dtEnd, cPrice, iStatus, iAdults, iChilds, iInfants, bCoupon, iLineStatus, cMidaliaCommission, iResLineId, iClientId, sRemark, cUnitPrice, cDiscount, iRoomId, bPaid, iChangeLevel, iRoomStatus, sCheckInTime, sCheckOutTime);
+                return this._Service.InsUpd_ReservationLines211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLines"), iResItemId, iHeaderLineId, iReaLineId, iOrderId, iSubItemId, dtStart, dtEnd, cPrice, iStatus, iAdults, iChilds, iInfants, bCoupon, iLineStatus, cMidaliaCommission, iResLineId, iClientId, sRemark, cUnitPrice, cDiscount, iRoomId, bPaid, iChangeLevel, iRoomStatus, sCheckInTime, sCheckOutTime);
             }
             catch (Exception exception)
             {
@@ -169,9 +169,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_Reservation_DelExtras210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelExtras"), iResItemId, iHeaderLineId, iReaLineId);
+                    return this._LocalHostService.InsUpd_Reservation_DelExtras210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelExtras"), iResItemId, iHeaderLineId, iReaLineId);
                 }
-                return this._Service.InsUpd_Reservation_DelExtras210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelExtras"), iResItemId, iHeaderLineId, iReaLineId);
+                return this._Service.InsUpd_Reservation_DelExtras210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelExtras"), iResItemId, iHeaderLineId, iReaLineId);
             }
             catch (Exception exception)
             {
@@ -194,9 +194,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_Reservation_DelLines210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelLines"), iResItemId, iHeaderLineId, iReaLineId);
+                    return this._LocalHostService.InsUpd_Reservation_DelLines210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelLines"), iResItemId, iHeaderLineId, iReaLineId);
                 }
-                return this._Service.InsUpd_Reservation_DelLines210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelLines"), iResItemId, iHeaderLineId, iReaLineId);
+                return this._Service.InsUpd_Reservation_DelLines210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_DelLines"), iResItemId, iHeaderLineId, iReaLineId);
             }
             catch (Exception exception)
             {
@@ -219,9 +219,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_Reservation_GroupBy211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_GroupBy"), iResItemId, iHeaderLineId, iSubItemId, dtStart, dtCheckOut, iRooms);
+                    return this._LocalHostService.InsUpd_Reservation_GroupBy211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_GroupBy"), iResItemId, iHeaderLineId, iSubItemId, dtStart, dtCheckOut, iRooms);
                 }
-                return this._Service.InsUpd_Reservation_GroupBy211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_GroupBy"), iResItemId, iHeaderLineId, iSubItemId, dtStart, dtCheckOut, iRooms);
+                return this._Service.InsUpd_Reservation_GroupBy211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_Reservation_GroupBy"), iResItemId, iHeaderLineId, iSubItemId, dtStart, dtCheckOut, iRooms);
             }
             catch (Exception exception)
             {
@@ -245,9 +245,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.SetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "SetExtraBonPrinted"), iResItemId, iAddsLineId);
+                    return this._LocalHostService.SetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "SetExtraBonPrinted"), iResItemId, iAddsLineId);
                 }
-                return this._Service.SetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "SetExtraBonPrinted"), iResItemId, iAddsLineId);
+                return this._Service.SetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "SetExtraBonPrinted"), iResItemId, iAddsLineId);
             }
             catch (Exception exception)
             {
@@ -270,9 +270,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.UnSetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "UnSetExtraBonPrinted"), iResItemId, iAddsLineId);
+                    return this._LocalHostService.UnSetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "UnSetExtraBonPrinted"), iResItemId, iAddsLineId);
                 }
-                return this._Service.UnSetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "UnSetExtraBonPrinted"), iResItemId, iAddsLineId);
+                return this._Service.UnSetExtraBonPrinted(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "UnSetExtraBonPrinted"), iResItemId, iAddsLineId);
             }
             catch (Exception exception)
             {
@@ -295,9 +295,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpdRoomingList2(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomingList"), iResItemId, iReservationsLineId, sClientName, bStaff, iNoVat);
+                    return this._LocalHostService.InsUpdRoomingList2(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomingList"), iResItemId, iReservationsLineId, sClientName, bStaff, iNoVat);
                 }
-                return this._Service.InsUpdRoomingList2(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomingList"), iResItemId, iReservationsLineId, sClientName, bStaff, iNoVat);
+                return this._Service.InsUpdRoomingList2(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomingList"), iResItemId, iReservationsLineId, sClientName, bStaff, iNoVat);
             }
             catch (Exception exception)
             {
@@ -320,9 +320,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.ReCalcOrderPrice(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "ReCalcOrderPrice"), iResItemId, iOrderId, iLineType);
+                    return this._LocalHostService.ReCalcOrderPrice(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "ReCalcOrderPrice"), iResItemId, iOrderId, iLineType);
                 }
-                return this._Service.ReCalcOrderPrice(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "ReCalcOrderPrice"), iResItemId, iOrderId, iLineType);
+                return this._Service.ReCalcOrderPrice(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "ReCalcOrderPrice"), iResItemId, iOrderId, iLineType);
             }
             catch (Exception exception)
             {
@@ -346,9 +346,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_ResLinesLines212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ResLinesLines"), iResItemId, iReservationLineId, iOrderId, iResLineId, iLineType, iLineId, iCouponItemId, iValue, sValue, bFirstOne, sValue2);
+                    return this._LocalHostService.InsUpd_ResLinesLines212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ResLinesLines"), iResItemId, iReservationLineId, iOrderId, iResLineId, iLineType, iLineId, iCouponItemId, iValue, sValue, bFirstOne, sValue2);
                 }
-                return this._Service.InsUpd_ResLinesLines212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ResLinesLines"), iResItemId, iReservationLineId, iOrderId, iResLineId, iLineType, iLineId, iCouponItemId, iValue, sValue, bFirstOne, sValue2);
+                return this._Service.InsUpd_ResLinesLines212(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ResLinesLines"), iResItemId, iReservationLineId, iOrderId, iResLineId, iLineType, iLineId, iCouponItemId, iValue, sValue, bFirstOne, sValue2);
             }
             catch (Exception exception)
             {
@@ -371,9 +371,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpd_AddsLinesLines(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_AddsLinesLines"), iResItemId, iAddsLineId, iLineType, iLineId, iValue, sValue, iInvoiceId);
+                    return this._LocalHostService.InsUpd_AddsLinesLines(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_AddsLinesLines"), iResItemId, iAddsLineId, iLineType, iLineId, iValue, sValue, iInvoiceId);
                 }
-                return this._Service.InsUpd_AddsLinesLines(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_AddsLinesLines"), iResItemId, iAddsLineId, iLineType, iLineId, iValue, sValue, iInvoiceId);
+                return this._Service.InsUpd_AddsLinesLines(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_AddsLinesLines"), iResItemId, iAddsLineId, iLineType, iLineId, iValue, sValue, iInvoiceId);
             }
             catch (Exception exception)
             {
@@ -399,7 +399,7 @@ namespace LanvoVio
                 // and the code after the if is the local path.
                 if (this._bOnLineService)
                 {
-                    return this._Service.UpdResHeader(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "UpdResHeader"), iResItemId, Header);
+                    return this._Service.UpdResHeader(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "UpdResHeader"), iResItemId, Header);
                 }
                 // Every value field is copied together with its bSet_ flag set to true, so the
                 // local service receives each field as present. Without the flags it may treat a
@@ -511,7 +511,7 @@ namespace LanvoVio
                     bSet_sGroupName = true
                 };
                 // The token label is the same one the online branch uses.
-                return this._LocalHostService.UpdResHeader(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "UpdResHeader"), iResItemId, localHeader);
+                return this._LocalHostService.UpdResHeader(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "UpdResHeader"), iResItemId, localHeader);
             }
             catch (Exception exception)
             {
@@ -534,9 +534,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpdRoomMaintenance211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomMaintenance"), iResItemId, iItemLineId, iRoomId, sDesc, iOrderId, dtStart, dtEnd, dtCreated, bStatus, bDeleted, cCost);
+                    return this._LocalHostService.InsUpdRoomMaintenance211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomMaintenance"), iResItemId, iItemLineId, iRoomId, sDesc, iOrderId, dtStart, dtEnd, dtCreated, bStatus, bDeleted, cCost);
                 }
-                return this._Service.InsUpdRoomMaintenance211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomMaintenance"), iResItemId, iItemLineId, iRoomId, sDesc, iOrderId, dtStart, dtEnd, dtCreated, bStatus, bDeleted, cCost);
+                return this._Service.InsUpdRoomMaintenance211(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomMaintenance"), iResItemId, iItemLineId, iRoomId, sDesc, iOrderId, dtStart, dtEnd, dtCreated, bStatus, bDeleted, cCost);
             }
             catch (Exception exception)
             {
@@ -562,9 +562,9 @@ namespace LanvoVio
                 {
                     // sSeats is not passed here, so seat data given to this method has no effect
                     // on the local path.
-                    return this._LocalHostService.InsUpd_ReservationLinesExt215(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLinesExt"), iResItemId, iLineId, iOrderId, iLineType, iResLineId, iPackageId, bBlock, iBoardBase);
+                    return this._LocalHostService.InsUpd_ReservationLinesExt215(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLinesExt"), iResItemId, iLineId, iOrderId, iLineType, iResLineId, iPackageId, bBlock, iBoardBase);
                 }
-                return this._Service.InsUpd_ReservationLinesExt216(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLinesExt"), iResItemId, iLineId, iOrderId, iLineType, iResLineId, iPackageId, bBlock, iBoardBase, sSeats);
+                return this._Service.InsUpd_ReservationLinesExt216(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpd_ReservationLinesExt"), iResItemId, iLineId, iOrderId, iLineType, iResLineId, iPackageId, bBlock, iBoardBase, sSeats);
             }
             catch (Exception exception)
             {
@@ -588,9 +588,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.InsUpdRoomInfo210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomInfo"), iResItemId, iItemLineId, iRoomId, iLineType, sValue, bBold, bDeleted);
+                    return this._LocalHostService.InsUpdRoomInfo210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomInfo"), iResItemId, iItemLineId, iRoomId, iLineType, sValue, bBold, bDeleted);
                 }
-                return this._Service.InsUpdRoomInfo210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomInfo"), iResItemId, iItemLineId, iRoomId, iLineType, sValue, bBold, bDeleted);
+                return this._Service.InsUpdRoomInfo210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "InsUpdRoomInfo"), iResItemId, iItemLineId, iRoomId, iLineType, sValue, bBold, bDeleted);
             }
             catch (Exception exception)
             {
@@ -613,9 +613,9 @@ namespace LanvoVio
                 }
                 if (!this._bOnLineService)
                 {
-                    return this._LocalHostService.SetLangName210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "SetLangName"), iResItemId, iType, iLang, iValue, sValue);
+                    return this._LocalHostService.SetLangName210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "SetLangName"), iResItemId, iType, iLang, iValue, sValue);
                 }
-                return this._Service.SetLangName210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean((object) this._eAppMode), this._sUsrName, this._sPwd, "SetLangName"), iResItemId, iType, iLang, iValue, sValue);
+                return this._Service.SetLangName210(this._bLocalHost, this._iItemId, CSecretCode.CreateToken(this._iItemId, Convert.ToBoolean(this._eAppMode), this._sUsrName, this._sPwd, "SetLangName"), iResItemId, iType, iLang, iValue, sValue);
             }
             catch (Exception exception)
             {

@@ -59,10 +59,9 @@ namespace LanvoVio
                     }
                     catch (Exception err)
                     {
-                        string sss = srtCheckInfo[4];
                         try
                         {
-                            dtC = Convert.ToDateTime(sss);
+                            dtC = Convert.ToDateTime(srtCheckInfo[4]);
 
                         }
                         catch (Exception err2)
