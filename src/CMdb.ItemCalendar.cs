@@ -277,7 +277,7 @@ namespace LanvoVio
             DataView dv = null;
             try
             {
-                // Bit 2 of the item's flag limits the result to holiday rows with iItemId > 0.
+                // The item's IgnoreSysHolidays flag limits the result to holiday rows with iItemId > 0.
                 int iFlag = iItemFlag(iItemId);
 
                 string sSQL = SQLQuery("Misc");
@@ -289,7 +289,7 @@ namespace LanvoVio
                 sSQL = sSQL.Replace("@dtStart", dtStart.ToString("yyyy-MM-dd"));
                 sSQL = sSQL.Replace("@dtEnd", dtEnd.ToString("yyyy-MM-dd"));
                 dv = ds(sSQL).Tables[0].DefaultView;
-                if ((iFlag & 2) > 0)
+                if ((iFlag & (int)eItemFlag_t.IgnoreSysHolidays) > 0)
                 {
                     dv.RowFilter = "iItemId > 0";
                 }     

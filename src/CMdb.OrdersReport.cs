@@ -490,7 +490,7 @@ namespace LanvoVio
                     bool bExceptional = false;
                     // Flag bit 5 (value 32) marks the order as non-refundable, which counts as
                     // reason 2.
-                    if ((iFlag & Convert.ToInt32(Math.Pow(2, 5))) > 0)
+                    if ((iFlag & (1 << (int)eOrderFlag.NotRefundable)) > 0)
                     {
                         bExceptional = true;
                         iReasons += 2;

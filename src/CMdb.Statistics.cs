@@ -560,9 +560,9 @@ namespace LanvoVio
                     sSQL = sSQL.Replace("@dtStart", dtStart.ToString("yyyy-MM-dd"));
                     sSQL = sSQL.Replace("@dtEnd", dtEnd.ToString("yyyy-MM-dd"));
                     // Language codes above 1 are sent to the query as 1.
-                    if ((int)_eLang > 1)
+                    if ((int)_eLang > (int)eLang_t.English)
                     {
-                        sSQL = sSQL.Replace("@iLang", (1).ToString());
+                        sSQL = sSQL.Replace("@iLang", ((int)eLang_t.English).ToString());
                     }
                     else
                     {
