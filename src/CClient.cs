@@ -250,7 +250,7 @@ namespace LanvoVio
             if (this.iStatus > 0)
             {
                 //visual flags
-                int num = this.iStatus;
+                int iStatusBits = this.iStatus;
                 string sql = "select * from ClientStatusTypes WHERE iItemId = @iItemId";
                 // The item id is substituted as text for @iItemId; it is an integer, so only
                 // digits reach the query.
@@ -264,7 +264,7 @@ namespace LanvoVio
 
                     // iStatus is a bit mask in which status id n is bit 2^n. For example, iStatus
                     // 6 has bits 1 and 2 set, so it lists the status types with iStatusId 1 and 2.
-                    if ((num & Convert.ToInt32(Math.Pow(2, Convert.ToDouble(iActionStatusTypeId)))) > 0)
+                    if ((iStatusBits & Convert.ToInt32(Math.Pow(2, Convert.ToDouble(iActionStatusTypeId)))) > 0)
                     {
                         XmlElement oLine = doc.CreateElement("ClientStatusTypes");
                         oClient.AppendChild(oLine);

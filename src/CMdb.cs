@@ -102,8 +102,8 @@ namespace LanvoVio
         /// </summary>
         public void FillBlank()
         {
-            string sConnectionString = @"D:\Calrarex\Client\EZgo\EZGO\CalrarexClient\Blank.sdf";
-            SqlCeConnection cnn = new SqlCeConnection(@"Data Source=" + sConnectionString);
+            string sBlankPath = @"D:\Calrarex\Client\EZgo\EZGO\CalrarexClient\Blank.sdf";
+            SqlCeConnection cnn = new SqlCeConnection(@"Data Source=" + sBlankPath);
             SqlCeCommand Cmd = new SqlCeCommand("select * from Params", cnn);
             string sQuery = "select * from Dictionary";
             DataSet ds = this.ds(sQuery);

@@ -605,34 +605,34 @@ namespace LanvoVio
             {
                 // Field-by-field copy; a new field on either type has to be added here by hand, or
                 // it will not be sent.
-                var _lstAct = new List<solribex.wsRes_ActivityLine_2>();
+                var lstAct = new List<solribex.wsRes_ActivityLine_2>();
                 foreach (var act in lstActivities)
                 {
-                    var _act = new solribex.wsRes_ActivityLine_2();
+                    var act2 = new solribex.wsRes_ActivityLine_2();
                     
-                    _act.dtEnd = act.dtEnd;
-                    _act.dtStart = act.dtStart;
+                    act2.dtEnd = act.dtEnd;
+                    act2.dtStart = act.dtStart;
 
-                    _act.iActivityId = act.iActivityId;
-                    _act.iActivityItemId = act.iActivityItemId;
+                    act2.iActivityId = act.iActivityId;
+                    act2.iActivityItemId = act.iActivityItemId;
 
                     // iChangeLevel and iRoomStatus are copied as-is along with the other fields.
-                    _act.iChangeLevel = act.iChangeLevel;
-                    _act.iExtraId = act.iExtraId;
-                    _act.iGender = act.iGender;
-                    _act.iIndex = act.iIndex;
-                    _act.iQty = act.iQty;
-                    _act.iRoomStatus = act.iRoomStatus;
-                    _act.iTreatId = act.iTreatId;
-                    _act.iWorkerId = act.iWorkerId;
-                    _act.sGuestName = act.sGuestName;
-                    _act.sRemark = act.sRemark;
+                    act2.iChangeLevel = act.iChangeLevel;
+                    act2.iExtraId = act.iExtraId;
+                    act2.iGender = act.iGender;
+                    act2.iIndex = act.iIndex;
+                    act2.iQty = act.iQty;
+                    act2.iRoomStatus = act.iRoomStatus;
+                    act2.iTreatId = act.iTreatId;
+                    act2.iWorkerId = act.iWorkerId;
+                    act2.sGuestName = act.sGuestName;
+                    act2.sRemark = act.sRemark;
 
-                    _lstAct.Add(_act);
+                    lstAct.Add(act2);
                 }
 
                 // The proxy method takes an array, not a List.
-                var _arrAct = _lstAct.ToArray();
+                var aAct = lstAct.ToArray();
 
                 // Process-wide setting, applied only when a proxy is configured.
                 if (_Service != null && _Service.Proxy != null)
@@ -644,7 +644,7 @@ namespace LanvoVio
                     return _Service.InsUpdActivities_2(_bLocalHost, 
                                                         _iItemId, CSecretCode.CreateToken(_iItemId,  Convert.ToBoolean(_eAppMode),
                                                                                           _sUsrName, _sPwd, "InsUpdActivities"),
-                                                        iResItemId, iAddsLineId, _arrAct).eResult == solribex.eUpdResError_t.Success;
+                                                        iResItemId, iAddsLineId, aAct).eResult == solribex.eUpdResError_t.Success;
             }
 
             catch (Exception ex)
