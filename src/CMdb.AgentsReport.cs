@@ -388,9 +388,6 @@ namespace LanvoVio
                 if (bFoundMatching == true)
                 {
                     dv1[i]["cAmount"] = System.Convert.ToDecimal(dv1[i]["cAmount"]) + System.Convert.ToDecimal(ds1.Tables[0].Rows[i1]["cAmount"]);
-                    // The cursor moves past the matched order. It starts again at the top for the
-                    // next extra row.
-                    i++;
                 }
             }
 
