@@ -153,7 +153,7 @@ namespace LanvoVio
                     //needed for the pre order - who gets the primary income 
                     sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                     sSQL = sSQL.Replace("@iItemId", tmpItem.iItemId.ToString());
-                    sSQL = sSQL.Replace("@cCallCntr_Commission", cCallCntr_Commission.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    sSQL = sSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(cCallCntr_Commission));
 
                     _mdb.ExecuteSQL(sSQL);
                 }

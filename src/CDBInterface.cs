@@ -381,7 +381,7 @@ namespace LanvoVio
          sQuery = sQuery.Replace("@iItemId", iItemId.ToString());
          sQuery = sQuery.Replace("@iOrderId", iOrderId.ToString());
          sQuery = sQuery.Replace("@iCountryCurrency", iCountryCurrency.ToString());
-         sQuery = sQuery.Replace("@cResDiscount", cResDiscountPercent.ToString(System.Globalization.CultureInfo.InvariantCulture));
+         sQuery = sQuery.Replace("@cResDiscount", EZMisc.CMisc.ToString(cResDiscountPercent));
          string[] saQuery = sQuery.Split('~');
 
          switch (sSwitch)
@@ -593,7 +593,7 @@ namespace LanvoVio
                sSQL = sSQL.Replace("@iResFormDefaultAdults", SI.iResFormDefaultAdults.ToString());
                sSQL = sSQL.Replace("@iSort", SI.iSort.ToString());
                sSQL = sSQL.Replace("@bAllowOverBooking", SI.bAllowOverBooking ? "1" : "0");
-               sSQL = sSQL.Replace("@cPropertyOwnerPercent", SI.cPropertyOwnerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture));
+               sSQL = sSQL.Replace("@cPropertyOwnerPercent", EZMisc.CMisc.ToString(SI.cPropertyOwnerPercent));
                sSQL = sSQL.Replace("@bHide", SI.bHide ? "1" : "0");
                sSQL = sSQL.Replace("@bDorm", SI.bDorm ? "1" : "0");
                sSQL = sSQL.Replace("@sColor", SqlText(SI.sColor.ToString()));

@@ -333,10 +333,10 @@ namespace LanvoVio
 				decimal cMonthOccupation = Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["iMonthOcuupation"]);
 				// An add-on is prorated by the nights falling in the range. For example, 3 of 6
 				// nights with cAdds of 600 gives 300.
-				sSQL2 = sSQL2.Replace("@cPriceNoVat", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
+				sSQL2 = sSQL2.Replace("@cPriceNoVat", EZMisc.CMisc.ToString((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds_NoVat"])));
 				// @cPriceNoVat must be replaced before @cPrice, because "@cPrice" is a prefix of
 				// it and would otherwise corrupt that token.
-				sSQL2 = sSQL2.Replace("@cPrice", ((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])).ToString(System.Globalization.CultureInfo.InvariantCulture));
+				sSQL2 = sSQL2.Replace("@cPrice", EZMisc.CMisc.ToString((cMonthOccupation / cNights) * Convert.ToDecimal(pricesDs.Tables[0].Rows[i]["cAdds"])));
 				ExecuteSQL(sSQL2);
 			}
 

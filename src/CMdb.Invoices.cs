@@ -171,9 +171,9 @@ namespace LanvoVio
                 ss = ss.Replace("@iLineId", (iResLineId1 < iResLineId2 ? iLineId : iRetLineId).ToString());
                 ss = ss.Replace("@dtStart", dtStart1 < dtStart2 ? dtStart1.ToString("yyyy-MM-dd") : dtStart2.ToString("yyyy-MM-dd"));
                 ss = ss.Replace("@dtEnd", dtEnd1 > dtEnd2 ? dtEnd1.ToString("yyyy-MM-dd") : dtEnd2.ToString("yyyy-MM-dd"));
-                ss = ss.Replace("@cPrice", (cPrice1 + cPrice2).ToString(System.Globalization.CultureInfo.InvariantCulture));
-                ss = ss.Replace("@cUnitPrice", (cUnitPrice1 + cUnitPrice2).ToString(System.Globalization.CultureInfo.InvariantCulture));
-                ss = ss.Replace("@cDiscount", (cDiscount1 + cDiscount2).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                ss = ss.Replace("@cPrice", EZMisc.CMisc.ToString(cPrice1 + cPrice2));
+                ss = ss.Replace("@cUnitPrice", EZMisc.CMisc.ToString(cUnitPrice1 + cUnitPrice2));
+                ss = ss.Replace("@cDiscount", EZMisc.CMisc.ToString(cDiscount1 + cDiscount2));
                 ss = ss.Replace("@dtRepl", EZCommon.dt.Now().ToString("yyyy-MM-dd HH:mm:ss"));
                 this.ExecuteSQL(ss);
 

@@ -586,7 +586,7 @@ namespace LanvoVio
                         NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                         sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                         sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                        sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                        sSQL = sSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(NewCom));
                         //ExecSQL
                         ExecuteSQL(sSQL);
                     }
@@ -712,7 +712,7 @@ namespace LanvoVio
                                 NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                                 sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                                 sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                                sSQL = sSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(NewCom));
                                 //ExecSQL
                                 ExecuteSQL(sSQL);
                             }
@@ -814,7 +814,7 @@ namespace LanvoVio
                                 NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
                                 sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
                                 sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                                sSQL = sSQL.Replace("@cCallCntr_Commission", NewCom.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                                sSQL = sSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(NewCom));
                                 //ExecSQL
                                 ExecuteSQL(sSQL);
                             }

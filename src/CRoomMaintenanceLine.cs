@@ -101,7 +101,7 @@ namespace LanvoVio
 	                sSQL = sSQL.Replace("@dtEnd", dtEnd.ToString("yyyy-MM-dd"));
 	                sSQL = sSQL.Replace("@iOrderId", iOrderId.ToString());
 	                sSQL = sSQL.Replace("@bStatus", bStatus ? "1" : "0");
-                    sSQL = sSQL.Replace("@cCost", cCost.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    sSQL = sSQL.Replace("@cCost", EZMisc.CMisc.ToString(cCost));
 	                if (_mdb.ExecuteSQL(sSQL))
 	                {				
 						return iLineId;

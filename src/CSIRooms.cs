@@ -110,8 +110,8 @@ namespace LanvoVio
             sSQL = sSQL.Replace("@sRoomName", sRoomName);
             sSQL = sSQL.Replace("@iSort", iSort.ToString());
             sSQL = sSQL.Replace("@iBlockSort", iBlockSort.ToString());
-            sSQL = sSQL.Replace("@cPropertyOwnerPercent", cPropertyOwnerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            sSQL = sSQL.Replace("@cManagementFee", cManagementFee.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            sSQL = sSQL.Replace("@cPropertyOwnerPercent", EZMisc.CMisc.ToString(cPropertyOwnerPercent));
+            sSQL = sSQL.Replace("@cManagementFee", EZMisc.CMisc.ToString(cManagementFee));
             sSQL = sSQL.Replace("@iSonRoomId", iSonRoomId.ToString());
 
             bool ret = _mdb.ExecuteSQL(sSQL);
