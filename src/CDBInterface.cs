@@ -73,7 +73,7 @@ namespace LanvoVio
                   sQuery += " AND ";
 
                   for (i = 0; i < Args.Length; i += 2)
-                     sQuery = sQuery + Args[i] + "=" + Args[i + 1];
+                     sQuery = sQuery + (i > 0 ? " AND " : "") + Args[i] + "=" + Args[i + 1];
                }
 
                break;
@@ -1028,7 +1028,7 @@ namespace LanvoVio
                }
             }
          }
-         catch (Exception) { }
+         catch (Exception) { bOK = false; }
          return bOK;
       }
 
@@ -2409,7 +2409,7 @@ namespace LanvoVio
                {
                   sQuery = string.Format("update RoomingList set sClientName = '{2}', bStaff = {3}, iNoVat = {4}, dtRepl = '{5}' where iItemId = {0} and iReservationsLineId = {1}", Line.iItemId, Line.iReservationsLineId, SqlText(Line.sClientName), Line.bStaff ? 1 : 0, (short)Line.eNoVat, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                }
-               bOK = _mdb.ExecuteSQL(sQuery);
+               bOK &= _mdb.ExecuteSQL(sQuery);
             }
          }
          else
@@ -2472,20 +2472,20 @@ namespace LanvoVio
             {
                iReturnId = _Service.InsUpdRoomingList(Line.iItemId, Line.iReservationsLineId, Line.sClientName,
                                                         Line.bStaff, (short)Line.eNoVat);
-               bOK = iReturnId > 0;
+               bOK &= iReturnId > 0;
             }
+         }
 
-            // ----------------------------
-            // Update NightPrice List ..
-            if (Line.bNightPrice)
-            {
-               // Read Night Price From Screen..
-               CResNightPriceList lst = new CResNightPriceList(this);
-               if (Line.sNightPrice.Length > 0)
-                  lst.FromString(Line.sNightPrice);
+         // ----------------------------
+         // Update NightPrice List ..
+         if (Line.bNightPrice)
+         {
+            // Read Night Price From Screen..
+            CResNightPriceList lst = new CResNightPriceList(this);
+            if (Line.sNightPrice.Length > 0)
+               lst.FromString(Line.sNightPrice);
 
-               bOK = lst.UpdateDB(Line.iItemId, Line.iReservationsLineId, iOrderId, Line.iResLineId);
-            }
+            bOK &= lst.UpdateDB(Line.iItemId, Line.iReservationsLineId, iOrderId, Line.iResLineId);
          }
          return bOK;
       }

@@ -740,6 +740,7 @@ namespace LanvoVio
         public string AccKupa(short iItemId, short iTenderId, short iCurrency, short iCCType)
         {
             string sValue = "";
+            short iOrgCurrency = iCurrency;
             // For credit-card tenders, a Regul credit type is looked up as Shote, so the
             // per-credit-type key form is used.
             if (iTenderId == (short)eTenderTypes.CreditCard && iCCType == (int)eKupaCreditTypes.Regul)
@@ -795,13 +796,8 @@ namespace LanvoVio
             //--------- diners not connected to credit type
             if (sValue == "" && iCCType == (int)eKupaCreditTypes.Diners)
             {
-                iCCType = (short)eKupaCreditTypes.Total;
-                sParam = "KupaAcc_" + iTenderId.ToString() + "_" + iCCType.ToString() + "_" + iCurrency.ToString();
-                sValue = GetParam(iItemId, sParam);
-                if (sValue == null)
-                {
-                    sValue = "";
-                }
+                // The Total account, from the asked currency down, as for any credit type.
+                sValue = AccKupa(iItemId, iTenderId, iOrgCurrency, (short)eKupaCreditTypes.Total);
             }
             //-----------------
             return sValue;

@@ -310,12 +310,13 @@ namespace LanvoVio
 			}
 			if (iRefType > 0)
 			{
-				sSql = sSql + " AND IL.iRefType = 1 and iRefId = @iRLineId";
+				sSql = sSql + " AND IL.iRefType = @iRefType and iRefId = @iRLineId";
 			}
 			sSql = sSql.Replace("@iInvoiceItemId", iInvoiceItemId.ToString());
 			sSql = sSql.Replace("@iResItemId", iItemId.ToString());
 			sSql = sSql.Replace("@iOrderId", iOrderId.ToString());
 			sSql = sSql.Replace("@iAttribution", iAttribution.ToString());
+			sSql = sSql.Replace("@iRefType", iRefType.ToString());
 			sSql = sSql.Replace("@iRLineId", iRefId.ToString());
 			dsR = ds(sSql);
 

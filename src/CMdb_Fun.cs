@@ -64,8 +64,8 @@ namespace LanvoVio
             sInsSQL = "insert into tblCalendar (iItemId, dtDate, iOcc) Values (@iItemId, '@dtDate', @iQty)";
             sUpdSQL = "update tblCalendar set iOcc = @iQty where iItemId = @iItemId and dtDate = '@dtDate'";
 
-            // No matching lines at all: the occupancy of every item returned by the zero query
-            // below is set to 0. Only existing rows are updated; no new rows are inserted here.
+            // No matching lines at all: the occupancy of every item with a tblCalendar row for
+            // the day is set to 0. Only existing rows are updated; no new rows are inserted here.
             if (dsOccupancy.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dsOccupancy.Tables[0].Rows.Count; i++)
@@ -90,10 +90,7 @@ namespace LanvoVio
             }
             else
             {
-                sSQL = "select r.iItemId, sum(0) as iQty";
-                sSQL += " from Reservations as r inner join SubItems as si on r.iSubItemId = si.iSubItemId WHERE r.iLineType = 0 and '@dtDate' between r.dtStart and r.dtEnd group by r.iItemId";
-                sSQL = sSQL.Replace("@dtDate", dtDate.ToString("yyyy-MM-dd"));
-                dsOccupancy = ds(sSQL);
+                dsOccupancy = Fill("select iItemId from tblCalendar where dtDate = @dtDate", new EzSqlParam[] { new EzSqlParam(SqlDbType.NVarChar, dtDate.ToString("yyyy-MM-dd"), "@dtDate") });
 
                 for (int i = 0; i < dsOccupancy.Tables[0].Rows.Count; i++)
                 {
@@ -368,15 +365,15 @@ namespace LanvoVio
                 if (bResult)
                     bResult = ExecuteSQL(sSQL);
 
-                // MailsLog is updated last and on its own. Its result overwrites bResult, even if
-                // an earlier step failed, and any exception here is swallowed.
+                // MailsLog is updated last and on its own; an earlier failure still fails the
+                // merge, and any exception here is swallowed.
                 try
                 {
                     sSQL = "UPDATE MailsLog SET iClientId = @iItemClientId1 where iItemId = @iItemId and iClientId = @iItemClientId2";
                     sSQL = sSQL.Replace("@iItemId", _Token.iItemId.ToString());
                     sSQL = sSQL.Replace("@iItemClientId1", iClientId1.ToString());
                     sSQL = sSQL.Replace("@iItemClientId2", iClientId2.ToString());
-                    bResult = ExecuteSQL(sSQL);
+                    bResult &= ExecuteSQL(sSQL);
                 }
                 catch { }
             }
@@ -584,11 +581,11 @@ namespace LanvoVio
                         // parameters is written back to Items. If reading fails, the commission
                         // stays 0 and the write is skipped.
                         NewCom = Convert.ToDecimal(GetParam(oItem.iCallCntrItemId, "cCallCntr_Commission;" + oItem.iItemId.ToString()));
-                        sSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
-                        sSQL = sSQL.Replace("@iItemId", oItem.iItemId.ToString());
-                        sSQL = sSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(NewCom));
+                        string sUpdSQL = "update Items set cCallCntr_Commission = @cCallCntr_Commission where iItemId = @iItemId";
+                        sUpdSQL = sUpdSQL.Replace("@iItemId", oItem.iItemId.ToString());
+                        sUpdSQL = sUpdSQL.Replace("@cCallCntr_Commission", EZMisc.CMisc.ToString(NewCom));
                         //ExecSQL
-                        ExecuteSQL(sSQL);
+                        ExecuteSQL(sUpdSQL);
                     }
                 }
                 catch
@@ -645,8 +642,6 @@ namespace LanvoVio
                 //do not change ( iItemId != iFirstItemId)
                 if (MainChainItemId > 0 & bHeadOffice)
                 {
-                    // sSQL may have been overwritten above by the commission update for a foreign
-                    // item. In that case this query is built from the update text.
                     ds = this.ds(sSQL + " where I.iItemId <> " + iFirstItemId.ToString() + " Order by case when I.iSort is null then 999 else I.iSort end, I.iItemId");
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
@@ -876,10 +871,12 @@ namespace LanvoVio
             }
             catch { }
             System.Collections.ArrayList lstItems = FillLstItems(iFirstItemId, bHeadOffice);
+            // lstItems is null when FillLstItems failed; the token keeps the items it had.
+            if (lstItems == null)
+                return;
             if (_Token.lstItems != null)
                 _Token.lstItems.Clear();
             _Token.iCurrItem_Index = 0;
-            // lstItems is null when FillLstItems failed, and this loop then throws.
             for (int i = 0; i < lstItems.Count; i++) _Token.AddItem((CItem)lstItems[i]);
 
 

@@ -124,6 +124,11 @@ namespace LanvoVio.Tests
 			Assert.True(L.Mdb.MergeClients(1, 3));
 			Assert.Equal("3", L.Mdb.ExecuteScaler("select iClientId from Orders where iOrderId = 11"));
 			Assert.Equal("Tal Mor", L.Mdb.sClientName(1, 3));
+
+			// A step that fails stops the merge, and it is reported as failed.
+			CClientData.Client(L, "Dana L.", "050-1111111", "").InsUpdClient(L.Token, L.Mdb, null);
+			L.Mdb.ExecuteSQL("drop table tblJoins");
+			Assert.False(L.Mdb.MergeClients(1, 4));
 		}
 
 		[Fact]
@@ -299,6 +304,10 @@ namespace LanvoVio.Tests
 			Line(3, 2, D(11), D(11));
 			Assert.True(L.Mdb.Upd_tblCalendar_ByDate(DateTime.Today.AddDays(11)));
 			Assert.Equal("2", Occ(11));
+			// A day whose lines are all gone is reset.
+			L.Mdb.ExecuteSQL("delete from Reservations");
+			Assert.True(L.Mdb.Upd_tblCalendar_ByDate(DateTime.Today.AddDays(11)));
+			Assert.Equal("0", Occ(11));
 		}
 
 		[Fact]
@@ -404,6 +413,7 @@ namespace LanvoVio.Tests
 			L.Mdb.ExecuteSQL("insert into ResTerms (iItemId, iLineId) values (1, 2)");
 			Assert.Equal(2, L.Db.dsSwitch(1, "ResTerms", null).Tables[0].Rows.Count);
 			Assert.Single(L.Db.dsSwitch(1, "ResTerms", new[] { "iLineId", "2" }).Tables[0].Rows);
+			Assert.Single(L.Db.dsSwitch(1, "ResTerms", new[] { "iLineId", "2", "iItemId", "1" }).Tables[0].Rows);
 			L.Mdb.ExecuteSQL("insert into TaxSettings (iItemId, iLineId, sDesc) values (1, 1, 'VAT')");
 			L.Mdb.ExecuteSQL("insert into TaxSettings (iItemId, iLineId, sDesc) values (1, 2, 'City tax')");
 			Assert.Equal("City tax", L.Db.dsTaxSettings(1, 2).Tables[0].Rows[0]["sDesc"]);

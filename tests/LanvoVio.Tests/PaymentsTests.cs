@@ -93,6 +93,7 @@ namespace LanvoVio.Tests
 			// The order's invoice lines; by room; by attribution (the invoice's own key here).
 			Assert.Equal(4, L.Db.dsOrder_InvoiceLines(1, 1, 10, 0, 0, 0).Tables[0].Rows.Count);
 			Assert.Equal(new[] { 1, 4 }, L.Db.dsOrder_InvoiceLines(1, 1, 10, 0, 1, 101).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).OrderBy(i => i));
+			Assert.Equal(new[] { 3 }, L.Db.dsOrder_InvoiceLines(1, 1, 10, 0, 2, 201).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
 			Assert.Equal(new[] { 4 }, L.Db.dsOrder_InvoiceLines(1, 1, 10, 2, 0, 0).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
 		}
 
@@ -493,6 +494,9 @@ namespace LanvoVio.Tests
 			Assert.Equal("3200", L.Mdb.AccKupa(1, 3, 1, 1));
 			// Diners with no account of its own takes the Total account.
 			Assert.Equal("3300", L.Mdb.AccKupa(1, 3, 1, 4));
+			// ... the Total account of its own currency first.
+			L.Mdb.SetParam(1, "KupaAcc_3_3_2", "3320");
+			Assert.Equal("3320", L.Mdb.AccKupa(1, 3, 2, 4));
 			Assert.Equal("", L.Mdb.AccKupa(1, 5, 2, 1));
 		}
 	}

@@ -179,6 +179,11 @@ namespace LanvoVio.Tests
 			Assert.Equal("sColour,blue;sSize,big", Rows("select sParam, sValue from Params where iItemId = 1 order by sParam"));
 			Assert.Equal("Bye,See you;Hello,Hi", Rows("select sKey, sTranslation from Dictionary order by sKey"));
 			Assert.True(L.Mdb.GetdtParam("dtLastSysTblsRepl") > DateTime.Now.AddMinutes(-5));
+
+			// A login item the database does not hold leaves the token's items as they were.
+			L.Token.iLoginItemId = 9;
+			L.Mdb.RefreshTokenItemsList(L.Token);
+			Assert.Equal(1, L.Token.Item.iItemId);
 		}
 
 		[Fact]

@@ -47,7 +47,8 @@ namespace LanvoVio.Tests
 	{
 		public List<string> lstCalls = new List<string>();
 		public bool ResLinesHistory_InsertBaseLine(short iItemId, int iReservationsLineId) { lstCalls.Add("Base " + iReservationsLineId); return true; }
-		public bool ResLinesHistory_Log(short iItemId, int iReservationsLineId, int iEditType, string sValue) { lstCalls.Add("Log " + iReservationsLineId + " " + iEditType); return true; }
+		public bool bLogRefused;
+		public bool ResLinesHistory_Log(short iItemId, int iReservationsLineId, int iEditType, string sValue) { lstCalls.Add("Log " + iReservationsLineId + " " + iEditType); return !bLogRefused; }
 		public void ShowFatalError() { lstCalls.Add("Fatal"); }
 	}
 
@@ -188,6 +189,12 @@ namespace LanvoVio.Tests
 			DataRow drNight = L.Db.dsNightPrice(1, new DateTime(2024, 5, 11)).Tables[0].Rows.Cast<DataRow>().Single();
 			Assert.Equal(150m, drNight["cPrice"]);
 			Assert.Equal(1, Convert.ToInt32(drNight["iReservationsLineId"]));
+
+			// Night prices entered on the screen are saved with the line.
+			A.bNightPrice = true;
+			A.sNightPrice = "1|1|10|1|0|2|0|0|120.5|1|0|~1|1|10|1|1|2|0|0|179.5|1|0|";
+			Assert.True(L.Db.InsUpdRoomingListLine(A, 0, eOrderLineType_t.Reservation, 10, 1, Screen));
+			Assert.Equal(300m, L.Db.dsResNightPrice(1, 1).Tables[0].Rows.Cast<DataRow>().Sum(r => (decimal)r["cPrice"]));
 		}
 
 		[Fact]
@@ -210,6 +217,10 @@ namespace LanvoVio.Tests
 			// A line with no change level is not written.
 			Assert.True(L.Db.InsUpdResLine(new CSubItem { iChangeLevel = 0, iSubItemId = 2 }, 1, 10, new string[0], false, Screen));
 			Assert.Equal(340m, L.Db.dsResLine(1, 1).Tables[0].Rows[0]["cPrice"]);
+
+			// An edit whose history the screen cannot log is reported as failed, though the rooming list is saved.
+			A.cPrice = 360; Screen.bLogRefused = true;
+			Assert.False(L.Db.InsUpdRoomingListLine(A, (int)eLicenseType_t.HasOverBooking, eOrderLineType_t.Reservation, 10, 1, Screen));
 		}
 	}
 
